@@ -1,0 +1,163 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using WizardTab;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Security.Tests
+{
+    /// <summary>A program's form as it joins the wizard: derived from WizardForm, with its own pages.</summary>
+    class TestWizardForm : WizardForm
+    {
+        public bool CancelNext;
+        public int Updates;
+
+        public WizardControl Wizard { get { return WizardControl1; } }
+        public Button Next { get { return btnNext; } }
+        public Button Back { get { return btnBack; } }
+        public Button Finish { get { return btnFinish; } }
+
+        public WizardTabPage AddPage(bool hidden = false)
+        {
+            WizardTabPage page = new WizardTabPage();
+            page.Hidden = hidden;
+            WizardControl1.TabPages.Add(page);
+            return page;
+        }
+
+        protected override void OnWizMoveNext(WizardControl pWizardControl, WizardTabPage pWizardTab, CancelEventArgs e)
+        {
+            e.Cancel = CancelNext;
+        }
+
+        protected override void OnWizUpdate(WizardControl pWizardControl, WizardTabPage pWizardTab)
+        {
+            Updates++;
+        }
+
+        /// <summary>Pumps messages until the update timer has applied the button states.</summary>
+        public void WaitForUpdate()
+        {
+            int before = Updates;
+            Stopwatch watch = Stopwatch.StartNew();
+            while (Updates == before && watch.ElapsedMilliseconds < 5000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(Updates > before, "the update timer never ran");
+        }
+
+        /// <summary>Lets a pending update tick run before the form goes, so it cannot fire into the next test.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)typeof(WizardControl).GetField("timerUpdate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(WizardControl1);
+            if (timer.Enabled)
+            {
+                WaitForUpdate();
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+    public class WizardTabTests
+    {
+        [Fact]
+        public void NextSkipsHiddenPagesAndStopsOnAPageThatIsNotAWizardPage()
+        {
+            using (TestWizardForm form = new TestWizardForm())
+            {
+                form.Show();
+                form.AddPage(true);
+                WizardTabPage third = form.AddPage();
+                TabPage plain = new TabPage();
+                form.Wizard.TabPages.Add(plain);
+                form.AddPage();
+                form.Wizard.MoveFirst();
+
+                form.Next.PerformClick();
+                Assert.Same(third, form.Wizard.SelectedTab);
+                // The wizard control's own rule: a page that is not a WizardTabPage cannot be shown
+                // without its page-changed handler failing, but Next still stops on it.
+                Assert.IsType<NullReferenceException>(Record.Exception(() => form.Next.PerformClick()));
+                Assert.Same(plain, form.Wizard.SelectedTab);
+
+                form.Wizard.SelectedIndex = 2;
+                form.Wizard.MoveBack();
+                Assert.Same(form.Wizard.TabPages[0], form.Wizard.SelectedTab);
+            }
+        }
+
+        [Fact]
+        public void CancelledMoveNextStaysOnThePage()
+        {
+            using (TestWizardForm form = new TestWizardForm())
+            {
+                form.Show();
+                form.AddPage();
+                form.Wizard.MoveFirst();
+                form.CancelNext = true;
+                form.Next.PerformClick();
+                Assert.Equal(0, form.Wizard.SelectedIndex);
+            }
+        }
+
+        [Fact]
+        public void FindLastPageIgnoresHiddenAndPlainPages()
+        {
+            using (TestWizardForm form = new TestWizardForm())
+            {
+                form.Show();
+                WizardTabPage second = form.AddPage();
+                form.AddPage(true);
+                form.Wizard.TabPages.Add(new TabPage());
+                form.Wizard.MoveFirst();
+                Assert.Same(second, form.Wizard.FindLastPage());
+
+                form.Wizard.MoveNext();
+                Assert.Same(second, form.Wizard.FindLastPage());
+            }
+        }
+
+        [Fact]
+        public void UpdateTimerAppliesNextBackAndFinishStates()
+        {
+            using (TestWizardForm form = new TestWizardForm())
+            {
+                form.Show();
+                form.AddPage();
+                form.AddPage();
+
+                form.Wizard.MoveFirst();
+                form.WaitForUpdate();
+                Assert.True(form.Next.Enabled);
+                Assert.False(form.Back.Enabled);
+                Assert.False(form.Finish.Enabled);
+
+                form.Next.PerformClick();
+                form.WaitForUpdate();
+                Assert.True(form.Next.Enabled);
+                Assert.True(form.Back.Enabled);
+
+                form.Next.PerformClick();
+                form.WaitForUpdate();
+                Assert.False(form.Next.Enabled);
+                Assert.True(form.Finish.Enabled);
+
+                form.Wizard.AllowBack = false;
+                form.Wizard.MoveTo(1);
+                ((WizardTabPage)form.Wizard.SelectedTab).ShowFinish = true;
+                form.Wizard.MoveFirst();
+                form.Wizard.MoveTo(1);
+                form.WaitForUpdate();
+                Assert.False(form.Back.Enabled);
+                Assert.True(form.Finish.Enabled);
+            }
+        }
+    }
+}
