@@ -17,7 +17,7 @@ namespace fenrovex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(202)]
-        bool SaveToBitmapBuffer([MarshalAs(UnmanagedType.Struct)] out object ABuffer, [In] double AZoomFactor, [In] bool AShowTime, [In] bool ADrawOnAirPoints, [In] bool AShowGrid, [In] fenrovex_BiometricSignatureRenderMode ARenderMode, [In] double AStrokeWidthFactor);
+        bool SaveToBitmapBuffer([MarshalAs(UnmanagedType.Struct)] out object ABuffer, [In] double AZoomFactor, [In] bool AShowTime, [In] bool ADrawOnAirPoints, [In] bool AShowGrid, [In] fcx_BiometricSignatureRenderMode ARenderMode, [In] double AStrokeWidthFactor);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(203)]
@@ -42,7 +42,7 @@ namespace fenrovex
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(216)]
-        bool SaveToBitmapFile([In] [MarshalAs(UnmanagedType.BStr)] string AFilename, [In] double AZoomFactor, [In] bool AShowTime, [In] bool ADrawOnAirPoints, [In] bool AShowGrid, [In] fenrovex_BiometricSignatureRenderMode ARenderMode, [In] double AStrokeWidthFactor);
+        bool SaveToBitmapFile([In] [MarshalAs(UnmanagedType.BStr)] string AFilename, [In] double AZoomFactor, [In] bool AShowTime, [In] bool ADrawOnAirPoints, [In] bool AShowGrid, [In] fcx_BiometricSignatureRenderMode ARenderMode, [In] double AStrokeWidthFactor);
 
         /// <summary>
         /// Pairs with CreateBiometricDataFromBase64StringEncrypted on the data manager, not the

@@ -14,11 +14,11 @@ namespace fenrovex
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(206)]
-        void SaveToBuffer([MarshalAs(UnmanagedType.Struct)] out object Buffer, [In] fenrovex_CertificateFormat Format);
+        void SaveToBuffer([MarshalAs(UnmanagedType.Struct)] out object Buffer, [In] fcx_CertificateFormat Format);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(207)]
-        void SaveToFile([In] [MarshalAs(UnmanagedType.BStr)] string Filename, [In] fenrovex_CertificateFormat Format);
+        void SaveToFile([In] [MarshalAs(UnmanagedType.BStr)] string Filename, [In] fcx_CertificateFormat Format);
 
         /// <summary>
         /// Owner is passed as an unsigned 32-bit value, presumably a parent window handle for the

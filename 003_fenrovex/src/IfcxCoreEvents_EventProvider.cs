@@ -1959,5 +1959,30 @@ namespace fenrovex
             // on an already cleaned-up object.
             System.GC.SuppressFinalize(this);
         }
+
+        event IfcxCoreEvents_OnProgressEventHandler IfcxCoreEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
+        event IfcxCoreEvents_OnSignatureStrokesEventHandler IfcxCoreEvents_Event.OnSignatureStrokes { add { add_OnSignatureStrokes(value); } remove { remove_OnSignatureStrokes(value); } }
+        event IfcxCoreEvents_OnSignatureStartEventHandler IfcxCoreEvents_Event.OnSignatureStart { add { add_OnSignatureStart(value); } remove { remove_OnSignatureStart(value); } }
+        event IfcxCoreEvents_OnSignatureEndEventHandler IfcxCoreEvents_Event.OnSignatureEnd { add { add_OnSignatureEnd(value); } remove { remove_OnSignatureEnd(value); } }
+        event IfcxCoreEvents_OnSignatureClearEventHandler IfcxCoreEvents_Event.OnSignatureClear { add { add_OnSignatureClear(value); } remove { remove_OnSignatureClear(value); } }
+        event IfcxCoreEvents_OnTabletPCGetWindowParentEventHandler IfcxCoreEvents_Event.OnTabletPCGetWindowParent { add { add_OnTabletPCGetWindowParent(value); } remove { remove_OnTabletPCGetWindowParent(value); } }
+        event IfcxCoreEvents_OnGetSignatureBackgroundEventHandler IfcxCoreEvents_Event.OnGetSignatureBackground { add { add_OnGetSignatureBackground(value); } remove { remove_OnGetSignatureBackground(value); } }
+        event IfcxCoreEvents_OnGetSignatureFieldEventHandler IfcxCoreEvents_Event.OnGetSignatureField { add { add_OnGetSignatureField(value); } remove { remove_OnGetSignatureField(value); } }
+        event IfcxCoreEvents_OnGetPinEventHandler IfcxCoreEvents_Event.OnGetPin { add { add_OnGetPin(value); } remove { remove_OnGetPin(value); } }
+        event IfcxCoreEvents_OnGetRemoteSignatureCredentialsEventHandler IfcxCoreEvents_Event.OnGetRemoteSignatureCredentials { add { add_OnGetRemoteSignatureCredentials(value); } remove { remove_OnGetRemoteSignatureCredentials(value); } }
+        event IfcxCoreEvents_OnSelectSmartCardEventHandler IfcxCoreEvents_Event.OnSelectSmartCard { add { add_OnSelectSmartCard(value); } remove { remove_OnSelectSmartCard(value); } }
+        event IfcxCoreEvents_OnGetSpecimenBitmapEventHandler IfcxCoreEvents_Event.OnGetSpecimenBitmap { add { add_OnGetSpecimenBitmap(value); } remove { remove_OnGetSpecimenBitmap(value); } }
+        event IfcxCoreEvents_OnGetPhotoJpegEventHandler IfcxCoreEvents_Event.OnGetPhotoJpeg { add { add_OnGetPhotoJpeg(value); } remove { remove_OnGetPhotoJpeg(value); } }
+        event IfcxCoreEvents_OnGetPKCS11LibEventHandler IfcxCoreEvents_Event.OnGetPKCS11Lib { add { add_OnGetPKCS11Lib(value); } remove { remove_OnGetPKCS11Lib(value); } }
+        event IfcxCoreEvents_OnSignHandlerGetCertificateEventHandler IfcxCoreEvents_Event.OnSignHandlerGetCertificate { add { add_OnSignHandlerGetCertificate(value); } remove { remove_OnSignHandlerGetCertificate(value); } }
+        event IfcxCoreEvents_OnSignHandlerSignPKCS1EventHandler IfcxCoreEvents_Event.OnSignHandlerSignPKCS1 { add { add_OnSignHandlerSignPKCS1(value); } remove { remove_OnSignHandlerSignPKCS1(value); } }
+        event IfcxCoreEvents_OnPreviewControllerStateChangeEventHandler IfcxCoreEvents_Event.OnPreviewControllerStateChange { add { add_OnPreviewControllerStateChange(value); } remove { remove_OnPreviewControllerStateChange(value); } }
+        event IfcxCoreEvents_OnMassiveStartEventHandler IfcxCoreEvents_Event.OnMassiveStart { add { add_OnMassiveStart(value); } remove { remove_OnMassiveStart(value); } }
+        event IfcxCoreEvents_OnMassiveEndEventHandler IfcxCoreEvents_Event.OnMassiveEnd { add { add_OnMassiveEnd(value); } remove { remove_OnMassiveEnd(value); } }
+        event IfcxCoreEvents_OnTabletArrivalEventHandler IfcxCoreEvents_Event.OnTabletArrival { add { add_OnTabletArrival(value); } remove { remove_OnTabletArrival(value); } }
+        event IfcxCoreEvents_OnTabletRemovalEventHandler IfcxCoreEvents_Event.OnTabletRemoval { add { add_OnTabletRemoval(value); } remove { remove_OnTabletRemoval(value); } }
+
+        // Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+        partial void Finalize();
     }
 }

@@ -59,5 +59,8 @@ internal sealed partial class IfcxDocumentSchemaEvents_EventProvider : IfcxDocum
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
+
+	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	partial void Finalize();
 }  // IfcxDocumentSchemaEvents_EventProvider
 }  // namespace

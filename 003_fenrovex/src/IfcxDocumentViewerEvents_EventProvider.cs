@@ -289,5 +289,12 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
+
+	event IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler IfcxDocumentViewerEvents_Event.OnTemplateFieldClick { add { add_OnTemplateFieldClick(value); } remove { remove_OnTemplateFieldClick(value); } }
+	event IfcxDocumentViewerEvents_OnLoadEndEventHandler IfcxDocumentViewerEvents_Event.OnLoadEnd { add { add_OnLoadEnd(value); } remove { remove_OnLoadEnd(value); } }
+	event IfcxDocumentViewerEvents_OnButtonStatusUpdateEventHandler IfcxDocumentViewerEvents_Event.OnButtonStatusUpdate { add { add_OnButtonStatusUpdate(value); } remove { remove_OnButtonStatusUpdate(value); } }
+
+	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	partial void Finalize();
 }  // IfcxDocumentViewerEvents_EventProvider
 }  // namespace

@@ -50,5 +50,8 @@ namespace fenrovex
          // Finalize has just run explicitly, so the finalizer must not run it again.
          GC.SuppressFinalize(this);
       }
+
+      // Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+      partial void Finalize();
    }
 }

@@ -294,5 +294,12 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
+
+	event IfcxTabletUIFormEvents_OnShowEventHandler IfcxTabletUIFormEvents_Event.OnShow { add { add_OnShow(value); } remove { remove_OnShow(value); } }
+	event IfcxTabletUIFormEvents_OnButtonClickEventHandler IfcxTabletUIFormEvents_Event.OnButtonClick { add { add_OnButtonClick(value); } remove { remove_OnButtonClick(value); } }
+	event IfcxTabletUIFormEvents_OnBeforePaintEventHandler IfcxTabletUIFormEvents_Event.OnBeforePaint { add { add_OnBeforePaint(value); } remove { remove_OnBeforePaint(value); } }
+
+	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	partial void Finalize();
 }  // IfcxTabletUIFormEvents_EventProvider
 }  // namespace

@@ -61,5 +61,8 @@ internal sealed partial class IfcxTemplateManagerEvents_EventProvider : IfcxTemp
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
+
+	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	partial void Finalize();
 }  // IfcxTemplateManagerEvents_EventProvider
 }  // namespace

@@ -210,5 +210,11 @@ internal sealed partial class IfcxVerifyEvents_EventProvider : IfcxVerifyEvents_
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
+
+	event IfcxVerifyEvents_OnProgressEventHandler IfcxVerifyEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
+	event IfcxVerifyEvents_OnImageRenderProgressEventHandler IfcxVerifyEvents_Event.OnImageRenderProgress { add { add_OnImageRenderProgress(value); } remove { remove_OnImageRenderProgress(value); } }
+
+	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	partial void Finalize();
 }  // IfcxVerifyEvents_EventProvider
 }  // namespace

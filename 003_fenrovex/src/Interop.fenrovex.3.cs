@@ -29,17 +29,17 @@ namespace fenrovex
         [DispId(207)]
         void OnGetSignatureBackground([In, Out, MarshalAs(UnmanagedType.Struct)] ref object ABackgroundBitmap, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object ACanvasBackgroundBitmap, [In, Out] ref bool AEventHandled);
         [DispId(208)]
-        void OnGetSignatureField([In, MarshalAs(UnmanagedType.Interface)] fenrovexSignatureField ASignatureField);
+        void OnGetSignatureField([In, MarshalAs(UnmanagedType.Interface)] fcxSignatureField ASignatureField);
         [DispId(209)]
-        void OnGetPin([In, Out, MarshalAs(UnmanagedType.BStr)] ref string APin, [In] fenrovex_PinStatus APinStatus, out bool ACancel, out bool AHandled);
+        void OnGetPin([In, Out, MarshalAs(UnmanagedType.BStr)] ref string APin, [In] fcx_PinStatus APinStatus, [In, Out] ref bool ACancel, [In, Out] ref bool AHandled);
         [DispId(210)]
-        void OnGetRemoteSignatureCredentials([In, Out, MarshalAs(UnmanagedType.BStr)] ref string AUsername, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string APassword, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string AOTP, out bool ACancel, out bool AHandled);
+        void OnGetRemoteSignatureCredentials([In, Out, MarshalAs(UnmanagedType.BStr)] ref string AUsername, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string APassword, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string AOTP, [In, Out] ref bool ACancel, [In, Out] ref bool AHandled);
         [DispId(211)]
-        void OnSelectSmartCard([In, MarshalAs(UnmanagedType.Interface)] fenrovexReaders AReaders, [In, Out] ref int ASelectedIndex, out bool ACancel, out bool AHandled);
+        void OnSelectSmartCard([In, MarshalAs(UnmanagedType.Interface)] fenrovexReaders AReaders, [In, Out] ref int ASelectedIndex, [In, Out] ref bool ACancel, [In, Out] ref bool AHandled);
         [DispId(212)]
-        void OnGetSpecimenBitmap([In, MarshalAs(UnmanagedType.Struct)] object ASpecimen, [In, Out] ref fenrovex_DialogResult AAccept);
+        void OnGetSpecimenBitmap([In, MarshalAs(UnmanagedType.Struct)] object ASpecimen, [In, Out] ref fcx_DialogResult AAccept);
         [DispId(213)]
-        void OnGetPhotoJpeg([In, MarshalAs(UnmanagedType.Struct)] object APhoto, [In, Out] ref fenrovex_DialogResult AAccept);
+        void OnGetPhotoJpeg([In, MarshalAs(UnmanagedType.Struct)] object APhoto, [In, Out] ref fcx_DialogResult AAccept);
         [DispId(214)]
         void OnGetPKCS11Lib([In, MarshalAs(UnmanagedType.BStr)] string AATR, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ALibName);
         [DispId(215)]
@@ -47,7 +47,7 @@ namespace fenrovex
         [DispId(216)]
         void OnSignHandlerSignPKCS1([In, MarshalAs(UnmanagedType.Struct)] object AHashBuffer, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object ASignedBuffer, [In, Out] ref bool AEventHandled);
         [DispId(217)]
-        void OnPreviewControllerStateChange([In] fenrovex_PreviewControllerContext AContext, [In] fenrovex_PreviewControllerState AState, [In, MarshalAs(UnmanagedType.Interface)] fenrovexPreviewControllerButton AButton);
+        void OnPreviewControllerStateChange([In] fcx_PreviewControllerContext AContext, [In] fcx_PreviewControllerState AState, [In, MarshalAs(UnmanagedType.Interface)] fcxPreviewControllerButton AButton);
         [DispId(218)]
         void OnMassiveStart([In, MarshalAs(UnmanagedType.BStr)] string AFilename);
         [DispId(219)]
@@ -64,7 +64,7 @@ namespace fenrovex
     /// subscribers.
     /// </summary>
     [ComVisible(false)]
-    public delegate void IfcxCoreEvents_OnGetSignatureFieldEventHandler([In, MarshalAs(UnmanagedType.Interface)] fenrovexSignatureField ASignatureField);
+    public delegate void IfcxCoreEvents_OnGetSignatureFieldEventHandler([In, MarshalAs(UnmanagedType.Interface)] fcxSignatureField ASignatureField);
 
     [ComVisible(false)]
     public delegate void IfcxCoreEvents_OnSelectSmartCardEventHandler([In, MarshalAs(UnmanagedType.Interface)] fenrovexReaders AReaders, [In, Out] ref int ASelectedIndex, out bool ACancel, out bool AHandled);
@@ -83,6 +83,76 @@ namespace fenrovex
 
     [ComVisible(false)]
     public delegate void IfcxCoreEvents_OnTabletRemovalEventHandler([In, MarshalAs(UnmanagedType.Interface)] fenrovexTabletInfo ATablet);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnGetPKCS11LibEventHandler([In, MarshalAs(UnmanagedType.BStr)] string AATR, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ALibName);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnGetPhotoJpegEventHandler([In, MarshalAs(UnmanagedType.Struct)] object APhoto, [In, Out] ref fcx_DialogResult AAccept);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnGetPinEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string APin, [In] fcx_PinStatus APinStatus, out bool ACancel, out bool AHandled);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnGetRemoteSignatureCredentialsEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string AUsername, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string APassword, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string AOTP, out bool ACancel, out bool AHandled);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnGetSignatureBackgroundEventHandler([In, Out, MarshalAs(UnmanagedType.Struct)] ref object ABackgroundBitmap, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object ACanvasBackgroundBitmap, [In, Out] ref bool AEventHandled);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnGetSpecimenBitmapEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ASpecimen, [In, Out] ref fcx_DialogResult AAccept);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnMassiveEndEventHandler([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In, MarshalAs(UnmanagedType.BStr)] string AOutputFilename);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnMassiveStartEventHandler([In, MarshalAs(UnmanagedType.BStr)] string AFilename);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnPreviewControllerStateChangeEventHandler([In] fcx_PreviewControllerContext AContext, [In] fcx_PreviewControllerState AState, [In, MarshalAs(UnmanagedType.Interface)] fcxPreviewControllerButton AButton);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnProgressEventHandler([In, MarshalAs(UnmanagedType.BStr)] string AText);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnSignHandlerGetCertificateEventHandler([In, Out, MarshalAs(UnmanagedType.Struct)] ref object ACertificateBuffer, [In, Out] ref bool AEventHandled);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnSignHandlerSignPKCS1EventHandler([In, MarshalAs(UnmanagedType.Struct)] object AHashBuffer, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object ASignedBuffer, [In, Out] ref bool AEventHandled);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnSignatureClearEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ABackground);
+
+    [ComVisible(false)]
+    public delegate void IfcxCoreEvents_OnSignatureStartEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ABackground);
+
+    [ComEventInterface(typeof(IfcxCoreEvents), typeof(IfcxCoreEvents_EventProvider))]
+    [TypeLibType((short)16)]
+    [ComVisible(false)]
+    public interface IfcxCoreEvents_Event
+    {
+        event IfcxCoreEvents_OnProgressEventHandler OnProgress;
+        event IfcxCoreEvents_OnSignatureStrokesEventHandler OnSignatureStrokes;
+        event IfcxCoreEvents_OnSignatureStartEventHandler OnSignatureStart;
+        event IfcxCoreEvents_OnSignatureEndEventHandler OnSignatureEnd;
+        event IfcxCoreEvents_OnSignatureClearEventHandler OnSignatureClear;
+        event IfcxCoreEvents_OnTabletPCGetWindowParentEventHandler OnTabletPCGetWindowParent;
+        event IfcxCoreEvents_OnGetSignatureBackgroundEventHandler OnGetSignatureBackground;
+        event IfcxCoreEvents_OnGetSignatureFieldEventHandler OnGetSignatureField;
+        event IfcxCoreEvents_OnGetPinEventHandler OnGetPin;
+        event IfcxCoreEvents_OnGetRemoteSignatureCredentialsEventHandler OnGetRemoteSignatureCredentials;
+        event IfcxCoreEvents_OnSelectSmartCardEventHandler OnSelectSmartCard;
+        event IfcxCoreEvents_OnGetSpecimenBitmapEventHandler OnGetSpecimenBitmap;
+        event IfcxCoreEvents_OnGetPhotoJpegEventHandler OnGetPhotoJpeg;
+        event IfcxCoreEvents_OnGetPKCS11LibEventHandler OnGetPKCS11Lib;
+        event IfcxCoreEvents_OnSignHandlerGetCertificateEventHandler OnSignHandlerGetCertificate;
+        event IfcxCoreEvents_OnSignHandlerSignPKCS1EventHandler OnSignHandlerSignPKCS1;
+        event IfcxCoreEvents_OnPreviewControllerStateChangeEventHandler OnPreviewControllerStateChange;
+        event IfcxCoreEvents_OnMassiveStartEventHandler OnMassiveStart;
+        event IfcxCoreEvents_OnMassiveEndEventHandler OnMassiveEnd;
+        event IfcxCoreEvents_OnTabletArrivalEventHandler OnTabletArrival;
+        event IfcxCoreEvents_OnTabletRemovalEventHandler OnTabletRemoval;
+    }
 
     /// <summary>
     /// Dual interface, so both vtable order and DispIds are part of the binary contract. Reordering
@@ -122,11 +192,11 @@ namespace fenrovex
     public interface IfcxDisplayImages
     {
         [DispId(204)]
-        void AddFromBuffer([In, MarshalAs(UnmanagedType.Struct)] object AByteArray, [In] fenrovex_ImageFormat AFormat);
+        void AddFromBuffer([In, MarshalAs(UnmanagedType.Struct)] object AByteArray, [In] fcx_ImageFormat AFormat);
         [DispId(205)]
         void Clear();
         [DispId(206)]
-        void AddFromFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In] fenrovex_ImageFormat AFormat);
+        void AddFromFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In] fcx_ImageFormat AFormat);
     }
 
     [ComImport]
@@ -192,5 +262,20 @@ namespace fenrovex
         void SaveTemplateToBuffer([MarshalAs(UnmanagedType.Struct)] out object Buffer);
         [DispId(220)]
         void SetExtraValues([In, MarshalAs(UnmanagedType.BStr)] string Name, [In, MarshalAs(UnmanagedType.BStr)] string Value);
+    }
+
+    [ComImport]
+    [Guid("A897F9B6-BCF1-417D-A2C2-ED5F11C29F6D")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface IfcxDocumentSchemaEvents
+    {
+    }
+
+    [ComEventInterface(typeof(IfcxDocumentSchemaEvents), typeof(IfcxDocumentSchemaEvents_EventProvider))]
+    [TypeLibType((short)16)]
+    [ComVisible(false)]
+    public interface IfcxDocumentSchemaEvents_Event
+    {
     }
 }

@@ -24,13 +24,13 @@ namespace fenrovex
         /// parameters and for return values.
         /// </summary>
         [DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
-        bool ShowUIFromPdfFile([In] bool AModal, [In, MarshalAs(UnmanagedType.BStr)] string APdfFilename, [In, MarshalAs(UnmanagedType.BStr)] string APdfPassword, [In, MarshalAs(UnmanagedType.Interface)] fenrovexTemplateManager ATemplate);
+        bool ShowUIFromPdfFile([In] bool AModal, [In, MarshalAs(UnmanagedType.BStr)] string APdfFilename, [In, MarshalAs(UnmanagedType.BStr)] string APdfPassword, [In, MarshalAs(UnmanagedType.Interface)] fcxTemplateManager ATemplate);
         /// <summary>
         /// APdfBuffer travels as a VARIANT (UnmanagedType.Struct). The object passed must be a type
         /// the marshaler can turn into a VARIANT.
         /// </summary>
         [DispId(205), MethodImpl(MethodImplOptions.InternalCall)]
-        bool ShowUIFromPdfBuffer([In] bool AModal, [In, MarshalAs(UnmanagedType.Struct)] object APdfBuffer, [In, MarshalAs(UnmanagedType.BStr)] string APdfPassword, [In, MarshalAs(UnmanagedType.Interface)] fenrovexTemplateManager ATemplate);
+        bool ShowUIFromPdfBuffer([In] bool AModal, [In, MarshalAs(UnmanagedType.Struct)] object APdfBuffer, [In, MarshalAs(UnmanagedType.BStr)] string APdfPassword, [In, MarshalAs(UnmanagedType.Interface)] fcxTemplateManager ATemplate);
         [DispId(206), MethodImpl(MethodImplOptions.InternalCall)]
         void CloseUI();
         [DispId(209), MethodImpl(MethodImplOptions.InternalCall)]
@@ -62,7 +62,7 @@ namespace fenrovex
         /// library, not be contiguous.
         /// </summary>
         [DispId(224), MethodImpl(MethodImplOptions.InternalCall)]
-        bool GoToSignatureField([In, MarshalAs(UnmanagedType.Interface)] fenrovexSignatureField AField);
+        bool GoToSignatureField([In, MarshalAs(UnmanagedType.Interface)] fcxSignatureField AField);
     }
 
     /// <summary>
@@ -78,7 +78,7 @@ namespace fenrovex
         /// interface.
         /// </summary>
         [DispId(201), MethodImpl(MethodImplOptions.InternalCall)]
-        void OnTemplateFieldClick([In, MarshalAs(UnmanagedType.Interface)] fenrovexSignatureField AField);
+        void OnTemplateFieldClick([In, MarshalAs(UnmanagedType.Interface)] fcxSignatureField AField);
         [DispId(202), MethodImpl(MethodImplOptions.InternalCall)]
         void OnLoadEnd();
         /// <summary>
@@ -98,7 +98,15 @@ namespace fenrovex
     [ComVisible(false)]
     public delegate void IfcxDocumentViewerEvents_OnLoadEndEventHandler();
     [ComVisible(false)]
-    public delegate void IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler([In, MarshalAs(UnmanagedType.Interface)] fenrovexSignatureField AField);
+    public delegate void IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler([In, MarshalAs(UnmanagedType.Interface)] fcxSignatureField AField);
+
+    [ComEventInterface(typeof(IfcxDocumentViewerEvents), typeof(IfcxDocumentViewerEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    public interface IfcxDocumentViewerEvents_Event
+    {
+        event IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler OnTemplateFieldClick;
+        event IfcxDocumentViewerEvents_OnLoadEndEventHandler OnLoadEnd;
+        event IfcxDocumentViewerEvents_OnButtonStatusUpdateEventHandler OnButtonStatusUpdate;
+    }
 
     /// <summary>
     /// The DispIds start at 212 and run into the 300s, so the numbering continues past what
@@ -109,7 +117,7 @@ namespace fenrovex
     {
         [DispId(212), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        fenrovexHIDInfo GetHIDInfo();
+        fcxHIDInfo GetHIDInfo();
         [DispId(213), MethodImpl(MethodImplOptions.InternalCall)]
         void SetAsCurrentTablet();
         [DispId(216), MethodImpl(MethodImplOptions.InternalCall)]
@@ -133,29 +141,39 @@ namespace fenrovex
         /// native copy, so callers get a string to read when the call returns.
         /// </summary>
         [DispId(201), MethodImpl(MethodImplOptions.InternalCall)]
-        bool Request([In, MarshalAs(UnmanagedType.BStr)] string ABrandID, [In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.Interface)] fenrovexLicenseData AData, [MarshalAs(UnmanagedType.BStr)] out string AMessage);
+        bool Request([In, MarshalAs(UnmanagedType.BStr)] string ABrandID, [In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.Interface)] fcxLicenseData AData, [MarshalAs(UnmanagedType.BStr)] out string AMessage);
         [DispId(202), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        fenrovexLicenseStatus LicenseStatus([In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate);
+        fcxLicenseStatus LicenseStatus([In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate);
         [DispId(203), MethodImpl(MethodImplOptions.InternalCall)]
-        bool Retrieve([In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate);
+        bool Retrieve([In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate);
         [DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
-        bool Delete([In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate);
+        bool Delete([In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate);
         /// <summary>
         /// ABuffer comes back as an out VARIANT. Its concrete .NET type depends on what the
         /// component puts into it.
         /// </summary>
         [DispId(205), MethodImpl(MethodImplOptions.InternalCall)]
-        bool RequestToBuffer([MarshalAs(UnmanagedType.Struct)] out object ABuffer, [In, MarshalAs(UnmanagedType.BStr)] string ABrandID, [In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.Interface)] fenrovexLicenseData AData, [MarshalAs(UnmanagedType.BStr)] out string AMessage);
+        bool RequestToBuffer([MarshalAs(UnmanagedType.Struct)] out object ABuffer, [In, MarshalAs(UnmanagedType.BStr)] string ABrandID, [In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.Interface)] fcxLicenseData AData, [MarshalAs(UnmanagedType.BStr)] out string AMessage);
         [DispId(206), MethodImpl(MethodImplOptions.InternalCall)]
-        bool RetrieveFromBuffer([In, MarshalAs(UnmanagedType.Struct)] object ABuffer, [In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate);
+        bool RetrieveFromBuffer([In, MarshalAs(UnmanagedType.Struct)] object ABuffer, [In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate);
         [DispId(207), MethodImpl(MethodImplOptions.InternalCall)]
-        bool MoveToFile([In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.BStr)] string AFilename);
+        bool MoveToFile([In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.BStr)] string AFilename);
         [DispId(209), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        fenrovexLicenseData LicenseData([In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate);
+        fcxLicenseData LicenseData([In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate);
         [DispId(210), MethodImpl(MethodImplOptions.InternalCall)]
-        bool UpdateCertificate([In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.BStr)] string ACertFile, [In, MarshalAs(UnmanagedType.BStr)] string ACertPassword);
+        bool UpdateCertificate([In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.BStr)] string ACertFile, [In, MarshalAs(UnmanagedType.BStr)] string ACertPassword);
+    }
+
+    [ComImport, InterfaceType((short)2), Guid("6E9CA5DC-A76F-4E70-B925-A6C575A9C353"), TypeLibType((short)0x1000)]
+    public interface IfcxLicenseEvents
+    {
+    }
+
+    [ComEventInterface(typeof(IfcxLicenseEvents), typeof(IfcxLicenseEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    public interface IfcxLicenseEvents_Event
+    {
     }
 
     /// <summary>
@@ -228,7 +246,7 @@ namespace fenrovex
         /// the component's COM interface.
         /// </summary>
         [DispId(0x000000e4), MethodImpl(MethodImplOptions.InternalCall)]
-        void SaveSignedDocumentToStream([In, MarshalAs(UnmanagedType.Interface)] fenrovexStream AStream);
+        void SaveSignedDocumentToStream([In, MarshalAs(UnmanagedType.Interface)] fcxStream AStream);
         /// <summary>
         /// 230 is decimal 0xe6, and the next entry, 0xe7, is 231.
         /// </summary>
@@ -263,6 +281,6 @@ namespace fenrovex
         /// </summary>
         [DispId(208), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        fenrovexMonitorInfo GetMonitorFromTabletPCModel([In] fenrovex_TabletPCModel ATabletPCModel);
+        fcxMonitorInfo GetMonitorFromTabletPCModel([In] fcx_TabletPCModel ATabletPCModel);
     }
 }

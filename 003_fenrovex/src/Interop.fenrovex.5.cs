@@ -147,6 +147,13 @@ namespace fenrovex
     }
 
     [TypeLibType((short)4160)]
+    [Guid("58AC8BF5-DE7C-4677-A3D9-1D86D0269700")]
+    [ComImport]
+    public interface IfcxService
+    {
+    }
+
+    [TypeLibType((short)4160)]
     [Guid("4BAF6EA5-9839-4CFA-89A1-8610D21B54E2")]
     [ComImport]
     public interface IfcxPageSchemas
@@ -333,6 +340,21 @@ namespace fenrovex
         [DispId(363)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         bool RegistryConfigureQuatevioAutomaticSignExtendedService([In] bool ADelete, [In][MarshalAs(UnmanagedType.BStr)] string ACertificateFilename, [In][MarshalAs(UnmanagedType.BStr)] string ACertificatePassword);
+    }
+
+    [InterfaceType((short)2)]
+    [TypeLibType((short)4096)]
+    [Guid("4896524C-7F79-4952-9E53-413C273A5E1C")]
+    [ComImport]
+    public interface IfcxSettingEvents
+    {
+    }
+
+    [ComEventInterface(typeof(IfcxSettingEvents), typeof(IfcxSettingEvents_EventProvider))]
+    [TypeLibType((short)16)]
+    [ComVisible(false)]
+    public interface IfcxSettingEvents_Event
+    {
     }
 
     [TypeLibType((short)4160)]

@@ -398,6 +398,33 @@ namespace fenrovex {
     public delegate void IfcxTabletUIFormEvents_OnBeforePaintEventHandler([In] [MarshalAs(UnmanagedType.Interface)] fcxTabletUIForm AForm);
     
     /// <summary>
+    /// Delegate EventProvider for event sink OnButtonClick
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IfcxTabletUIFormEvents_OnButtonClickEventHandler([In] [MarshalAs(UnmanagedType.Interface)] fcxTabletUIForm AForm, [In] [MarshalAs(UnmanagedType.Interface)] fcxTabletUIButton AButton);
+    
+    /// <summary>
+    /// Delegate EventProvider for event sink OnShow
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IfcxTabletUIFormEvents_OnShowEventHandler([In] [MarshalAs(UnmanagedType.Interface)] fcxTabletUIForm AForm, [In] [MarshalAs(UnmanagedType.Struct)] object AAppearance);
+    
+    /// <summary>
+    /// IfcxTabletUIFormEvents_Event Interface
+    /// </summary>
+    [ComEventInterface(typeof(IfcxTabletUIFormEvents), typeof(IfcxTabletUIFormEvents_EventProvider))]
+    [TypeLibType(((short)(16)))]
+    [ComVisible(false)]
+    public interface IfcxTabletUIFormEvents_Event {
+        
+        event IfcxTabletUIFormEvents_OnShowEventHandler OnShow;
+        
+        event IfcxTabletUIFormEvents_OnButtonClickEventHandler OnButtonClick;
+        
+        event IfcxTabletUIFormEvents_OnBeforePaintEventHandler OnBeforePaint;
+    }
+    
+    /// <summary>
     /// IfcxTabletUIManager Interface
     /// </summary>
     [ComImport()]
@@ -453,6 +480,39 @@ namespace fenrovex {
     }
     
     /// <summary>
+    /// IfcxTemplateEditor Interface
+    /// </summary>
+    [ComImport()]
+    [TypeLibType(((short)(4160)))]
+    [Guid("7E86E153-C89A-4CE2-B4B6-4470E642A643")]
+    public interface IfcxTemplateEditor {
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(201)]
+        void CreateUI([In] int AParentHandle, [In] int AInitialWidth, [In] int AInitialHeight);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(202)]
+        bool ShowUIFromPdfFile([In] bool AModal, [In] [MarshalAs(UnmanagedType.Interface)] fcxTemplateManager ATemplate, [In] [MarshalAs(UnmanagedType.BStr)] string APdfFilename, [In] [MarshalAs(UnmanagedType.BStr)] string APdfPassword);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(205)]
+        bool ShowUIFromPdfBuffer([In] bool AModal, [In] [MarshalAs(UnmanagedType.Interface)] fcxTemplateManager ATemplate, [In] [MarshalAs(UnmanagedType.Struct)] object APdfBuffer, [In] [MarshalAs(UnmanagedType.BStr)] string APdfPassword);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(206)]
+        bool ShowUI([In] bool AModal, [In] [MarshalAs(UnmanagedType.Interface)] fcxTemplateManager ATemplate);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(207)]
+        bool SaveToTemplate([In] [MarshalAs(UnmanagedType.Interface)] fcxTemplateManager ATemplate);
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(209)]
+        void CloseUI();
+    }
+    
+    /// <summary>
     /// IfcxTemplateEditorEvents Interface
     /// </summary>
     [ComImport()]
@@ -474,4 +534,34 @@ namespace fenrovex {
     /// </summary>
     [ComVisible(false)]
     public delegate void IfcxTemplateEditorEvents_OnAddTemplateFieldEventHandler([In] [MarshalAs(UnmanagedType.Interface)] fcxSignatureField AField);
+    
+    /// <summary>
+    /// IfcxTemplateEditorEvents_Event Interface
+    /// </summary>
+    [ComEventInterface(typeof(IfcxTemplateEditorEvents), typeof(IfcxTemplateEditorEvents_EventProvider))]
+    [TypeLibType(((short)(16)))]
+    [ComVisible(false)]
+    public interface IfcxTemplateEditorEvents_Event {
+        
+        event IfcxTemplateEditorEvents_OnAddTemplateFieldEventHandler OnAddTemplateField;
+    }
+    
+    /// <summary>
+    /// IfcxTemplateManagerEvents Interface
+    /// </summary>
+    [ComImport()]
+    [InterfaceType(((short)(2)))]
+    [Guid("9A009FE8-C882-4BCC-A164-EB1A2B1F95A6")]
+    [TypeLibType(((short)(4096)))]
+    public interface IfcxTemplateManagerEvents {
+    }
+    
+    /// <summary>
+    /// IfcxTemplateManagerEvents_Event Interface
+    /// </summary>
+    [ComEventInterface(typeof(IfcxTemplateManagerEvents), typeof(IfcxTemplateManagerEvents_EventProvider))]
+    [TypeLibType(((short)(16)))]
+    [ComVisible(false)]
+    public interface IfcxTemplateManagerEvents_Event {
+    }
 }

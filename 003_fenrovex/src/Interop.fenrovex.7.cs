@@ -1,4 +1,10 @@
 namespace fenrovex {
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("6B23F3B4-22DE-43F3-9EBF-A221BEEDEF0D")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(fenrovexCursorManagerClass))]
+    public interface fenrovexCursorManager : IfcxCursorManager {
+    }
+    
     /// <summary>
     /// The runtime creates this wrapper from the COM class registered under the Guid below, so
     /// constructing it fails unless that class is registered on the machine. With
@@ -71,6 +77,12 @@ namespace fenrovex {
         public virtual extern void MouseConstraintsRemove();
     }
     
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("C150CA2C-9A88-41F8-910F-09CC2D54225A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(fenrovexDisplayImagesClass))]
+    public interface fenrovexDisplayImages : IfcxDisplayImages {
+    }
+    
     /// <summary>
     /// Same creation rule as the cursor manager: the Guid names the COM class that must be
     /// registered. Instances are passed to fenrovexDisplayManagerClass.ShowSlides through the
@@ -89,7 +101,7 @@ namespace fenrovex {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]
-        public virtual extern void AddFromBuffer([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object AByteArray, [global::System.Runtime.InteropServices.InAttribute()] fenrovex_ImageFormat AFormat);
+        public virtual extern void AddFromBuffer([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object AByteArray, [global::System.Runtime.InteropServices.InAttribute()] fcx_ImageFormat AFormat);
         
         /// <summary>
         /// This Clear has DispId 205 on this class. The Clear on the document schema uses 202, so
@@ -105,7 +117,13 @@ namespace fenrovex {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(206)]
-        public virtual extern void AddFromFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AFilename, [global::System.Runtime.InteropServices.InAttribute()] fenrovex_ImageFormat AFormat);
+        public virtual extern void AddFromFile([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AFilename, [global::System.Runtime.InteropServices.InAttribute()] fcx_ImageFormat AFormat);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("A97ED5E1-C707-4E85-BC73-68D1C6294B03")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(fenrovexDisplayManagerClass))]
+    public interface fenrovexDisplayManager : IfcxDisplayManager {
     }
     
     /// <summary>
@@ -157,6 +175,12 @@ namespace fenrovex {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(208)]
         public virtual extern void ShowSlideFromFile2([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string AFilename, [global::System.Runtime.InteropServices.InAttribute()] bool AClearExternalDeviceTabletScreen);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("2865A45A-8D8E-4A36-B1FB-7CDEB2956F4E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(fenrovexDocumentSchemaClass))]
+    public interface fenrovexDocumentSchema : IfcxDocumentSchema, IfcxDocumentSchemaEvents_Event {
     }
     
     /// <summary>
@@ -256,6 +280,12 @@ namespace fenrovex {
         public virtual extern void SetExtraValues([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Value);
     }
     
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("ED016657-4D44-410E-BE6D-FD4CC630E027")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(fenrovexDocumentViewerClass))]
+    public interface fenrovexDocumentViewer : IfcxDocumentViewer, IfcxDocumentViewerEvents_Event {
+    }
+    
     /// <summary>
     /// The events come from IfcxDocumentViewerEvents. The same "\0\0" list terminator rule applies
     /// as on the document schema class.
@@ -282,7 +312,7 @@ namespace fenrovex {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(204)]
-        public virtual extern bool ShowUIFromPdfFile([global::System.Runtime.InteropServices.InAttribute()] bool AModal, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string APdfFilename, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string APdfPassword, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] fenrovexTemplateManager ATemplate);
+        public virtual extern bool ShowUIFromPdfFile([global::System.Runtime.InteropServices.InAttribute()] bool AModal, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string APdfFilename, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string APdfPassword, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] fcxTemplateManager ATemplate);
         
         /// <summary>
         /// This is the same contract as ShowUIFromPdfFile, except the PDF arrives as a VARIANT. Use
@@ -290,7 +320,7 @@ namespace fenrovex {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(205)]
-        public virtual extern bool ShowUIFromPdfBuffer([global::System.Runtime.InteropServices.InAttribute()] bool AModal, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object APdfBuffer, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string APdfPassword, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] fenrovexTemplateManager ATemplate);
+        public virtual extern bool ShowUIFromPdfBuffer([global::System.Runtime.InteropServices.InAttribute()] bool AModal, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object APdfBuffer, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string APdfPassword, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] fcxTemplateManager ATemplate);
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(206)]
@@ -354,7 +384,19 @@ namespace fenrovex {
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(224)]
-        public virtual extern bool GoToSignatureField([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] fenrovexSignatureField AField);
+        public virtual extern bool GoToSignatureField([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] fcxSignatureField AField);
+        
+        public virtual extern event IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler OnTemplateFieldClick;
+        
+        public virtual extern event IfcxDocumentViewerEvents_OnLoadEndEventHandler OnLoadEnd;
+        
+        public virtual extern event IfcxDocumentViewerEvents_OnButtonStatusUpdateEventHandler OnButtonStatusUpdate;
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("D4ECF24C-B492-470D-91F8-F9B3D3087E1E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(fenrovexEnSign10TabletInfoClass))]
+    public interface fenrovexEnSign10TabletInfo : IfcxEnSign10TabletInfo {
     }
     
     /// <summary>
@@ -374,7 +416,7 @@ namespace fenrovex {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(212)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern fenrovexHIDInfo GetHIDInfo();
+        public virtual extern fcxHIDInfo GetHIDInfo();
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(213)]

@@ -4,6 +4,11 @@ namespace fenrovex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("64C3C265-3F65-4BF6-96C0-A57AF4B1CAB9"), CoClass(typeof(fcxPdfClass))]
+    public interface fcxPdf : IfcxPdf
+    {
+    }
+
     /// <summary>
     /// ClassInterface((short) 0) means no class interface is generated, so callers reach members
     /// only through the implemented interfaces. TypeLibType((short) 2) marks the coclass as
@@ -56,11 +61,21 @@ namespace fenrovex
         public virtual extern fcxPDFSearchElements GetSearchElements([In, MarshalAs(UnmanagedType.BStr)] string AText, [In] bool ACaseSensitive, [In] bool AWholeWord, [In] int AMaxElements, [In, MarshalAs(UnmanagedType.BStr)] string APageRange);
     }
 
+    [ComImport, Guid("58ACA8A2-3D98-48BA-B60C-46D1910AD2DA"), CoClass(typeof(fcxPdfRectClass))]
+    public interface fcxPdfRect : IfcxPdfRect
+    {
+    }
+
     [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("8FA54EE1-BB33-40E7-B81D-7E93C866FE97")]
     public class fcxPdfRectClass : IfcxPdfRect, fcxPdfRect
     {
         [DispId(0xcf), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string ToParam();
+    }
+
+    [ComImport, Guid("411D6A29-DCB6-4D4C-B500-326DE218A6D7"), CoClass(typeof(fcxSettingClass))]
+    public interface fcxSetting : IfcxSetting, IfcxSettingEvents_Event
+    {
     }
 
     /// <summary>
@@ -101,6 +116,11 @@ namespace fenrovex
         public virtual extern bool RegistryConfigureQuatevioAutomaticSignExtendedService([In] bool ADelete, [MarshalAs(UnmanagedType.BStr), In] string ACertificateFilename, [MarshalAs(UnmanagedType.BStr), In] string ACertificatePassword);
     }
 
+    [ComImport, Guid("74AD4A64-293E-4A25-A503-F808226795DD"), CoClass(typeof(fcxSettingParamsBuilderClass))]
+    public interface fcxSettingParamsBuilder : IfcxSettingParamsBuilder
+    {
+    }
+
     /// <summary>
     /// This builder adds SaveToParams and LoadFromParams under ids 0x3e9 and 0x3ea, above the range
     /// shared with fcxSettingClass, so they cannot collide with the shared members.
@@ -137,6 +157,11 @@ namespace fenrovex
         public virtual extern void LoadFromParams([MarshalAs(UnmanagedType.BStr), In] string AParams);
     }
 
+    [ComImport, Guid("BBC33929-3E22-459B-B74C-0B928951936B"), CoClass(typeof(fcxSignatureActivityClass))]
+    public interface fcxSignatureActivity : IfcxSignatureActivity
+    {
+    }
+
     [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("14D15672-FE2C-4DFD-8246-F46379BCA961")]
     public class fcxSignatureActivityClass : IfcxSignatureActivity, fcxSignatureActivity
     {
@@ -152,6 +177,11 @@ namespace fenrovex
         public virtual extern void Stop();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)]
         public virtual extern void ExitAll();
+    }
+
+    [ComImport, Guid("4F230219-D1F7-417A-BC5D-C45AF97606CD"), CoClass(typeof(fcxSignatureClass))]
+    public interface fcxSignature : IfcxSignature
+    {
     }
 
     [ClassInterface((short) 0), TypeLibType((short) 2), Guid("2F8BB214-E8C9-4A8E-A055-0696D44F4F1E"), ComImport]
@@ -199,6 +229,11 @@ namespace fenrovex
         public virtual extern bool SaveBiometricDataToISOFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename);
     }
 
+    [ComImport, Guid("FAC5A034-A602-47D1-B238-46313E230D13"), CoClass(typeof(fcxSignatureFieldClass))]
+    public interface fcxSignatureField : IfcxSignatureField
+    {
+    }
+
     [ClassInterface((short) 0), Guid("0CE50264-6BCD-4E4D-984A-631FF506250C"), TypeLibType((short) 2), ComImport]
     public class fcxSignatureFieldClass : IfcxSignatureField, fcxSignatureField
     {
@@ -211,6 +246,11 @@ namespace fenrovex
         public virtual extern void Copy([In, MarshalAs(UnmanagedType.Interface)] fcxSignatureField AField);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xee)]
         public virtual extern void DeleteBackground();
+    }
+
+    [ComImport, Guid("B454A008-0A80-4481-A3BA-D6181D2C1E15"), CoClass(typeof(fcxSignatureFieldsClass))]
+    public interface fcxSignatureFields : IfcxSignatureFields
+    {
     }
 
     [TypeLibType((short) 2), ClassInterface((short) 0), Guid("30D601E9-418B-4DCD-8043-42A1E31F9492"), ComImport]
@@ -232,6 +272,11 @@ namespace fenrovex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcf)]
         public virtual extern void Delete([In] int Index);
+    }
+
+    [ComImport, Guid("2D0890F9-64D5-45BC-BE87-F5D7134F2FE1"), CoClass(typeof(fcxSignatureProcessClass))]
+    public interface fcxSignatureProcess : IfcxSignatureProcess
+    {
     }
 
     [Guid("67652C92-C014-4CE9-8E6D-C5978D4886B2"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]

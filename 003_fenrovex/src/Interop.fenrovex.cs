@@ -110,7 +110,7 @@ namespace fenrovex
             return;
         }
         
-        public void OnSignatureStrokes(fcxSignatureStroke stroke)
+        public void OnSignatureStrokes(fenrovexSignatureStroke stroke)
         {
             if ((this.m_OnSignatureStrokesDelegate != null))
             {
@@ -215,7 +215,7 @@ namespace fenrovex
             return;
         }
         
-        public void OnSelectSmartCard(fcxReaders readers, ref int index, ref bool confirmed, ref bool cancelled)
+        public void OnSelectSmartCard(fenrovexReaders readers, ref int index, ref bool confirmed, ref bool cancelled)
         {
             if ((this.m_OnSelectSmartCardDelegate != null))
             {
@@ -324,7 +324,7 @@ namespace fenrovex
             return;
         }
         
-        public void OnTabletArrival(fcxTabletInfo tablet)
+        public void OnTabletArrival(fenrovexTabletInfo tablet)
         {
             if ((this.m_OnTabletArrivalDelegate != null))
             {
@@ -334,7 +334,7 @@ namespace fenrovex
             return;
         }
         
-        public void OnTabletRemoval(fcxTabletInfo tablet)
+        public void OnTabletRemoval(fenrovexTabletInfo tablet)
         {
             if ((this.m_OnTabletRemovalDelegate != null))
             {

@@ -5,6 +5,11 @@ using fenrovex;
 
 namespace fenrovex
 	{
+	[ComImport, Guid("9893D43A-EED5-4DD7-88BC-F062237FE109"), CoClass(typeof(fcxSignatureSchemasClass))]
+	public interface fcxSignatureSchemas : IfcxSignatureSchemas
+		{
+		}
+
 	/// <summary>
 	/// ComImport classes have no managed bodies. The Guid is the CLSID used to create the
 	/// registered COM class, so it must not change, or construction fails with a
@@ -26,11 +31,21 @@ namespace fenrovex
 		public virtual extern void Clear();
 		}
 
+	[ComImport, Guid("D26DF2F9-79B2-49F6-BFCF-033E922ACAAB"), CoClass(typeof(fcxSignaturesClass))]
+	public interface fcxSignatures : IfcxSignatures
+		{
+		}
+
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6D3074B8-59B9-4E98-801E-0F24D612B466")]
 	public class fcxSignaturesClass : IfcxSignatures, fcxSignatures
 		{
 		[DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool Valid();
+		}
+
+	[ComImport, Guid("71D98DCD-41B3-4560-AC78-FF6348283E09"), CoClass(typeof(fcxStampClass))]
+	public interface fcxStamp : IfcxStamp
+		{
 		}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("4D681162-6265-40B4-A868-DCB53F858A02")]
@@ -46,6 +61,11 @@ namespace fenrovex
 		public virtual extern void Clear();
 		}
 
+	[ComImport, Guid("BA44DAA1-31B0-4D32-A4D9-51B073F0B5BC"), CoClass(typeof(fcxStreamClass))]
+	public interface fcxStream : IfcxStream
+		{
+		}
+
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("801C7233-B0F7-424F-BA35-9A6241BA5A34")]
 	public class fcxStreamClass : IfcxStream, fcxStream
 		{
@@ -59,8 +79,13 @@ namespace fenrovex
 		public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename);
 		}
 
+	[ComImport, Guid("C69A01CD-B572-47EF-9C85-0B715F10F476"), CoClass(typeof(fcxTabletInfoClass))]
+	public interface fenrovexTabletInfo : IfcxTabletInfo
+		{
+		}
+
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("9A82BBA5-DA7D-4F9F-AE54-D89E255BD32C")]
-	public class fcxTabletInfoClass : IfcxTabletInfo, fcxTabletInfo
+	public class fcxTabletInfoClass : IfcxTabletInfo, fenrovexTabletInfo
 		{
 		[DispId(212), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -80,6 +105,11 @@ namespace fenrovex
 		public virtual extern int ScaledWidth([In] int AHeight);
 		}
 
+	[ComImport, Guid("FD43C4A8-1E53-4510-A66F-E92E5C399832"), CoClass(typeof(fcxTabletUIButtonsClass))]
+	public interface fcxTabletUIButtons : IfcxTabletUIButtons
+		{
+		}
+
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("DB59B1E9-4C14-4B36-A58A-46D91CEF3804")]
 	public class fcxTabletUIButtonsClass : IfcxTabletUIButtons, fcxTabletUIButtons
 		{
@@ -89,6 +119,11 @@ namespace fenrovex
 		[DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern fcxTabletUIButton Add();
+		}
+
+	[ComImport, Guid("47C7BB4A-4188-40E8-B84F-3F4B8BEAF020"), CoClass(typeof(fcxTabletUIFormClass))]
+	public interface fcxTabletUIForm : IfcxTabletUIForm, IfcxTabletUIFormEvents_Event
+		{
 		}
 
 	/// <summary>
@@ -101,6 +136,17 @@ namespace fenrovex
 		{
 		[DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Clear();
+
+		public virtual extern event IfcxTabletUIFormEvents_OnShowEventHandler OnShow;
+
+		public virtual extern event IfcxTabletUIFormEvents_OnButtonClickEventHandler OnButtonClick;
+
+		public virtual extern event IfcxTabletUIFormEvents_OnBeforePaintEventHandler OnBeforePaint;
+		}
+
+	[ComImport, Guid("AA329AF8-BFF2-4AA8-931F-34BADB08C9DA"), CoClass(typeof(fcxTabletUIManagerClass))]
+	public interface fcxTabletUIManager : IfcxTabletUIManager
+		{
 		}
 
 	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("83C24632-ED94-4E13-ADFE-D1F72FB1B2F2"), ClassInterface(ClassInterfaceType.None)]
@@ -111,6 +157,11 @@ namespace fenrovex
 
 		[DispId(202), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Hide();
+		}
+
+	[ComImport, Guid("FD69FE1F-9688-4E89-BA1C-D3031C22200E"), CoClass(typeof(fcxTabletUIToolBarsClass))]
+	public interface fcxTabletUIToolBars : IfcxTabletUIToolBars
+		{
 		}
 
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("497178C4-BE10-4FCC-99BA-4AC66F3FD3E5")]
@@ -124,11 +175,21 @@ namespace fenrovex
 		public virtual extern fcxTabletUIToolBar Add();
 		}
 
+	[ComImport, Guid("BE4EC337-AFE9-472B-801E-34D6DF8A85ED"), CoClass(typeof(fcxTabletsClass))]
+	public interface fcxTablets : IfcxTablets
+		{
+		}
+
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F9F42718-F625-44E5-A769-E06F88FFA42A")]
 	public class fcxTabletsClass : IfcxTablets, fcxTablets
 		{
 		[DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int IndexOfModelId([In, MarshalAs(UnmanagedType.BStr)] string AModelId);
+		}
+
+	[ComImport, Guid("7E86E153-C89A-4CE2-B4B6-4470E642A643"), CoClass(typeof(fcxTemplateEditorClass))]
+	public interface fcxTemplateEditor : IfcxTemplateEditor, IfcxTemplateEditorEvents_Event
+		{
 		}
 
 	/// <summary>
@@ -170,6 +231,13 @@ namespace fenrovex
 
 		[DispId(209), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void CloseUI();
+
+		public virtual extern event IfcxTemplateEditorEvents_OnAddTemplateFieldEventHandler OnAddTemplateField;
+		}
+
+	[ComImport, Guid("7CE23EB4-01EA-48AD-A8B2-B60D6D278F97"), CoClass(typeof(fcxTerminalServerClass))]
+	public interface fcxTerminalServer : IfcxTerminalServer
+		{
 		}
 
 	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("40DF316C-B181-4B50-878C-541F6B9D3778")]
@@ -191,7 +259,7 @@ namespace fenrovex
 		public virtual extern void ClientCleanProcess();
 
 		[DispId(211), MethodImpl(MethodImplOptions.InternalCall)]
-		public virtual extern bool ClientTabletIsSupported([In] [MarshalAs(UnmanagedType.Interface)] fcxTabletInfo ATabletInfo);
+		public virtual extern bool ClientTabletIsSupported([In] [MarshalAs(UnmanagedType.Interface)] fenrovexTabletInfo ATabletInfo);
 
 		[DispId(212), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern int TestConnection();

@@ -4,6 +4,11 @@ namespace fenrovex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("0E92180E-B393-4ABB-B186-EE8B5C4FCD77"), CoClass(typeof(fcxTerminalServerLicenseManagerClass))]
+    public interface fcxTerminalServerLicenseManager : IfcxTerminalServerLicenseManager, IfcxTerminalServerLicenseManagerEvents_Event
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for a COM class. The Guid is the class id that is used to create
     /// it, so changing it breaks creation. The event interface name is doubly null-terminated
@@ -31,5 +36,6 @@ namespace fenrovex
         public virtual extern bool ImportCertificateFromFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [MarshalAs(UnmanagedType.BStr), In] string APassword);
         [DispId(0xcf), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SaveLicenseInfoToFile([MarshalAs(UnmanagedType.BStr), In] string AFilename);
+        public virtual extern event IfcxTerminalServerLicenseManagerEvents_OnWriteLicenseCustomDataEventHandler OnWriteLicenseCustomData;
     }
 }

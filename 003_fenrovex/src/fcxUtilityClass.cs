@@ -4,6 +4,11 @@ namespace fenrovex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("E457D54D-F92E-4C50-9C84-2C4CB4EF989B"), CoClass(typeof(fcxUtilityClass))]
+    public interface fcxUtility : IfcxUtility
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper whose Guid is the COM class id, and the class has no event source.
     /// Member order and DispIds have to stay in step with the native interface.

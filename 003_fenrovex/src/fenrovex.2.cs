@@ -45,6 +45,30 @@ namespace fenrovex
 		bool ClientLogBuffer([MarshalAs(UnmanagedType.Struct)] out object ALogBuffer);
 	}
 
+	// Definition for C# COM interface IfcxTerminalServerLicenseManager
+	[ComImport]
+	[Guid("0E92180E-B393-4ABB-B186-EE8B5C4FCD77")]
+	[TypeLibType((Int16)(4160))]
+	public interface IfcxTerminalServerLicenseManager
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(201)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		fcxTSLicenses GetLicensesInUse();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(202)]
+		bool LoadLicenseInfoFromFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(203)]
+		bool LoadLicenseInfoFromBuffer([In, MarshalAs(UnmanagedType.Struct)] object ABuffer);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(206)]
+		bool ImportCertificateFromFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In, MarshalAs(UnmanagedType.BStr)] string APassword);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(207)]
+		void SaveLicenseInfoToFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename);
+	}
+
 	// Definition for C# COM interface IfcxTerminalServerLicenseManagerEvents
 	[ComImport]
 	[Guid("9739A6DD-FA90-46B8-9224-4BF291D6CAA9")]
@@ -60,6 +84,17 @@ namespace fenrovex
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(201)]
 		void OnWriteLicenseCustomData([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ACustomData);
+	}
+
+	[ComVisible(false)]
+	public delegate void IfcxTerminalServerLicenseManagerEvents_OnWriteLicenseCustomDataEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ACustomData);
+
+	[ComEventInterface(typeof(IfcxTerminalServerLicenseManagerEvents), typeof(IfcxTerminalServerLicenseManagerEvents_EventProvider))]
+	[TypeLibType((Int16)16)]
+	[ComVisible(false)]
+	public interface IfcxTerminalServerLicenseManagerEvents_Event
+	{
+		event IfcxTerminalServerLicenseManagerEvents_OnWriteLicenseCustomDataEventHandler OnWriteLicenseCustomData;
 	}
 
 	// Definition for C# COM interface IfcxUtility
@@ -86,18 +121,18 @@ namespace fenrovex
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(203)]
-		void HashBuffer([In, MarshalAs(UnmanagedType.Struct)] object ABuffer, [In] fenrovex_AlgorithmDigest AAlgorithmDigest, [MarshalAs(UnmanagedType.Struct)] out object AHash);
+		void HashBuffer([In, MarshalAs(UnmanagedType.Struct)] object ABuffer, [In] fcx_AlgorithmDigest AAlgorithmDigest, [MarshalAs(UnmanagedType.Struct)] out object AHash);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(204)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		string HashBufferHex([In, MarshalAs(UnmanagedType.Struct)] object ABuffer, [In] fenrovex_AlgorithmDigest AAlgorithmDigest);
+		string HashBufferHex([In, MarshalAs(UnmanagedType.Struct)] object ABuffer, [In] fcx_AlgorithmDigest AAlgorithmDigest);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(205)]
 		[return: MarshalAs(UnmanagedType.BStr)]
-		string HashFileHex([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In] fenrovex_AlgorithmDigest AAlgorithmDigest);
+		string HashFileHex([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In] fcx_AlgorithmDigest AAlgorithmDigest);
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(206)]
-		void HashFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In] fenrovex_AlgorithmDigest AAlgorithmDigest, [MarshalAs(UnmanagedType.Struct)] out object AHash);
+		void HashFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In] fcx_AlgorithmDigest AAlgorithmDigest, [MarshalAs(UnmanagedType.Struct)] out object AHash);
 		/// <summary>
 		/// The success result is returned as a bool rather than thrown, so a false return has to be
 		/// checked explicitly.

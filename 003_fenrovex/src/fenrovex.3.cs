@@ -4,6 +4,11 @@ namespace fenrovex
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     
+    [ComImport, Guid("809D5E74-116D-4FA2-BDB1-92FBBFD636A4"), CoClass(typeof(fcxMonitorManagerClass))]
+    public interface fcxMonitorManager : IfcxMonitorManager
+    {
+    }
+
     /// <summary>
     /// The Guid is the CLSID that `new` activates through COM. It must match the registered
     /// coclass, or construction fails with a class-not-registered error. FCanCreate marks the
@@ -31,6 +36,11 @@ namespace fenrovex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(208)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern fcxMonitorInfo GetMonitorFromTabletPCModel([In] fcx_TabletPCModel ATabletPCModel);
+    }
+
+    [ComImport, Guid("337750E0-313D-4C46-8DB0-D505270B50C7"), CoClass(typeof(fcxQuatevioAutomaticSignServiceClass))]
+    public interface fcxQuatevioAutomaticSignService : IfcxQuatevioAutomaticSignService
+    {
     }
 
     /// <summary>
@@ -82,6 +92,11 @@ namespace fenrovex
         public virtual extern void CloseSignatureSession();
     }
 
+    [ComImport, Guid("04C0D59D-E630-453A-9E38-0DC181BE974B"), CoClass(typeof(fcxQuatevioSignServiceClass))]
+    public interface fcxQuatevioSignService : IfcxQuatevioSignService
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), Guid("B7A1A1E8-0B74-471D-A1B6-34606A17E846"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class fcxQuatevioSignServiceClass : IfcxQuatevioSignService, fcxQuatevioSignService
     {
@@ -107,6 +122,11 @@ namespace fenrovex
         public virtual extern void CloseSignatureSession();
     }
 
+    [ComImport, Guid("F67FD915-6309-4A1C-8197-231F79AA8A03"), CoClass(typeof(fcxNameClass))]
+    public interface fcxName : IfcxName
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), Guid("F2DD91E7-5E01-4345-AB78-6460AEDE27FE"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class fcxNameClass : IfcxName, fcxName
     {
@@ -116,6 +136,11 @@ namespace fenrovex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd3)] [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetValueByOID([In, MarshalAs(UnmanagedType.BStr)] string AOID);
+    }
+
+    [ComImport, Guid("74D25292-2344-4562-A105-AA2C2BE7AB40"), CoClass(typeof(fcxMemoryClass))]
+    public interface fcxMemory : IfcxMemory
+    {
     }
 
     /// <summary>
@@ -202,6 +227,11 @@ namespace fenrovex
         public virtual extern void MultiFileAdd([In, MarshalAs(UnmanagedType.BStr)] string AFilename);
     }
 
+    [ComImport, Guid("A215E51D-FA57-4CEA-9D93-7EB49CB57FAE"), CoClass(typeof(fcxLicenseClass))]
+    public interface fcxLicense : IfcxLicense, IfcxLicenseEvents_Event
+    {
+    }
+
     /// <summary>
     /// ComSourceInterfaces takes a null-separated list of event interface names ending in a double
     /// null, which is why "\0\0" follows the single name. IfcxLicenseEvents_Event exposes those COM
@@ -241,6 +271,11 @@ namespace fenrovex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(210)]
         public virtual extern bool UpdateCertificate([In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.BStr)] string ACertFile, [In, MarshalAs(UnmanagedType.BStr)] string ACertPassword);
+    }
+
+    [ComImport, Guid("4BAF6EA5-9839-4CFA-89A1-8610D21B54E2"), CoClass(typeof(fcxPageSchemasClass))]
+    public interface fcxPageSchemas : IfcxPageSchemas
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("1F46B8EA-9A35-43CC-9069-4318A013DDC3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]

@@ -149,6 +149,11 @@ namespace fenrovex
 			Finalize();
 			global::System.GC.SuppressFinalize(this);
 		}
+
+		event IfcxTemplateEditorEvents_OnAddTemplateFieldEventHandler IfcxTemplateEditorEvents_Event.OnAddTemplateField { add { add_OnAddTemplateField(value); } remove { remove_OnAddTemplateField(value); } }
+
+		// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+		partial void Finalize();
 	}
 
 	[System.Runtime.InteropServices.ComVisible(false)]
@@ -280,6 +285,11 @@ namespace fenrovex
 			Finalize();
 			global::System.GC.SuppressFinalize(this);
 		}
+
+		event IfcxTerminalServerLicenseManagerEvents_OnWriteLicenseCustomDataEventHandler IfcxTerminalServerLicenseManagerEvents_Event.OnWriteLicenseCustomData { add { add_OnWriteLicenseCustomData(value); } remove { remove_OnWriteLicenseCustomData(value); } }
+
+		// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+		partial void Finalize();
 	}
 
 	[System.Runtime.InteropServices.ComVisible(false)]
@@ -326,5 +336,8 @@ namespace fenrovex
 			Finalize();
 			global::System.GC.SuppressFinalize(this);
 		}
+
+		// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+		partial void Finalize();
 	}
 }

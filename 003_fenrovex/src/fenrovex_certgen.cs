@@ -35,6 +35,28 @@ namespace fenrovex
   public delegate void IfcxVerifyEvents_OnImageRenderProgressEventHandler([In] int ACurrent, [In] int ATotal);
 
   /// <summary>
+  /// Eventhandler delegate IfcxVerifyEvents_OnProgressEventHandler wrapper class
+  /// </summary>
+  [ComVisible(false)]
+  public delegate void IfcxVerifyEvents_OnProgressEventHandler([In, MarshalAs(UnmanagedType.BStr)] string AText);
+
+  /// <summary>
+  /// Event interface IfcxVerifyEvents_Event wrapper class
+  /// </summary>
+  [ComEventInterface(typeof(IfcxVerifyEvents), typeof(IfcxVerifyEvents_EventProvider)), TypeLibType((short) 16), ComVisible(false)]
+  public interface IfcxVerifyEvents_Event
+  {
+    event IfcxVerifyEvents_OnProgressEventHandler OnProgress;
+
+    event IfcxVerifyEvents_OnImageRenderProgressEventHandler OnImageRenderProgress;
+  }
+
+  [ComImport, Guid("0DDCED7E-4E80-4C4C-9A3B-D2E1A4DF7B01"), CoClass(typeof(fenrovexBiometricDataManagerClass))]
+  public interface fenrovexBiometricDataManager : IfcxBiometricDataManager
+  {
+  }
+
+  /// <summary>
   /// The Guid is the CLSID the runtime uses to create the native object; it must match the
   /// registered component. ClassInterface((short) 0) means no class interface is generated, so
   /// calls go through the listed interfaces and their DispIds.
@@ -75,6 +97,11 @@ namespace fenrovex
     public virtual extern fenrovexBiometricData CreateBiometricDataFromBase64StringEncrypted([In, MarshalAs(UnmanagedType.BStr)] string ABase64StringEncrypted);
   }
 
+  [ComImport, Guid("E0B91AA0-E090-4B5D-A622-7EF07AF3E246"), CoClass(typeof(fenrovexBiometricDataClass))]
+  public interface fenrovexBiometricData : IfcxBiometricData
+  {
+  }
+
   /// <summary>
   /// Methods here bind by DispId, so the gaps in the numbering are left as they are; reusing a
   /// number would route a call to a different native method. Buffers are exchanged as VARIANTs
@@ -89,7 +116,7 @@ namespace fenrovex
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(202)]
-    public virtual extern bool SaveToBitmapBuffer([MarshalAs(UnmanagedType.Struct)] out object ABuffer, [In] double AZoomFactor, [In] bool AShowTime, [In] bool ADrawOnAirPoints, [In] bool AShowGrid, [In] fenrovex_BiometricSignatureRenderMode ARenderMode, [In] double AStrokeWidthFactor);
+    public virtual extern bool SaveToBitmapBuffer([MarshalAs(UnmanagedType.Struct)] out object ABuffer, [In] double AZoomFactor, [In] bool AShowTime, [In] bool ADrawOnAirPoints, [In] bool AShowGrid, [In] fcx_BiometricSignatureRenderMode ARenderMode, [In] double AStrokeWidthFactor);
 
     /// <summary>
     /// DispId: 203
@@ -125,7 +152,7 @@ namespace fenrovex
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(216)]
-    public virtual extern bool SaveToBitmapFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In] double AZoomFactor, [In] bool AShowTime, [In] bool ADrawOnAirPoints, [In] bool AShowGrid, [In] fenrovex_BiometricSignatureRenderMode ARenderMode, [In] double AStrokeWidthFactor);
+    public virtual extern bool SaveToBitmapFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename, [In] double AZoomFactor, [In] bool AShowTime, [In] bool ADrawOnAirPoints, [In] bool AShowGrid, [In] fcx_BiometricSignatureRenderMode ARenderMode, [In] double AStrokeWidthFactor);
 
     /// <summary>
     /// DispId: 217
@@ -134,6 +161,11 @@ namespace fenrovex
     [DispId(217)]
     [return: MarshalAs(UnmanagedType.BStr)]
     public virtual extern string SaveToBase64StringEncrypted();
+  }
+
+  [ComImport, Guid("434F34F8-E172-4821-BE6E-BA2CE9C44924"), CoClass(typeof(fenrovexCertificateClass))]
+  public interface fenrovexCertificate : IfcxCertificate
+  {
   }
 
   /// <summary>
@@ -151,14 +183,14 @@ namespace fenrovex
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(206)]
-    public virtual extern void SaveToBuffer([MarshalAs(UnmanagedType.Struct)] out object Buffer, [In] fenrovex_CertificateFormat Format);
+    public virtual extern void SaveToBuffer([MarshalAs(UnmanagedType.Struct)] out object Buffer, [In] fcx_CertificateFormat Format);
 
     /// <summary>
     /// DispId: 207
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(207)]
-    public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string Filename, [In] fenrovex_CertificateFormat Format);
+    public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string Filename, [In] fcx_CertificateFormat Format);
 
     /// <summary>
     /// DispId: 208
