@@ -6,6 +6,7 @@ namespace quanenor
     using System.Threading;
     using System.Windows.Forms;
     using fcControls;
+    using fenrovex;
     using WizardTab;
 
     public partial class FormMain : WizardForm
@@ -52,6 +53,17 @@ namespace quanenor
                     InitfcxVerify();
                 }
             }
+        }
+
+        /// <summary>
+        /// Creates the verifier in the language of the current culture and joins its progress
+        /// messages to the activity window.
+        /// </summary>
+        private void InitfcxVerify()
+        {
+            fcxverify = new fcxVerifyClass();
+            fcxverify.Language = Thread.CurrentThread.CurrentUICulture.Name == "it-IT" ? fcx_Language.fcx_Language_Italian : fcx_Language.fcx_Language_English;
+            fcxverify.OnProgress += new IfcxVerifyEvents_OnProgressEventHandler(fcxverify_OnProgress);
         }
 
         private void UpdateLaunguageStrings()

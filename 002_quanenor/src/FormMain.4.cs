@@ -18,7 +18,7 @@ namespace quanenor
              WizardControl1.Enabled = true;
              this.btnCancel.Enabled = true;
 
-             this.Text = "Firma Certa Wizard " + FormMain.AppVersion;
+             this.Text = "Firma Certa Wizard " + this.AppVersion;
              this.AccessibleName = this.Text;
 
              SetPageTitle(pTabPage);

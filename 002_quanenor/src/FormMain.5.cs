@@ -530,21 +530,21 @@ namespace quanenor
         string SignatureInvalidInfo(fenrovex.fcxSignature signature)
         {
             string rValue = "";
-            if (signature.Validity != fenrovex.fcx_SignatureValidity.valid ||
-                signature.CertificateReliability != fenrovex.fcx_CertificateReliability.valid)
+            if (signature.Validity != fenrovex.fcx_SignatureValidity.fcx_SignatureValidity_Valid ||
+                signature.CertificateReliability != fenrovex.fcx_CertificateReliability.fcx_CertificateReliability_Reliable)
             {
-                // Only corrupt and invalid_key add text. Other validity states rely on the
+                // Only Corrupt and Invalid add text. Other validity states rely on the
                 // certificate reason for their text.
                 switch (signature.Validity)
                 {
-                    case fenrovex.fcx_SignatureValidity.corrupt:
+                    case fenrovex.fcx_SignatureValidity.fcx_SignatureValidity_Corrupt:
                         rValue = Strings.SIGNATURE_CORRUPT;
                         break;
-                    case fenrovex.fcx_SignatureValidity.invalid_key:
+                    case fenrovex.fcx_SignatureValidity.fcx_SignatureValidity_Invalid:
                         rValue = Strings.SIGNATURE_INVALID_MESSASSE;
                         break;
                 }
-                if (signature.CertificateReliability != fenrovex.fcx_CertificateReliability.valid)
+                if (signature.CertificateReliability != fenrovex.fcx_CertificateReliability.fcx_CertificateReliability_Reliable)
                 {
                     // Parts are joined with ", ". For example, a corrupt signature with an
                     // unreliable certificate gives "<corrupt text>, <reason> (<double-click

@@ -20,7 +20,7 @@ namespace quanenor
             // Indexes 0 to 4 each show a single group.
             if ((comboBoxVerifyResultProperties.SelectedIndex == 0) || (comboBoxVerifyResultProperties.SelectedIndex == 5))
             {
-                if (node.Signature.DigitalSignatureType == fcx_DigitalSignatureType.fcx_DigitalSignatureType_NonQualified) AddVerifyResultProperty(Strings.STRING_SIGNATURE_SIMPLE, "", true);
+                if (node.Signature.DigitalSignatureType == fcx_DigitalSignatureType.fcx_DigitalSignatureType_Simple) AddVerifyResultProperty(Strings.STRING_SIGNATURE_SIMPLE, "", true);
                 if (node.Signature.DigitalSignatureType == fcx_DigitalSignatureType.fcx_DigitalSignatureType_Advanced) AddVerifyResultProperty(Strings.STRING_SIGNATURE_ADVANCED, "", true);
                 if (node.Signature.DigitalSignatureType == fcx_DigitalSignatureType.fcx_DigitalSignatureType_Qualified)
                 {

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
-using Interop.FCX;
+using fenrovex;
 using WizardTab;
 using System.IO;
 using quanenor.Properties;

@@ -95,6 +95,55 @@ namespace fenrovex {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(243)]
         bool SaveBiometricDataToISOFile([In] [MarshalAs(UnmanagedType.BStr)] string AFilename);
+        
+        /// <summary>
+        /// Verification results and certificate of the signature. SignatureIndex is the position
+        /// that a "SignatureIndex=" parameter names.
+        /// </summary>
+        [DispId(301)]
+        int SignatureIndex { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(302)]
+        fenrovexCertificate Certificate { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(303)]
+        fcx_SignatureValidity Validity { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(304)]
+        string ValidityErrorInfo { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        [DispId(305)]
+        fcx_CertificateReliability CertificateReliability { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(306)]
+        string CertificateUnreliabilityReason { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        [DispId(307)]
+        fcx_DigitalSignatureType DigitalSignatureType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(308)]
+        fcx_SignatureType SignatureType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(309)]
+        fcx_SignatureCertificateType SignatureCertificateType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(310)]
+        string Algorithm { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        
+        [DispId(311)]
+        DateTime SigningTime { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [DispId(312)]
+        IfcxTimestampInfo TimestampInfo { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(313)]
+        IfcxValidityAlerts ValidityAlerts { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(314)]
+        IfcxCertificateAlerts CertificateAlerts { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(315)]
+        fcxSignatures Countersignatures { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     /// <summary>
@@ -251,6 +300,14 @@ namespace fenrovex {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(204)]
         bool Valid();
+        
+        [DispId(201)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
+        
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(202)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        fcxSignature Item([In] int AIndex);
     }
     
     /// <summary>

@@ -155,6 +155,28 @@ namespace fenrovex
         public virtual extern string SaveToParams();
         [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromParams([MarshalAs(UnmanagedType.BStr), In] string AParams);
+        [DispId(0x3eb)]
+        public virtual extern bool SignatureNoPdfSignInfo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3ec)]
+        public virtual extern bool EncodeSignedFileInBase64 { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3ed)]
+        public virtual extern bool SignatureXMLOriginal { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3ee)]
+        public virtual extern bool SignaturePdfOriginal { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3ef)]
+        public virtual extern bool SignatureNoShowPdfLogo { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3f0)]
+        public virtual extern bool EncodeTimestampFileInBase64 { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3f1)]
+        public virtual extern bool TimestampNoParams { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3f2)]
+        public virtual extern bool PdfLogoAutoPosition { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3f3)]
+        public virtual extern bool PdfLogoNoCustomText { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3f4)]
+        public virtual extern bool PdfLogoShowText { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(0x3f5)]
+        public virtual extern string PdfLogoFile { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
     }
 
     [ComImport, Guid("BBC33929-3E22-459B-B74C-0B928951936B"), CoClass(typeof(fcxSignatureActivityClass))]
@@ -227,6 +249,36 @@ namespace fenrovex
         public virtual extern bool SaveBiometricDataToISOBuffer([MarshalAs(UnmanagedType.Struct), Out] out object ABuffer);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xf3)]
         public virtual extern bool SaveBiometricDataToISOFile([In, MarshalAs(UnmanagedType.BStr)] string AFilename);
+        [DispId(0x12d)]
+        public virtual extern int SignatureIndex { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x12e)]
+        public virtual extern fenrovexCertificate Certificate { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x12f)]
+        public virtual extern fcx_SignatureValidity Validity { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x130)]
+        public virtual extern string ValidityErrorInfo { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x131)]
+        public virtual extern fcx_CertificateReliability CertificateReliability { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x132)]
+        public virtual extern string CertificateUnreliabilityReason { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x133)]
+        public virtual extern fcx_DigitalSignatureType DigitalSignatureType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x134)]
+        public virtual extern fcx_SignatureType SignatureType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x135)]
+        public virtual extern fcx_SignatureCertificateType SignatureCertificateType { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x136)]
+        public virtual extern string Algorithm { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x137)]
+        public virtual extern DateTime SigningTime { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x138)]
+        public virtual extern IfcxTimestampInfo TimestampInfo { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x139)]
+        public virtual extern IfcxValidityAlerts ValidityAlerts { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x13a)]
+        public virtual extern IfcxCertificateAlerts CertificateAlerts { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0x13b)]
+        public virtual extern fcxSignatures Countersignatures { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport, Guid("FAC5A034-A602-47D1-B238-46313E230D13"), CoClass(typeof(fcxSignatureFieldClass))]

@@ -41,6 +41,10 @@ namespace fenrovex
 		{
 		[DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern bool Valid();
+		[DispId(201)]
+		public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+		[DispId(202), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern fcxSignature Item([In] int AIndex);
 		}
 
 	[ComImport, Guid("71D98DCD-41B3-4560-AC78-FF6348283E09"), CoClass(typeof(fcxStampClass))]

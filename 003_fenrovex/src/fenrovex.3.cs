@@ -51,6 +51,8 @@ namespace fenrovex
     [ClassInterface(ClassInterfaceType.None), Guid("AA1673F1-95A9-4742-93DB-45C3602FE4BC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class fcxQuatevioAutomaticSignServiceClass : IfcxQuatevioAutomaticSignService, fcxQuatevioAutomaticSignService
     {
+        [DispId(0xc9)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         /// <summary>
         /// DispIds run upward from 0x12d (301). SessionTimeRemainingSec uses the decimal 310, which
         /// is 0x136, so it sits between OpenSignatureSession (0x135) and CloseSignatureSession
@@ -100,6 +102,8 @@ namespace fenrovex
     [ClassInterface(ClassInterfaceType.None), Guid("B7A1A1E8-0B74-471D-A1B6-34606A17E846"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class fcxQuatevioSignServiceClass : IfcxQuatevioSignService, fcxQuatevioSignService
     {
+        [DispId(0xc9)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12d)]
         public virtual extern void SendOtpSms([In] int AIdOtp);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12e)] [return: MarshalAs(UnmanagedType.Interface)]
@@ -136,6 +140,26 @@ namespace fenrovex
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd3)] [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetValueByOID([In, MarshalAs(UnmanagedType.BStr)] string AOID);
+        [DispId(0x12d)]
+        public virtual extern string Country { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x12e)]
+        public virtual extern string StateOrProvince { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x12f)]
+        public virtual extern string Locality { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x130)]
+        public virtual extern string CommonName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x131)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x132)]
+        public virtual extern string Surname { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x133)]
+        public virtual extern string SerialNumber { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x134)]
+        public virtual extern string EmailAddress { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x135)]
+        public virtual extern string Organization { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x136)]
+        public virtual extern string OrganizationUnit { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     [ComImport, Guid("74D25292-2344-4562-A105-AA2C2BE7AB40"), CoClass(typeof(fcxMemoryClass))]

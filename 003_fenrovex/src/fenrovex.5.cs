@@ -57,16 +57,6 @@ namespace fenrovex
     {
     }
 
-    [ComImport, Guid("5A5AB055-2DF2-44E3-8E03-065F702CBA08"), TypeLibType((short)4160)]
-    public interface fcxQuatevioSignDevices
-    {
-    }
-
-    [ComImport, Guid("BAEE1266-8DC2-4381-B5BF-7C34FED2427D"), TypeLibType((short)4160)]
-    public interface fcxQuatevioSignOTPDevices
-    {
-    }
-
     [ComImport, Guid("BF260459-9DFC-41A5-BFB8-AD8B0CD3A4AB"), TypeLibType((short)4160)]
     public interface fcxSettingTabs
     {
@@ -94,11 +84,6 @@ namespace fenrovex
 
     [ComImport, Guid("6AFBBD37-B10D-4DC1-A303-8A200916E645"), TypeLibType((short)4160)]
     public interface fcxTemplateManager
-    {
-    }
-
-    [ComImport, Guid("359FDDD5-0E7B-4215-BA9D-609AB03A47C7"), TypeLibType((short)4160)]
-    public interface fenrovexReaders
     {
     }
 

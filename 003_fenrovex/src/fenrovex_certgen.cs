@@ -240,5 +240,28 @@ namespace fenrovex
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(229)]
     public virtual extern bool Equals([In, MarshalAs(UnmanagedType.Interface)] fenrovexCertificate ACertificate);
+
+    [DispId(301)]
+    public virtual extern fcxName Subject { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    [DispId(302)]
+    public virtual extern fcxName Issuer { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    [DispId(303)]
+    public virtual extern string SerialNumberHex { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    [DispId(304)]
+    public virtual extern DateTime ValidFrom { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [DispId(305)]
+    public virtual extern DateTime ValidTo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [DispId(306)]
+    public virtual extern bool IsDemo { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [DispId(307)]
+    public virtual extern IfcxQcStatements QcStatements { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    [DispId(308)]
+    public virtual extern DateTime SubjectDateOfBirth { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    [DispId(309)]
+    public virtual extern string SubjectUniqueID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    [DispId(310)]
+    public virtual extern string IssuerUniqueID { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    [DispId(311)]
+    public virtual extern string UserNotice { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
   }
 }
