@@ -53,15 +53,22 @@ namespace Security.Tests
             Assert.True(Updates > before, "the update timer never ran");
         }
 
-        /// <summary>Lets a pending update tick run before the form goes, so it cannot fire into the next test.</summary>
         protected override void Dispose(bool disposing)
         {
-            System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)typeof(WizardControl).GetField("timerUpdate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(WizardControl1);
-            if (timer.Enabled)
-            {
-                WaitForUpdate();
-            }
+            Settle(WizardControl1);
             base.Dispose(disposing);
+        }
+
+        /// <summary>Lets a pending update tick run before its form goes, so it cannot fire into the next test.</summary>
+        public static void Settle(WizardControl control)
+        {
+            System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)typeof(WizardControl).GetField("timerUpdate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+            Stopwatch watch = Stopwatch.StartNew();
+            while (timer.Enabled && watch.ElapsedMilliseconds < 5000)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
     }
 
