@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using WizardTab;
 using Xunit;
@@ -40,17 +38,16 @@ namespace Security.Tests
             Updates++;
         }
 
-        /// <summary>Pumps messages until the update timer has applied the button states.</summary>
-        public void WaitForUpdate()
+        /// <summary>
+        /// Checks that the page change armed the update timer, then runs its tick, which applies the
+        /// button states.
+        /// </summary>
+        public void RunUpdate()
         {
             int before = Updates;
-            Stopwatch watch = Stopwatch.StartNew();
-            while (Updates == before && watch.ElapsedMilliseconds < 5000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Assert.True(Updates > before, "the update timer never ran");
+            Assert.True(UpdateTimer(WizardControl1).Enabled, "no update is pending");
+            typeof(WizardControl).GetMethod("timerUpdate_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(WizardControl1, new object[] { null, EventArgs.Empty });
+            Assert.Equal(before + 1, Updates);
         }
 
         protected override void Dispose(bool disposing)
@@ -59,16 +56,15 @@ namespace Security.Tests
             base.Dispose(disposing);
         }
 
-        /// <summary>Lets a pending update tick run before its form goes, so it cannot fire into the next test.</summary>
+        static System.Windows.Forms.Timer UpdateTimer(WizardControl control)
+        {
+            return (System.Windows.Forms.Timer)typeof(WizardControl).GetField("timerUpdate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+        }
+
+        /// <summary>Stops a pending update tick before its form goes, so it cannot fire into the next test.</summary>
         public static void Settle(WizardControl control)
         {
-            System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)typeof(WizardControl).GetField("timerUpdate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
-            Stopwatch watch = Stopwatch.StartNew();
-            while (timer.Enabled && watch.ElapsedMilliseconds < 5000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            UpdateTimer(control).Enabled = false;
         }
     }
 
@@ -141,18 +137,18 @@ namespace Security.Tests
                 form.AddPage();
 
                 form.Wizard.MoveFirst();
-                form.WaitForUpdate();
+                form.RunUpdate();
                 Assert.True(form.Next.Enabled);
                 Assert.False(form.Back.Enabled);
                 Assert.False(form.Finish.Enabled);
 
                 form.Next.PerformClick();
-                form.WaitForUpdate();
+                form.RunUpdate();
                 Assert.True(form.Next.Enabled);
                 Assert.True(form.Back.Enabled);
 
                 form.Next.PerformClick();
-                form.WaitForUpdate();
+                form.RunUpdate();
                 Assert.False(form.Next.Enabled);
                 Assert.True(form.Finish.Enabled);
 
@@ -161,7 +157,7 @@ namespace Security.Tests
                 ((WizardTabPage)form.Wizard.SelectedTab).ShowFinish = true;
                 form.Wizard.MoveFirst();
                 form.Wizard.MoveTo(1);
-                form.WaitForUpdate();
+                form.RunUpdate();
                 Assert.False(form.Back.Enabled);
                 Assert.True(form.Finish.Enabled);
             }
