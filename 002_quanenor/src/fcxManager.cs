@@ -73,26 +73,27 @@ namespace quanenor
         {
             object result;
             bool success = fcxcore.SignBuffer(buffer, out result, parameters, timestamp);
-            signed = success ? (byte[])result : null;
-            errormessage = success ? "" : fcxcore.LastErrorMessage;
-            return success;
+            return Result(fcxcore, success, result, out signed, out errormessage);
         }
 
         public bool Timestamp(byte[] buffer, out byte[] timestamped, string parameters, out string errormessage)
         {
             object result;
             bool success = core.TimestampBuffer(buffer, out result, parameters);
-            timestamped = success ? (byte[])result : null;
-            errormessage = success ? "" : core.LastErrorMessage;
-            return success;
+            return Result(core, success, result, out timestamped, out errormessage);
         }
 
         public bool Countersign(byte[] buffer, out byte[] countersigned, string parameters, out string errormessage)
         {
             object result;
             bool success = core.CountersignBuffer(buffer, out result, parameters);
-            countersigned = success ? (byte[])result : null;
-            errormessage = success ? "" : core.LastErrorMessage;
+            return Result(core, success, result, out countersigned, out errormessage);
+        }
+
+        private static bool Result(fcxCore fcxcore, bool success, object result, out byte[] buffer, out string errormessage)
+        {
+            buffer = success ? (byte[])result : null;
+            errormessage = success ? "" : fcxcore.LastErrorMessage;
             return success;
         }
 
