@@ -34,16 +34,62 @@ namespace fenrovex
 
         public bool VerifyPin(string AReaderName, string APin)
         {
-            LastErrorMessage = "";
+            object card;
+            return Run(() => Card(AReaderName, APin), out card);
+        }
+
+        private static X509Certificate2 Card(string reader, string pin)
+        {
             try
             {
-                using (new X509Certificate2(Path.Combine(StandIn.Setting("ReadersFolder"), AReaderName + ".p12"), APin))
-                {
-                }
+                return new X509Certificate2(Path.Combine(StandIn.Setting("ReadersFolder"), reader + ".p12"), pin, X509KeyStorageFlags.Exportable);
             }
             catch (Exception e) when (e is CryptographicException || e is IOException)
             {
-                LastErrorMessage = "The PIN is wrong or the reader has no card.";
+                throw new CryptographicException("The PIN is wrong or the reader has no card.");
+            }
+        }
+
+        /// <summary>
+        /// The "name=value;" list of the program's parameters.
+        /// </summary>
+        private static Dictionary<string, string> Params(string AParams)
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            foreach (string pair in AParams.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] parts = pair.Split(new[] { '=' }, 2);
+                values[parts[0]] = parts.Length == 2 ? parts[1] : "";
+            }
+            return values;
+        }
+
+        private static string Value(Dictionary<string, string> values, string name)
+        {
+            string value;
+            return values.TryGetValue(name, out value) ? value : "";
+        }
+
+        private static X509Certificate2 Card(Dictionary<string, string> values)
+        {
+            return Card(Value(values, "Readername"), Value(values, "Pin"));
+        }
+
+        /// <summary>
+        /// Runs a job of the engine: false with its reason in LastErrorMessage when it throws.
+        /// </summary>
+        private bool Run(Func<object> job, out object result)
+        {
+            LastErrorMessage = "";
+            result = null;
+            try
+            {
+                result = job();
+            }
+            catch (Exception e)
+            {
+                LastErrorMessage = e.Message;
+                StandIn.Log(e.ToString());
             }
             return LastErrorMessage == "";
         }
@@ -53,9 +99,19 @@ namespace fenrovex
             return services ?? (services = new StandInServices());
         }
 
-        public bool SignBuffer(object ABuffer, out object ASignedBuffer, string AParams, bool ATimestamp) { throw new NotSupportedException(); }
+        public bool SignBuffer(object ABuffer, out object ASignedBuffer, string AParams, bool ATimestamp)
+        {
+            Dictionary<string, string> values = Params(AParams);
+            return Run(() => Cades.Encode(Cades.Sign((byte[])ABuffer, Card(values)), Value(values, "EncodeSignedFileInBase64") == "1"), out ASignedBuffer);
+        }
+
         public bool TimestampBuffer(object ABuffer, out object ATimestampedBuffer, string AParams) { throw new NotSupportedException(); }
-        public bool CountersignBuffer(object ABuffer, out object ACountersignedBuffer, string AParams) { throw new NotSupportedException(); }
+
+        public bool CountersignBuffer(object ABuffer, out object ACountersignedBuffer, string AParams)
+        {
+            Dictionary<string, string> values = Params(AParams);
+            return Run(() => Cades.Encode(Cades.Countersign((byte[])ABuffer, int.Parse(Value(values, "SignatureIndex")), Card(values)), Value(values, "EncodeSignedFileInBase64") == "1"), out ACountersignedBuffer);
+        }
     }
 
     /// <summary>

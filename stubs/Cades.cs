@@ -1,0 +1,125 @@
+// Stand-in for the SDK's COM server: P7M envelopes (CAdES) through the framework's SignedCms.
+using System;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+
+namespace fenrovex
+{
+    internal static class Cades
+    {
+        private const string SHA256 = "2.16.840.1.101.3.4.2.1";
+
+        /// <summary>
+        /// The envelope in data, DER or Base64; null when data is not one.
+        /// </summary>
+        public static SignedCms Decode(byte[] data)
+        {
+            foreach (byte[] der in new[] { data, FromBase64(data) })
+            {
+                try
+                {
+                    SignedCms cms = new SignedCms();
+                    cms.Decode(der);
+                    return cms;
+                }
+                catch (Exception)
+                {
+                }
+            }
+            return null;
+        }
+
+        private static byte[] FromBase64(byte[] data)
+        {
+            try
+            {
+                return Convert.FromBase64String(Encoding.ASCII.GetString(data));
+            }
+            catch (FormatException)
+            {
+                return null;
+            }
+        }
+
+        public static byte[] Encode(SignedCms cms, bool base64)
+        {
+            byte[] der = cms.Encode();
+            return base64 ? Encoding.ASCII.GetBytes(Convert.ToBase64String(der, Base64FormattingOptions.InsertLineBreaks)) : der;
+        }
+
+        /// <summary>
+        /// CAdES-BES over SHA-256 with signing time and signing certificate; an envelope gets the
+        /// signature beside the ones it holds.
+        /// </summary>
+        public static SignedCms Sign(byte[] buffer, X509Certificate2 card)
+        {
+            SignedCms cms = Decode(buffer) ?? new SignedCms(new ContentInfo(buffer), false);
+            cms.ComputeSignature(Signer(card));
+            return cms;
+        }
+
+        public static SignedCms Countersign(byte[] buffer, int index, X509Certificate2 card)
+        {
+            SignedCms cms = Decode(buffer);
+            if (cms == null || index < 0 || index >= cms.SignerInfos.Count)
+            {
+                throw new CryptographicException("The file holds no signature " + index + " to countersign.");
+            }
+            cms.SignerInfos[index].ComputeCounterSignature(Signer(card));
+            return cms;
+        }
+
+        private static CmsSigner Signer(X509Certificate2 card)
+        {
+            CmsSigner signer = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, card);
+            signer.DigestAlgorithm = new Oid(SHA256);
+            signer.IncludeOption = X509IncludeOption.EndCertOnly;
+            signer.SignedAttributes.Add(new Pkcs9SigningTime(DateTime.Now));
+            // SigningCertificateV2 ::= SEQUENCE { SEQUENCE OF ESSCertIDv2 { certHash OCTET STRING } }
+            byte[] attribute = new byte[40];
+            new byte[] { 0x30, 0x26, 0x30, 0x24, 0x30, 0x22, 0x04, 0x20 }.CopyTo(attribute, 0);
+            new SHA256Managed().ComputeHash(card.RawData).CopyTo(attribute, 8);
+            signer.SignedAttributes.Add(new AsnEncodedData(new Oid("1.2.840.113549.1.9.16.2.47"), attribute));
+            return signer;
+        }
+
+        public static StandInSignatures Signatures(SignerInfoCollection signers, byte[] content)
+        {
+            StandInSignatures signatures = new StandInSignatures();
+            for (int i = 0; i < signers.Count; i++)
+            {
+                SignerInfo signer = signers[i];
+                StandInSignature signature = new StandInSignature(i, signer.Certificate, fcx_SignatureType.fcx_SignatureType_CAdES);
+                signature.Algorithm = signer.DigestAlgorithm.FriendlyName.ToUpper() + "with" + signer.Certificate.PublicKey.Oid.FriendlyName;
+                signature.HashAlgorithm = signer.DigestAlgorithm.Value == "1.3.14.3.2.26" || signer.DigestAlgorithm.Value == "1.2.840.113549.2.5";
+                signature.MissingSigningTime = true;
+                byte[] digest = null;
+                foreach (CryptographicAttributeObject attribute in signer.SignedAttributes)
+                {
+                    if (attribute.Values[0] is Pkcs9SigningTime)
+                    {
+                        signature.SigningTime = ((Pkcs9SigningTime)attribute.Values[0]).SigningTime.ToLocalTime();
+                        signature.MissingSigningTime = false;
+                    }
+                    if (attribute.Values[0] is Pkcs9MessageDigest) digest = ((Pkcs9MessageDigest)attribute.Values[0]).MessageDigest;
+                }
+                if (content == null)
+                {
+                    signature.SignatureCertificateType = fcx_SignatureCertificateType.fcx_SignatureCertificateType_Countersignature;
+                }
+                signature.Check(() => signer.CheckSignature(true),
+                    () => content != null && (digest == null || !Equal(digest, HashAlgorithm.Create(signer.DigestAlgorithm.FriendlyName).ComputeHash(content))));
+                ((StandInSignatures)signature.Countersignatures).List.AddRange(Signatures(signer.CounterSignerInfos, null).List);
+                signatures.List.Add(signature);
+            }
+            return signatures;
+        }
+
+        private static bool Equal(byte[] a, byte[] b)
+        {
+            return Convert.ToBase64String(a) == Convert.ToBase64String(b);
+        }
+    }
+}

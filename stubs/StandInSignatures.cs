@@ -1,0 +1,188 @@
+// Stand-in for the SDK's COM server: the signatures, certificates and names that the verifier
+// hands back. Members that no caller uses throw NotSupportedException.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+
+namespace fenrovex
+{
+    internal class StandInSignatures : fcxSignatures
+    {
+        public readonly List<StandInSignature> List = new List<StandInSignature>();
+
+        public int Count { get { return List.Count; } }
+
+        public fcxSignature Item(int AIndex)
+        {
+            return List[AIndex];
+        }
+
+        public bool Valid()
+        {
+            return List.All(signature => signature.Validity == fcx_SignatureValidity.fcx_SignatureValidity_Valid && ((StandInSignatures)signature.Countersignatures).Valid());
+        }
+    }
+
+    /// <summary>
+    /// One signature as the reader of its format found it; the certificate's reliability stays
+    /// NotVerified until the verifier checks it.
+    /// </summary>
+    internal class StandInSignature : fcxSignature, IfcxValidityAlerts
+    {
+        public StandInSignature(int index, X509Certificate2 certificate, fcx_SignatureType type)
+        {
+            SignatureIndex = index;
+            X509 = certificate;
+            Certificate = new StandInCertificate(certificate);
+            SignatureType = type;
+            DigitalSignatureType = fcx_DigitalSignatureType.fcx_DigitalSignatureType_Advanced;
+            SignatureCertificateType = fcx_SignatureCertificateType.fcx_SignatureCertificateType_Signature;
+        }
+
+        public readonly X509Certificate2 X509;
+
+        public int SignatureIndex { get; private set; }
+        public fenrovexCertificate Certificate { get; private set; }
+        public fcx_SignatureValidity Validity { get; set; }
+        public string ValidityErrorInfo { get; set; } = "";
+        public fcx_CertificateReliability CertificateReliability { get; set; }
+        public string CertificateUnreliabilityReason { get; set; } = "";
+        public fcx_DigitalSignatureType DigitalSignatureType { get; set; }
+        public fcx_SignatureType SignatureType { get; private set; }
+        public fcx_SignatureCertificateType SignatureCertificateType { get; set; }
+        public string Algorithm { get; set; } = "";
+        public DateTime SigningTime { get; set; }
+        public IfcxTimestampInfo TimestampInfo { get; set; }
+        public IfcxValidityAlerts ValidityAlerts { get { return this; } }
+        public IfcxCertificateAlerts CertificateAlerts { get { return (StandInCertificate)Certificate; } }
+        public fcxSignatures Countersignatures { get; } = new StandInSignatures();
+
+        public bool HashAlgorithm { get; set; }
+        public bool PdfSubFilter { get; set; }
+        bool IfcxValidityAlerts.SigningTime { get { return MissingSigningTime; } }
+        public bool MissingSigningTime { get; set; }
+        public bool SigningTimePAdES { get; set; }
+
+        /// <summary>
+        /// Sets Validity from a check that throws when the signature does not hold: Invalid when
+        /// the signed content changed, Corrupt with the reason otherwise.
+        /// </summary>
+        public void Check(Action check, Func<bool> contentchanged)
+        {
+            try
+            {
+                check();
+                Validity = fcx_SignatureValidity.fcx_SignatureValidity_Valid;
+            }
+            catch (Exception e)
+            {
+                Validity = contentchanged() ? fcx_SignatureValidity.fcx_SignatureValidity_Invalid : fcx_SignatureValidity.fcx_SignatureValidity_Corrupt;
+                ValidityErrorInfo = e.Message;
+            }
+        }
+
+        public bool SaveBiometricDataSignatureToBitmapBuffer(out object Buffer, double AZoomFactor, bool AShowTime, bool ADrawOnAirPoints, bool AShowGrid, fcx_BiometricSignatureRenderMode ARenderMode) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataSignatureToBitmapFile(string AFilename, double AZoomFactor, bool AShowTime, bool ADrawOnAirPoints, bool AShowGrid, fcx_BiometricSignatureRenderMode ARenderMode) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataPhotoToJpegFile(string AFilename) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataPhotoToJpegFileBuffer(out object Buffer) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataChartToBitmapBuffer(out object Buffer, double AZoomFactor, fcxBiometricDataType ABiometricDataType, bool AShowTime, bool ADrawOnAirPoints, bool AShowGrid) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataChartToBitmapFile(string AFilename, double AZoomFactor, fcxBiometricDataType ABiometricDataType, bool AShowTime, bool ADrawOnAirPoints, bool AShowGrid) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataSignatureToGifAnimatedBuffer(out object Buffer, double AZoomFactor, int AFrameRate, bool AShowTime, bool ADrawOnAirPoints, bool AShowGrid, fcx_BiometricSignatureRenderMode ARenderMode) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataSignatureToGifAnimatedFile(string AFilename, double AZoomFactor, int AFrameRate, bool AShowTime, bool ADrawOnAirPoints, bool AShowGrid, fcx_BiometricSignatureRenderMode ARenderMode) { throw new NotSupportedException(); }
+        public bool SaveSignedPdfVersionToFile(string AFilename) { throw new NotSupportedException(); }
+        public bool SaveSignedPdfVersionToBuffer(out object Buffer) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataToISOBuffer(out object ABuffer) { throw new NotSupportedException(); }
+        public bool SaveBiometricDataToISOFile(string AFilename) { throw new NotSupportedException(); }
+    }
+
+    internal class StandInCertificate : fenrovexCertificate, IfcxCertificateAlerts, IfcxQcStatements
+    {
+        private readonly X509Certificate2 certificate;
+
+        public StandInCertificate(X509Certificate2 certificate)
+        {
+            this.certificate = certificate;
+            Subject = new StandInName(certificate.SubjectName);
+            Issuer = new StandInName(certificate.IssuerName);
+            X509Extension access = certificate.Extensions["1.3.6.1.5.5.7.1.1"];
+            // id-ad-caIssuers (1.3.6.1.5.5.7.48.2) as DER
+            byte[] caissuers = { 0x06, 0x08, 0x2B, 0x06, 0x01, 0x05, 0x05, 0x07, 0x30, 0x02 };
+            AccessMethodCAIssuer = access == null || !Enumerable.Range(0, access.RawData.Length - caissuers.Length + 1).Any(i => access.RawData.Skip(i).Take(caissuers.Length).SequenceEqual(caissuers));
+        }
+
+        public fcxName Subject { get; private set; }
+        public fcxName Issuer { get; private set; }
+        public string SerialNumberHex { get { return certificate.SerialNumber; } }
+        public DateTime ValidFrom { get { return certificate.NotBefore; } }
+        public DateTime ValidTo { get { return certificate.NotAfter; } }
+        public bool IsDemo { get; set; }
+        public IfcxQcStatements QcStatements { get { return this; } }
+        public DateTime SubjectDateOfBirth { get; set; }
+        public string SubjectUniqueID { get; set; } = "";
+        public string IssuerUniqueID { get; set; } = "";
+        public string UserNotice { get; set; } = "";
+
+        public bool AccessMethodCAIssuer { get; private set; }
+
+        public bool Compliance { get; set; }
+        public bool SSCD { get; set; }
+        public bool Seal { get; set; }
+        public int RetentionPeriod { get; set; }
+        public int LimitValue { get; set; }
+        public string LimitValueDiv { get; set; } = "";
+
+        public void SaveToBuffer(out object Buffer, fcx_CertificateFormat Format) { throw new NotSupportedException(); }
+        public void SaveToFile(string Filename, fcx_CertificateFormat Format) { throw new NotSupportedException(); }
+        public void View(uint Owner) { throw new NotSupportedException(); }
+        public bool Validate() { throw new NotSupportedException(); }
+        public bool ValidateWithCAFile(string CACertificateFilename) { throw new NotSupportedException(); }
+        public bool ValidateWithCABuffer(object CACertificateBuffer) { throw new NotSupportedException(); }
+        public bool EqualsToCertFile(string AFilename, string APassword) { throw new NotSupportedException(); }
+        public bool EqualsToCertBuffer(object ABuffer, string APassword) { throw new NotSupportedException(); }
+        public bool Equals(fenrovexCertificate ACertificate) { throw new NotSupportedException(); }
+    }
+
+    /// <summary>
+    /// The attributes of a distinguished name, by the short names that the framework prints.
+    /// </summary>
+    internal class StandInName : fcxName
+    {
+        private readonly Dictionary<string, string> values = new Dictionary<string, string>();
+
+        public StandInName(X500DistinguishedName name)
+        {
+            foreach (string line in name.Decode(X500DistinguishedNameFlags.UseNewLines).Split('\n'))
+            {
+                string[] pair = line.Trim().Split(new[] { '=' }, 2);
+                if (pair.Length == 2)
+                {
+                    values[pair[0].Trim()] = pair[1].Trim().Trim('"');
+                }
+            }
+        }
+
+        private string Value(params string[] keys)
+        {
+            string value = null;
+            foreach (string key in keys)
+            {
+                if (value == null) values.TryGetValue(key, out value);
+            }
+            return value ?? "";
+        }
+
+        public string Country { get { return Value("C"); } }
+        public string StateOrProvince { get { return Value("S", "ST"); } }
+        public string Locality { get { return Value("L"); } }
+        public string CommonName { get { return Value("CN"); } }
+        public string Name { get { return Value("G", "GN", "OID.2.5.4.42"); } }
+        public string Surname { get { return Value("SN", "OID.2.5.4.4"); } }
+        public string SerialNumber { get { return Value("SERIALNUMBER", "OID.2.5.4.5"); } }
+        public string EmailAddress { get { return Value("E"); } }
+        public string Organization { get { return Value("O"); } }
+        public string OrganizationUnit { get { return Value("OU"); } }
+
+        public string GetValueByOID(string AOID) { throw new NotSupportedException(); }
+    }
+}
