@@ -56,7 +56,7 @@ namespace fenrovex
         public static SignedCms Sign(byte[] buffer, X509Certificate2 card)
         {
             SignedCms cms = Decode(buffer) ?? new SignedCms(new ContentInfo(buffer), false);
-            cms.ComputeSignature(Signer(card));
+            cms.ComputeSignature(Signer(card, true));
             return cms;
         }
 
@@ -67,16 +67,19 @@ namespace fenrovex
             {
                 throw new CryptographicException("The file holds no signature " + index + " to countersign.");
             }
-            cms.SignerInfos[index].ComputeCounterSignature(Signer(card));
+            cms.SignerInfos[index].ComputeCounterSignature(Signer(card, true));
             return cms;
         }
 
-        private static CmsSigner Signer(X509Certificate2 card)
+        /// <summary>
+        /// A PDF signature carries its time in the signature dictionary, not as an attribute.
+        /// </summary>
+        public static CmsSigner Signer(X509Certificate2 card, bool signingtime)
         {
             CmsSigner signer = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, card);
             signer.DigestAlgorithm = new Oid(SHA256);
             signer.IncludeOption = X509IncludeOption.EndCertOnly;
-            signer.SignedAttributes.Add(new Pkcs9SigningTime(DateTime.Now));
+            if (signingtime) signer.SignedAttributes.Add(new Pkcs9SigningTime(DateTime.Now));
             // SigningCertificateV2 ::= SEQUENCE { SEQUENCE OF ESSCertIDv2 { certHash OCTET STRING } }
             byte[] attribute = new byte[40];
             new byte[] { 0x30, 0x26, 0x30, 0x24, 0x30, 0x22, 0x04, 0x20 }.CopyTo(attribute, 0);

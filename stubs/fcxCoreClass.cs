@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using System.Xml;
 
 namespace fenrovex
 {
@@ -102,7 +103,14 @@ namespace fenrovex
         public bool SignBuffer(object ABuffer, out object ASignedBuffer, string AParams, bool ATimestamp)
         {
             Dictionary<string, string> values = Params(AParams);
-            return Run(() => Cades.Encode(Cades.Sign((byte[])ABuffer, Card(values)), Value(values, "EncodeSignedFileInBase64") == "1"), out ASignedBuffer);
+            byte[] buffer = (byte[])ABuffer;
+            return Run(() =>
+            {
+                XmlDocument xml = Value(values, "SignatureXMLOriginal") == "1" ? Xades.Load(buffer) : null;
+                if (Value(values, "SignaturePdfOriginal") == "1" && Pades.IsPdf(buffer)) return Pades.Sign(buffer, Card(values), values);
+                if (xml != null) return Xades.Sign(xml, Card(values));
+                return Cades.Encode(Cades.Sign(buffer, Card(values)), Value(values, "EncodeSignedFileInBase64") == "1");
+            }, out ASignedBuffer);
         }
 
         public bool TimestampBuffer(object ABuffer, out object ATimestampedBuffer, string AParams) { throw new NotSupportedException(); }
@@ -110,7 +118,10 @@ namespace fenrovex
         public bool CountersignBuffer(object ABuffer, out object ACountersignedBuffer, string AParams)
         {
             Dictionary<string, string> values = Params(AParams);
-            return Run(() => Cades.Encode(Cades.Countersign((byte[])ABuffer, int.Parse(Value(values, "SignatureIndex")), Card(values)), Value(values, "EncodeSignedFileInBase64") == "1"), out ACountersignedBuffer);
+            XmlDocument xml = Xades.Load((byte[])ABuffer);
+            return Run(() => xml != null
+                ? Xades.Countersign(xml, int.Parse(Value(values, "SignatureIndex")), Card(values))
+                : Cades.Encode(Cades.Countersign((byte[])ABuffer, int.Parse(Value(values, "SignatureIndex")), Card(values)), Value(values, "EncodeSignedFileInBase64") == "1"), out ACountersignedBuffer);
         }
     }
 

@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using System.Security.Cryptography.Pkcs;
+using System.Xml;
 
 namespace fenrovex
 {
@@ -40,21 +41,34 @@ namespace fenrovex
         public fcxSignatures Signatures { get { return signatures; } }
 
         /// <summary>
-        /// Reads the signatures of a P7M (DER or Base64).
+        /// Reads the signatures of a PDF, an XML file or a P7M (DER or Base64).
         /// </summary>
         public bool LoadFromFile(string AFilename, string APassword)
         {
             Clear();
             try
             {
-                SignedCms cms = Cades.Decode(File.ReadAllBytes(AFilename));
-                if (cms == null)
+                byte[] data = File.ReadAllBytes(AFilename);
+                XmlDocument xml = Xades.Load(data);
+                SignedCms cms = Cades.Decode(data);
+                if (Pades.IsPdf(data))
+                {
+                    signatures = Pades.Signatures(data);
+                }
+                else if (xml != null)
+                {
+                    signatures = Xades.Signatures(xml);
+                }
+                else if (cms != null)
+                {
+                    content = cms.ContentInfo.Content;
+                    signatures = Cades.Signatures(cms.SignerInfos, content);
+                }
+                if (signatures == null || signatures.Count == 0)
                 {
                     LastErrorMessage = "The file holds no signature.";
-                    return false;
+                    signatures = null;
                 }
-                content = cms.ContentInfo.Content;
-                signatures = Cades.Signatures(cms.SignerInfos, content);
             }
             catch (IOException e)
             {

@@ -10,12 +10,12 @@ using Xunit;
 
 namespace Security.Tests
 {
-    /// <summary>Signing, verifying, extracting and countersigning P7M files with a stand-in card.</summary>
-    public class P7MTests : IDisposable
+    /// <summary>A folder of its own for the files a test makes.</summary>
+    public abstract class FileTests : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        protected readonly string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
-        public P7MTests()
+        protected FileTests()
         {
             Directory.CreateDirectory(dir);
         }
@@ -24,6 +24,11 @@ namespace Security.Tests
         {
             Directory.Delete(dir, true);
         }
+    }
+
+    /// <summary>Signing, verifying, extracting and countersigning P7M files with a stand-in card.</summary>
+    public class P7MTests : FileTests
+    {
 
         private string MakeFile(string name, string text)
         {

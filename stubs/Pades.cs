@@ -1,0 +1,208 @@
+// Stand-in for the SDK's COM server: PDF signatures, made with PDFsharp over a detached CMS of
+// the byte ranges, and read back from each signature dictionary's /ByteRange and /Contents.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using PdfSharp.Drawing;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.Annotations;
+using PdfSharp.Pdf.IO;
+using PdfSharp.Pdf.Signatures;
+
+namespace fenrovex
+{
+    internal static class Pades
+    {
+        private const string FONT = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
+
+        public static bool IsPdf(byte[] buffer)
+        {
+            return buffer.Length > 4 && Encoding.ASCII.GetString(buffer, 0, 5) == "%PDF-";
+        }
+
+        /// <summary>
+        /// Signs the PDF; unless SignatureNoShowPdfLogo is set, the signature gets a visible widget
+        /// on the first page, drawn as well on every other page with ShowPdfSignatureOnAllPages=1.
+        /// </summary>
+        public static byte[] Sign(byte[] buffer, X509Certificate2 card, Dictionary<string, string> values)
+        {
+            if (GlobalFontSettings.FontResolver == null)
+            {
+                GlobalFontSettings.FontResolver = new FontResolver();
+            }
+            PdfDocument document = PdfReader.Open(new MemoryStream(buffer), PdfDocumentOpenMode.Modify);
+            document.Options.NoCompression = true;
+            bool logo = Value(values, "SignatureNoShowPdfLogo") != "1";
+            Widget widget = new Widget(card, values);
+            DigitalSignatureOptions options = new DigitalSignatureOptions
+            {
+                AppName = "fenrovex stand-in",
+                Reason = "Signed",
+                Rectangle = logo ? new XRect(36, 36, 240, 80) : new XRect(),
+                AppearanceHandler = logo ? widget : null
+            };
+            if (logo)
+            {
+                for (int i = 1; Value(values, "ShowPdfSignatureOnAllPages") == "1" && i < document.Pages.Count; i++)
+                {
+                    using (XGraphics gfx = XGraphics.FromPdfPage(document.Pages[i], XGraphicsPdfPageOptions.Append))
+                    {
+                        widget.Draw(gfx, new XRect(36, gfx.PageSize.Height - 116, 240, 80));
+                    }
+                }
+            }
+            DigitalSignatureHandler.ForDocument(document, new Signer(card), options);
+            MemoryStream output = new MemoryStream();
+            document.Save(output, false);
+            return output.ToArray();
+        }
+
+        private static string Value(Dictionary<string, string> values, string name)
+        {
+            string value;
+            return values.TryGetValue(name, out value) ? value : "";
+        }
+
+        /// <summary>
+        /// The signatures of a PDF, one per signature dictionary (/Contents and its /ByteRange), in
+        /// the order they stand in the file.
+        /// </summary>
+        public static StandInSignatures Signatures(byte[] pdf)
+        {
+            StandInSignatures signatures = new StandInSignatures();
+            string text = Encoding.GetEncoding("ISO-8859-1").GetString(pdf);
+            foreach (Match range in Regex.Matches(text, @"/Contents\s*<([0-9A-Fa-f]*)>(?:(?!/Contents).){0,400}?/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]", RegexOptions.Singleline))
+            {
+                int[] r = Enumerable.Range(2, 4).Select(i => int.Parse(range.Groups[i].Value)).ToArray();
+                byte[] signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();
+                string hex = range.Groups[1].Value;
+                byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
+                // the DER length of the outer SEQUENCE; the zeros that pad /Contents follow it
+                int count = der[1] & 0x7F, length = der[1] < 0x80 ? der[1] : der.Skip(2).Take(count).Aggregate(0, (total, b) => total * 256 + b);
+                SignedCms cms = new SignedCms(new ContentInfo(signed), true);
+                cms.Decode(der.Take(2 + (der[1] < 0x80 ? 0 : count) + length).ToArray());
+                StandInSignature signature = Cades.Signatures(cms.SignerInfos, signed).List[0];
+                StandInSignature pades = new StandInSignature(signatures.Count, signature.X509, fcx_SignatureType.fcx_SignatureType_PAdES)
+                {
+                    Algorithm = signature.Algorithm,
+                    HashAlgorithm = signature.HashAlgorithm,
+                    Validity = signature.Validity,
+                    ValidityErrorInfo = signature.ValidityErrorInfo
+                };
+                int start = text.LastIndexOf("<<", range.Index, StringComparison.Ordinal);
+                Match time = new Regex(@"/M\s*\(D:(\d{14})").Match(text.Substring(start, text.IndexOf(">>", range.Index + range.Length, StringComparison.Ordinal) - start));
+                if (time.Success)
+                {
+                    pades.SigningTime = DateTime.ParseExact(time.Groups[1].Value, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
+                }
+                signatures.List.Add(pades);
+            }
+            return signatures;
+        }
+
+        /// <summary>
+        /// A detached CMS over the bytes that PDFsharp hands in.
+        /// </summary>
+        private class Signer : IDigitalSigner
+        {
+            private readonly X509Certificate2 card;
+
+            public Signer(X509Certificate2 card)
+            {
+                this.card = card;
+            }
+
+            public string CertificateName { get { return card.GetNameInfo(X509NameType.SimpleName, false); } }
+
+            public Task<int> GetSignatureSizeAsync()
+            {
+                return Task.FromResult(8192);
+            }
+
+            public Task<byte[]> GetSignatureAsync(Stream stream)
+            {
+                byte[] data = new byte[stream.Length];
+                stream.Position = 0;
+                for (int read = 0; read < data.Length;)
+                {
+                    read += stream.Read(data, read, data.Length - read);
+                }
+                SignedCms cms = new SignedCms(new ContentInfo(data), true);
+                cms.ComputeSignature(Cades.Signer(card, false));
+                return Task.FromResult(cms.Encode());
+            }
+        }
+
+        /// <summary>
+        /// The signature's widget: the logo image of PdfLogoFile on the left, and on the right the
+        /// signer's name and the date (PdfLogoShowText) or, with WidgetPDFAutoText=0, the custom
+        /// header, titles and texts, a line for each "|".
+        /// </summary>
+        private class Widget : IAnnotationAppearanceHandler
+        {
+            private readonly List<string> lines = new List<string>();
+            private readonly string image;
+
+            public Widget(X509Certificate2 card, Dictionary<string, string> values)
+            {
+                image = Value(values, "PdfLogoFile");
+                if (Value(values, "WidgetPDFAutoText") == "0")
+                {
+                    foreach (string name in new[] { "WidgetPDFHeader", "WidgetPDFTitle1", "WidgetPDFText1", "WidgetPDFTitle2", "WidgetPDFText2" })
+                    {
+                        lines.AddRange(Value(values, name).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
+                    }
+                }
+                else if (Value(values, "PdfLogoShowText") == "1")
+                {
+                    lines.Add("Signed by " + card.GetNameInfo(X509NameType.SimpleName, false));
+                    lines.Add(DateTime.Now.ToString("dd/MM/yyyy HH:mm"));
+                }
+            }
+
+            public void DrawAppearance(XGraphics gfx, XRect rect)
+            {
+                Draw(gfx, new XRect(0, 0, rect.Width, rect.Height));
+            }
+
+            public void Draw(XGraphics gfx, XRect rect)
+            {
+                double x = rect.X;
+                if (File.Exists(image))
+                {
+                    gfx.DrawImage(XImage.FromFile(image), rect.X, rect.Y, rect.Height, rect.Height);
+                    x += rect.Height + 4;
+                }
+                XFont font = new XFont("DejaVu Sans", 8);
+                for (int i = 0; i < lines.Count; i++)
+                {
+                    gfx.DrawString(lines[i], font, XBrushes.Black, x, rect.Y + 10 + 10 * i);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Every face is the system's DejaVu Sans.
+        /// </summary>
+        private class FontResolver : IFontResolver
+        {
+            public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic)
+            {
+                return new FontResolverInfo("DejaVuSans");
+            }
+
+            public byte[] GetFont(string faceName)
+            {
+                return File.ReadAllBytes(FONT);
+            }
+        }
+    }
+}

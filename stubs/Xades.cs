@@ -1,0 +1,189 @@
+// Stand-in for the SDK's COM server: enveloped XML signatures through the framework's SignedXml,
+// with the signing time in signed XAdES properties and countersignatures in unsigned ones.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Text;
+using System.Xml;
+
+namespace fenrovex
+{
+    internal static class Xades
+    {
+        private const string XADES = "http://uri.etsi.org/01903/v1.3.2#";
+        private const string SHA256 = "http://www.w3.org/2001/04/xmlenc#sha256";
+
+        /// <summary>
+        /// The document in buffer; null when buffer is not XML.
+        /// </summary>
+        public static XmlDocument Load(byte[] buffer)
+        {
+            XmlDocument document = new XmlDocument { PreserveWhitespace = true };
+            try
+            {
+                document.LoadXml(Encoding.UTF8.GetString(buffer).TrimStart('\uFEFF'));
+                return document;
+            }
+            catch (XmlException)
+            {
+                return null;
+            }
+        }
+
+        private static List<XmlElement> TopSignatures(XmlDocument document)
+        {
+            return document.DocumentElement.ChildNodes.OfType<XmlElement>().Where(e => e.LocalName == "Signature" && e.NamespaceURI == SignedXml.XmlDsigNamespaceUrl).ToList();
+        }
+
+        /// <summary>
+        /// A copy of the document without the signatures beside the one at index, which each
+        /// signature leaves out of what it signs.
+        /// </summary>
+        private static XmlDocument Alone(XmlDocument document, int index)
+        {
+            XmlDocument copy = (XmlDocument)document.Clone();
+            List<XmlElement> signatures = TopSignatures(copy);
+            for (int i = 0; i < signatures.Count; i++)
+            {
+                if (i != index) copy.DocumentElement.RemoveChild(signatures[i]);
+            }
+            return copy;
+        }
+
+        private static byte[] Bytes(XmlDocument document)
+        {
+            return Encoding.UTF8.GetBytes(document.OuterXml);
+        }
+
+        public static byte[] Sign(XmlDocument document, X509Certificate2 card)
+        {
+            XmlDocument alone = Alone(document, -1);
+            string id = "id" + Guid.NewGuid().ToString("N");
+            Signed signed = Signer(alone, card);
+            signed.Signature.Id = "Signature-" + id;
+            Reference content = new Reference("") { DigestMethod = SHA256 };
+            content.AddTransform(new XmlDsigEnvelopedSignatureTransform());
+            signed.AddReference(content);
+
+            XmlElement properties = alone.CreateElement("xades", "QualifyingProperties", XADES);
+            properties.SetAttribute("Target", "#Signature-" + id);
+            XmlElement signedproperties = (XmlElement)properties.AppendChild(alone.CreateElement("xades", "SignedProperties", XADES));
+            signedproperties.SetAttribute("Id", "SignedProperties-" + id);
+            signedproperties.AppendChild(alone.CreateElement("xades", "SignedSignatureProperties", XADES))
+                .AppendChild(alone.CreateElement("xades", "SigningTime", XADES)).InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
+            signed.Properties = alone.CreateElement("Object", SignedXml.XmlDsigNamespaceUrl);
+            signed.Properties.AppendChild(properties);
+            signed.AddObject(new DataObject { Data = signed.Properties.ChildNodes });
+            signed.AddReference(Reference("#SignedProperties-" + id, "http://uri.etsi.org/01903#SignedProperties"));
+            signed.ComputeSignature();
+            document.DocumentElement.AppendChild(document.ImportNode(signed.GetXml(), true));
+            return Bytes(document);
+        }
+
+        private static Signed Signer(XmlDocument document, X509Certificate2 card)
+        {
+            Signed signed = new Signed(document) { SigningKey = card.PrivateKey };
+            signed.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
+            signed.KeyInfo = new KeyInfo();
+            signed.KeyInfo.AddClause(new KeyInfoX509Data(card));
+            return signed;
+        }
+
+        /// <summary>
+        /// Finds the signed properties while they are only in the signature being made.
+        /// </summary>
+        private class Signed : SignedXml
+        {
+            public XmlElement Properties;
+
+            public Signed(XmlDocument document) : base(document)
+            {
+            }
+
+            public override XmlElement GetIdElement(XmlDocument document, string idValue)
+            {
+                return base.GetIdElement(document, idValue) ?? Properties?.GetElementsByTagName("*").OfType<XmlElement>().FirstOrDefault(e => e.GetAttribute("Id") == idValue);
+            }
+        }
+
+        private static Reference Reference(string uri, string type)
+        {
+            Reference reference = new Reference(uri) { DigestMethod = SHA256, Type = type };
+            reference.AddTransform(new XmlDsigExcC14NTransform());
+            return reference;
+        }
+
+        /// <summary>
+        /// A XAdES countersignature over the SignatureValue of the signature at index, kept in
+        /// its unsigned properties.
+        /// </summary>
+        public static byte[] Countersign(XmlDocument document, int index, X509Certificate2 card)
+        {
+            List<XmlElement> signatures = TopSignatures(document);
+            if (index < 0 || index >= signatures.Count)
+            {
+                throw new CryptographicException("The file holds no signature " + index + " to countersign.");
+            }
+            XmlElement value = Child(signatures[index], "SignatureValue", SignedXml.XmlDsigNamespaceUrl);
+            if (value.GetAttribute("Id") == "") value.SetAttribute("Id", "SignatureValue-" + Guid.NewGuid().ToString("N"));
+            Signed signed = Signer(document, card);
+            signed.AddReference(Reference("#" + value.GetAttribute("Id"), "http://uri.etsi.org/01903#CountersignedSignature"));
+            signed.ComputeSignature();
+
+            XmlElement properties = (XmlElement)signatures[index].GetElementsByTagName("QualifyingProperties", XADES)[0];
+            XmlElement unsigned = Child(properties, "UnsignedProperties", XADES) ?? (XmlElement)properties.AppendChild(document.CreateElement("xades", "UnsignedProperties", XADES));
+            XmlElement signatureproperties = Child(unsigned, "UnsignedSignatureProperties", XADES) ?? (XmlElement)unsigned.AppendChild(document.CreateElement("xades", "UnsignedSignatureProperties", XADES));
+            signatureproperties.AppendChild(document.CreateElement("xades", "CounterSignature", XADES)).AppendChild(document.ImportNode(signed.GetXml(), true));
+            return Bytes(document);
+        }
+
+        private static XmlElement Child(XmlElement parent, string name, string ns)
+        {
+            return parent.ChildNodes.OfType<XmlElement>().FirstOrDefault(e => e.LocalName == name && e.NamespaceURI == ns);
+        }
+
+        /// <summary>
+        /// The signatures of the document, each checked on the document without the others, with
+        /// their countersignatures.
+        /// </summary>
+        public static StandInSignatures Signatures(XmlDocument document)
+        {
+            StandInSignatures signatures = new StandInSignatures();
+            List<XmlElement> elements = TopSignatures(document);
+            for (int i = 0; i < elements.Count; i++)
+            {
+                XmlDocument alone = Alone(document, i);
+                StandInSignature signature = Signature(alone, TopSignatures(alone)[0], i, true);
+                foreach (XmlElement counter in elements[i].GetElementsByTagName("CounterSignature", XADES))
+                {
+                    StandInSignature countersignature = Signature(document, Child(counter, "Signature", SignedXml.XmlDsigNamespaceUrl), signature.Countersignatures.Count, false);
+                    countersignature.SignatureCertificateType = fcx_SignatureCertificateType.fcx_SignatureCertificateType_Countersignature;
+                    ((StandInSignatures)signature.Countersignatures).List.Add(countersignature);
+                }
+                signatures.List.Add(signature);
+            }
+            return signatures;
+        }
+
+        private static StandInSignature Signature(XmlDocument document, XmlElement element, int index, bool top)
+        {
+            SignedXml signed = new SignedXml(document);
+            signed.LoadXml(element);
+            X509Certificate2 certificate = signed.KeyInfo.OfType<KeyInfoX509Data>().SelectMany(data => data.Certificates.Cast<X509Certificate2>()).First();
+            StandInSignature signature = new StandInSignature(index, certificate, fcx_SignatureType.fcx_SignatureType_XAdES);
+            signature.Algorithm = signed.SignatureMethod.Substring(signed.SignatureMethod.LastIndexOf('#') + 1).ToUpper();
+            signature.HashAlgorithm = signed.SignatureMethod.EndsWith("sha1");
+            XmlNodeList time = element.GetElementsByTagName("SigningTime", XADES);
+            signature.MissingSigningTime = time.Count == 0;
+            if (time.Count > 0) signature.SigningTime = XmlConvert.ToDateTime(time[0].InnerText, XmlDateTimeSerializationMode.Local);
+            signature.Check(() =>
+            {
+                if (!signed.CheckSignature(certificate, true)) throw new CryptographicException("The signature does not match the signed XML.");
+            }, () => top);
+            return signature;
+        }
+    }
+}
