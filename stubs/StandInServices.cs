@@ -3,6 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -44,6 +46,7 @@ namespace fenrovex
     {
         private readonly XElement service;
         private XElement account = new XElement("account");
+        private readonly Dictionary<string, string> sessions = new Dictionary<string, string>();
 
         public StandInSignService(XElement service)
         {
@@ -79,6 +82,53 @@ namespace fenrovex
             return device == null ? 0 : (int)device.Attribute("signatures");
         }
 
+        /// <summary>
+        /// Checks the device's password and the code of the OTP device, and opens a session
+        /// whose key signs for that device.
+        /// </summary>
+        public string OpenSignatureSession(string ADeviceName, string APassword, string AOTP, int AIdOtp, out string AErrorMessage)
+        {
+            string key = "";
+            AErrorMessage = "";
+            try
+            {
+                Device(ADeviceName, APassword, AOTP, AIdOtp.ToString());
+                key = Guid.NewGuid().ToString("N");
+                sessions[key] = ADeviceName;
+            }
+            catch (CryptographicException e)
+            {
+                AErrorMessage = e.Message;
+            }
+            return key;
+        }
+
+        /// <summary>
+        /// The card of a remote device, for signing: an open session of the device, or its
+        /// password and, unless the service is automatic, the code of its account's OTP device.
+        /// </summary>
+        public X509Certificate2 Card(string device, string password, string otp, string otpid, string sessionkey)
+        {
+            XElement found = sessionkey != "" && sessions.ContainsKey(sessionkey) && sessions[sessionkey] == device
+                ? service.Descendants("device").First(d => (string)d.Attribute("name") == device)
+                : Device(device, password, otp, otpid);
+            return new X509Certificate2(Path.Combine(StandIn.Setting("ReadersFolder"), (string)found.Attribute("card") + ".p12"), (string)found.Attribute("pin"), X509KeyStorageFlags.Exportable);
+        }
+
+        private XElement Device(string device, string password, string otp, string otpid)
+        {
+            XElement found = service.Descendants("device").FirstOrDefault(d => (string)d.Attribute("name") == device && (string)d.Attribute("password") == password);
+            if (found == null)
+            {
+                throw new CryptographicException("Wrong device name or password.");
+            }
+            if (!(this is StandInAutomaticSignService) && !found.Parent.Elements("otp").Any(o => (string)o.Attribute("id") == otpid && (string)o.Attribute("code") == otp))
+            {
+                throw new CryptographicException("Wrong OTP code.");
+            }
+            return found;
+        }
+
         private XElement Account(string username, out string error)
         {
             account = service.Elements("account").FirstOrDefault(a => (string)a.Attribute("username") == username);
@@ -89,7 +139,6 @@ namespace fenrovex
         public void SendOtpSms(int AIdOtp) { throw new NotSupportedException(); }
         public fcxQuatevioSignOTPDevices GetOtp(string AUsername) { throw new NotSupportedException(); }
         public fcxQuatevioSignDevices GetDevices(string AUsername) { throw new NotSupportedException(); }
-        public string OpenSignatureSession(string ADeviceName, string APassword, string AOTP, int AIdOtp, out string AErrorMessage) { throw new NotSupportedException(); }
         public int SessionTimeRemainingSec() { throw new NotSupportedException(); }
         public void CloseSignatureSession() { throw new NotSupportedException(); }
     }

@@ -71,9 +71,15 @@ namespace fenrovex
             return values.TryGetValue(name, out value) ? value : "";
         }
 
-        private static X509Certificate2 Card(Dictionary<string, string> values)
+        /// <summary>
+        /// The card of a local reader, or of the device of a remote service named by Readername.
+        /// </summary>
+        private X509Certificate2 Card(Dictionary<string, string> values)
         {
-            return Card(Value(values, "Readername"), Value(values, "Pin"));
+            StandInSignService service = GetServices().GetServiceByName(Value(values, "Readername")) as StandInSignService;
+            return service == null
+                ? Card(Value(values, "Readername"), Value(values, "Pin"))
+                : service.Card(Value(values, "UsernameRS"), Value(values, "PasswordRS"), Value(values, "OtpRS"), Value(values, "OtpRSId"), Value(values, "SessionKeyRS"));
         }
 
         /// <summary>

@@ -41,6 +41,12 @@ namespace Security.Tests
         internal static string Sign(Wizard wizard, string type, bool base64, params string[] files)
         {
             UseCard(wizard, "Demo Reader 1", "12345678");
+            return SignFiles(wizard, type, base64, files);
+        }
+
+        /// <summary>The sign page's signing loop over files, with the device already chosen.</summary>
+        internal static string SignFiles(Wizard wizard, string type, bool base64, params string[] files)
+        {
             wizard.Get<ComboBox>("comboBoxSignType").Text = type;
             wizard.Get<CheckBox>("checkBoxSignOptionBase64").Checked = base64;
             wizard.Get<CheckBox>("checkBoxSignOptionTimestamp").Checked = false;
