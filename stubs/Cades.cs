@@ -1,9 +1,12 @@
 // Stand-in for the SDK's COM server: P7M envelopes (CAdES) through the framework's SignedCms.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using Org.BouncyCastle.Cms;
 
 namespace fenrovex
 {
@@ -31,7 +34,7 @@ namespace fenrovex
             return null;
         }
 
-        private static byte[] FromBase64(byte[] data)
+        public static byte[] FromBase64(byte[] data)
         {
             try
             {
@@ -45,7 +48,11 @@ namespace fenrovex
 
         public static byte[] Encode(SignedCms cms, bool base64)
         {
-            byte[] der = cms.Encode();
+            return Encode(cms.Encode(), base64);
+        }
+
+        public static byte[] Encode(byte[] der, bool base64)
+        {
             return base64 ? Encoding.ASCII.GetBytes(Convert.ToBase64String(der, Base64FormattingOptions.InsertLineBreaks)) : der;
         }
 
@@ -53,11 +60,40 @@ namespace fenrovex
         /// CAdES-BES over SHA-256 with signing time and signing certificate; an envelope gets the
         /// signature beside the ones it holds.
         /// </summary>
-        public static SignedCms Sign(byte[] buffer, X509Certificate2 card)
+        public static byte[] Sign(byte[] buffer, X509Certificate2 card, bool timestamp, Dictionary<string, string> values)
         {
             SignedCms cms = Decode(buffer) ?? new SignedCms(new ContentInfo(buffer), false);
+            List<string> before = Signers(cms).Select(signer => Convert.ToBase64String(signer.GetSignature())).ToList();
             cms.ComputeSignature(Signer(card, true));
-            return cms;
+            return timestamp ? Stamp(cms, signer => !before.Contains(Convert.ToBase64String(signer.GetSignature())), values) : cms.Encode();
+        }
+
+        private static List<SignerInformation> Signers(SignedCms cms)
+        {
+            return cms.SignerInfos.Count == 0 ? new List<SignerInformation>() : new CmsSignedData(cms.Encode()).GetSignerInfos().GetSigners().ToList();
+        }
+
+        /// <summary>
+        /// The envelope with a signature timestamp on each signer that stamp chooses.
+        /// </summary>
+        public static byte[] Stamp(SignedCms cms, Func<SignerInformation, bool> stamp, Dictionary<string, string> values)
+        {
+            CmsSignedData data = new CmsSignedData(cms.Encode());
+            return CmsSignedData.ReplaceSigners(data, new SignerInformationStore(data.GetSignerInfos().GetSigners().Select(signer => stamp(signer) ? Tsa.Stamp(signer, values) : signer).ToList())).GetEncoded();
+        }
+
+        /// <summary>
+        /// CAdES-T: a signature timestamp on the signer at index.
+        /// </summary>
+        public static byte[] Stamp(byte[] buffer, int index, Dictionary<string, string> values)
+        {
+            SignedCms cms = Decode(buffer);
+            if (cms == null || index < 0 || index >= cms.SignerInfos.Count)
+            {
+                throw new CryptographicException("The file holds no signature " + index + " to timestamp.");
+            }
+            string chosen = Convert.ToBase64String(Signers(cms)[index].GetSignature());
+            return Stamp(cms, signer => Convert.ToBase64String(signer.GetSignature()) == chosen, values);
         }
 
         public static SignedCms Countersign(byte[] buffer, int index, X509Certificate2 card)
@@ -88,7 +124,16 @@ namespace fenrovex
             return signer;
         }
 
-        public static StandInSignatures Signatures(SignerInfoCollection signers, byte[] content)
+        public static StandInSignatures Signatures(SignedCms cms, byte[] content)
+        {
+            return Signatures(cms.SignerInfos, content, Signers(cms));
+        }
+
+        /// <summary>
+        /// The signers with their countersignatures and, for the signers of the envelope (stamps
+        /// are their BouncyCastle readings), their signature timestamps.
+        /// </summary>
+        private static StandInSignatures Signatures(SignerInfoCollection signers, byte[] content, List<SignerInformation> stamps)
         {
             StandInSignatures signatures = new StandInSignatures();
             for (int i = 0; i < signers.Count; i++)
@@ -114,7 +159,8 @@ namespace fenrovex
                 }
                 signature.Check(() => signer.CheckSignature(true),
                     () => content != null && (digest == null || !Equal(digest, HashAlgorithm.Create(signer.DigestAlgorithm.FriendlyName).ComputeHash(content))));
-                ((StandInSignatures)signature.Countersignatures).List.AddRange(Signatures(signer.CounterSignerInfos, null).List);
+                ((StandInSignatures)signature.Countersignatures).List.AddRange(Signatures(signer.CounterSignerInfos, null, null).List);
+                if (stamps != null) ((StandInSignatures)signature.Countersignatures).List.AddRange(Tsa.Stamps(stamps[i]));
                 signatures.List.Add(signature);
             }
             return signatures;

@@ -16,6 +16,7 @@ using PdfSharp.Pdf;
 using PdfSharp.Pdf.Annotations;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Pdf.Signatures;
+using Org.BouncyCastle.Tsp;
 
 namespace fenrovex
 {
@@ -32,7 +33,20 @@ namespace fenrovex
         /// Signs the PDF; unless SignatureNoShowPdfLogo is set, the signature gets a visible widget
         /// on the first page, drawn as well on every other page with ShowPdfSignatureOnAllPages=1.
         /// </summary>
-        public static byte[] Sign(byte[] buffer, X509Certificate2 card, Dictionary<string, string> values)
+        public static byte[] Sign(byte[] buffer, X509Certificate2 card, bool timestamp, Dictionary<string, string> values)
+        {
+            return Sign(buffer, "Signed by " + card.GetNameInfo(X509NameType.SimpleName, false), new Signer(card, timestamp ? values : null), values);
+        }
+
+        /// <summary>
+        /// A document timestamp: the token over the byte ranges stands in the signature dictionary.
+        /// </summary>
+        public static byte[] Timestamp(byte[] buffer, Dictionary<string, string> values)
+        {
+            return Sign(buffer, "Timestamp", new Stamper(values), values);
+        }
+
+        private static byte[] Sign(byte[] buffer, string signer, IDigitalSigner digitalsigner, Dictionary<string, string> values)
         {
             if (GlobalFontSettings.FontResolver == null)
             {
@@ -41,7 +55,7 @@ namespace fenrovex
             PdfDocument document = PdfReader.Open(new MemoryStream(buffer), PdfDocumentOpenMode.Modify);
             document.Options.NoCompression = true;
             bool logo = Value(values, "SignatureNoShowPdfLogo") != "1";
-            Widget widget = new Widget(card, values);
+            Widget widget = new Widget(signer, values);
             DigitalSignatureOptions options = new DigitalSignatureOptions
             {
                 AppName = "fenrovex stand-in",
@@ -59,7 +73,7 @@ namespace fenrovex
                     }
                 }
             }
-            DigitalSignatureHandler.ForDocument(document, new Signer(card), options);
+            DigitalSignatureHandler.ForDocument(document, digitalsigner, options);
             MemoryStream output = new MemoryStream();
             document.Save(output, false);
             return output.ToArray();
@@ -87,9 +101,16 @@ namespace fenrovex
                 byte[] der = Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
                 // the DER length of the outer SEQUENCE; the zeros that pad /Contents follow it
                 int count = der[1] & 0x7F, length = der[1] < 0x80 ? der[1] : der.Skip(2).Take(count).Aggregate(0, (total, b) => total * 256 + b);
+                der = der.Take(2 + (der[1] < 0x80 ? 0 : count) + length).ToArray();
+                TimeStampToken token = Tsa.Read(der);
+                if (token != null)
+                {
+                    signatures.List.Add(Tsa.Signature(token, signed, signatures.Count));
+                    continue;
+                }
                 SignedCms cms = new SignedCms(new ContentInfo(signed), true);
-                cms.Decode(der.Take(2 + (der[1] < 0x80 ? 0 : count) + length).ToArray());
-                StandInSignature signature = Cades.Signatures(cms.SignerInfos, signed).List[0];
+                cms.Decode(der);
+                StandInSignature signature = Cades.Signatures(cms, signed).List[0];
                 StandInSignature pades = new StandInSignature(signatures.Count, signature.X509, fcx_SignatureType.fcx_SignatureType_PAdES)
                 {
                     Algorithm = signature.Algorithm,
@@ -97,6 +118,7 @@ namespace fenrovex
                     Validity = signature.Validity,
                     ValidityErrorInfo = signature.ValidityErrorInfo
                 };
+                ((StandInSignatures)pades.Countersignatures).List.AddRange(((StandInSignatures)signature.Countersignatures).List);
                 int start = text.LastIndexOf("<<", range.Index, StringComparison.Ordinal);
                 Match time = new Regex(@"/M\s*\(D:(\d{14})").Match(text.Substring(start, text.IndexOf(">>", range.Index + range.Length, StringComparison.Ordinal) - start));
                 if (time.Success)
@@ -114,10 +136,16 @@ namespace fenrovex
         private class Signer : IDigitalSigner
         {
             private readonly X509Certificate2 card;
+            private readonly Dictionary<string, string> timestamp;
 
-            public Signer(X509Certificate2 card)
+            /// <summary>
+            /// With the parameters of a timestamp service, the signature gets a signature
+            /// timestamp.
+            /// </summary>
+            public Signer(X509Certificate2 card, Dictionary<string, string> timestamp)
             {
                 this.card = card;
+                this.timestamp = timestamp;
             }
 
             public string CertificateName { get { return card.GetNameInfo(X509NameType.SimpleName, false); } }
@@ -129,15 +157,45 @@ namespace fenrovex
 
             public Task<byte[]> GetSignatureAsync(Stream stream)
             {
-                byte[] data = new byte[stream.Length];
-                stream.Position = 0;
-                for (int read = 0; read < data.Length;)
-                {
-                    read += stream.Read(data, read, data.Length - read);
-                }
-                SignedCms cms = new SignedCms(new ContentInfo(data), true);
+                SignedCms cms = new SignedCms(new ContentInfo(Read(stream)), true);
                 cms.ComputeSignature(Cades.Signer(card, false));
-                return Task.FromResult(cms.Encode());
+                return Task.FromResult(timestamp == null ? cms.Encode() : Cades.Stamp(cms, signer => true, timestamp));
+            }
+        }
+
+        private static byte[] Read(Stream stream)
+        {
+            byte[] data = new byte[stream.Length];
+            stream.Position = 0;
+            for (int read = 0; read < data.Length;)
+            {
+                read += stream.Read(data, read, data.Length - read);
+            }
+            return data;
+        }
+
+        /// <summary>
+        /// A timestamp token over the bytes that PDFsharp hands in.
+        /// </summary>
+        private class Stamper : IDigitalSigner
+        {
+            private readonly Dictionary<string, string> values;
+
+            public Stamper(Dictionary<string, string> values)
+            {
+                this.values = values;
+            }
+
+            public string CertificateName { get { return "Timestamp"; } }
+
+            public Task<int> GetSignatureSizeAsync()
+            {
+                return Task.FromResult(8192);
+            }
+
+            public Task<byte[]> GetSignatureAsync(Stream stream)
+            {
+                return Task.FromResult(Tsa.Token(Read(stream), values).GetEncoded());
             }
         }
 
@@ -151,7 +209,7 @@ namespace fenrovex
             private readonly List<string> lines = new List<string>();
             private readonly string image;
 
-            public Widget(X509Certificate2 card, Dictionary<string, string> values)
+            public Widget(string signer, Dictionary<string, string> values)
             {
                 image = Value(values, "PdfLogoFile");
                 if (Value(values, "WidgetPDFAutoText") == "0")
@@ -163,7 +221,7 @@ namespace fenrovex
                 }
                 else if (Value(values, "PdfLogoShowText") == "1")
                 {
-                    lines.Add("Signed by " + card.GetNameInfo(X509NameType.SimpleName, false));
+                    lines.Add(signer);
                     lines.Add(DateTime.Now.ToString("dd/MM/yyyy HH:mm"));
                 }
             }

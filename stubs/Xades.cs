@@ -8,6 +8,8 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography.Xml;
 using System.Text;
 using System.Xml;
+using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.Tsp;
 
 namespace fenrovex
 {
@@ -58,7 +60,10 @@ namespace fenrovex
             return Encoding.UTF8.GetBytes(document.OuterXml);
         }
 
-        public static byte[] Sign(XmlDocument document, X509Certificate2 card)
+        /// <summary>
+        /// With the parameters of a timestamp service, the signature gets a signature timestamp.
+        /// </summary>
+        public static byte[] Sign(XmlDocument document, X509Certificate2 card, Dictionary<string, string> timestamp)
         {
             XmlDocument alone = Alone(document, -1);
             string id = "id" + Guid.NewGuid().ToString("N");
@@ -80,7 +85,45 @@ namespace fenrovex
             signed.AddReference(Reference("#SignedProperties-" + id, "http://uri.etsi.org/01903#SignedProperties"));
             signed.ComputeSignature();
             document.DocumentElement.AppendChild(document.ImportNode(signed.GetXml(), true));
+            return timestamp == null ? Bytes(document) : Stamp(document, TopSignatures(document).Count - 1, timestamp);
+        }
+
+        /// <summary>
+        /// XAdES-T: a signature timestamp over the signature value of the signature at index.
+        /// </summary>
+        public static byte[] Stamp(XmlDocument document, int index, Dictionary<string, string> values)
+        {
+            XmlElement signature = At(document, index);
+            string token = Convert.ToBase64String(Tsa.Token(Value(signature), values).GetEncoded());
+            Unsigned(document, signature).AppendChild(document.CreateElement("xades", "SignatureTimeStamp", XADES))
+                .AppendChild(document.CreateElement("xades", "EncapsulatedTimeStamp", XADES)).InnerText = token;
             return Bytes(document);
+        }
+
+        private static XmlElement At(XmlDocument document, int index)
+        {
+            List<XmlElement> signatures = document == null ? new List<XmlElement>() : TopSignatures(document);
+            if (index < 0 || index >= signatures.Count)
+            {
+                throw new CryptographicException("The file holds no signature " + index + ".");
+            }
+            return signatures[index];
+        }
+
+        private static byte[] Value(XmlElement signature)
+        {
+            return Convert.FromBase64String(Child(signature, "SignatureValue", SignedXml.XmlDsigNamespaceUrl).InnerText);
+        }
+
+        /// <summary>
+        /// The unsigned signature properties of a signature, made where it has none.
+        /// </summary>
+        private static XmlElement Unsigned(XmlDocument document, XmlElement signature)
+        {
+            XmlElement properties = (XmlElement)signature.GetElementsByTagName("QualifyingProperties", XADES)[0]
+                ?? (XmlElement)signature.AppendChild(document.CreateElement("Object", SignedXml.XmlDsigNamespaceUrl)).AppendChild(document.CreateElement("xades", "QualifyingProperties", XADES));
+            XmlElement unsigned = Child(properties, "UnsignedProperties", XADES) ?? (XmlElement)properties.AppendChild(document.CreateElement("xades", "UnsignedProperties", XADES));
+            return Child(unsigned, "UnsignedSignatureProperties", XADES) ?? (XmlElement)unsigned.AppendChild(document.CreateElement("xades", "UnsignedSignatureProperties", XADES));
         }
 
         private static Signed Signer(XmlDocument document, X509Certificate2 card)
@@ -122,21 +165,14 @@ namespace fenrovex
         /// </summary>
         public static byte[] Countersign(XmlDocument document, int index, X509Certificate2 card)
         {
-            List<XmlElement> signatures = TopSignatures(document);
-            if (index < 0 || index >= signatures.Count)
-            {
-                throw new CryptographicException("The file holds no signature " + index + " to countersign.");
-            }
-            XmlElement value = Child(signatures[index], "SignatureValue", SignedXml.XmlDsigNamespaceUrl);
+            XmlElement signature = At(document, index);
+            XmlElement value = Child(signature, "SignatureValue", SignedXml.XmlDsigNamespaceUrl);
             if (value.GetAttribute("Id") == "") value.SetAttribute("Id", "SignatureValue-" + Guid.NewGuid().ToString("N"));
             Signed signed = Signer(document, card);
             signed.AddReference(Reference("#" + value.GetAttribute("Id"), "http://uri.etsi.org/01903#CountersignedSignature"));
             signed.ComputeSignature();
 
-            XmlElement properties = (XmlElement)signatures[index].GetElementsByTagName("QualifyingProperties", XADES)[0];
-            XmlElement unsigned = Child(properties, "UnsignedProperties", XADES) ?? (XmlElement)properties.AppendChild(document.CreateElement("xades", "UnsignedProperties", XADES));
-            XmlElement signatureproperties = Child(unsigned, "UnsignedSignatureProperties", XADES) ?? (XmlElement)unsigned.AppendChild(document.CreateElement("xades", "UnsignedSignatureProperties", XADES));
-            signatureproperties.AppendChild(document.CreateElement("xades", "CounterSignature", XADES)).AppendChild(document.ImportNode(signed.GetXml(), true));
+            Unsigned(document, signature).AppendChild(document.CreateElement("xades", "CounterSignature", XADES)).AppendChild(document.ImportNode(signed.GetXml(), true));
             return Bytes(document);
         }
 
@@ -162,6 +198,11 @@ namespace fenrovex
                     StandInSignature countersignature = Signature(document, Child(counter, "Signature", SignedXml.XmlDsigNamespaceUrl), signature.Countersignatures.Count, false);
                     countersignature.SignatureCertificateType = fcx_SignatureCertificateType.fcx_SignatureCertificateType_Countersignature;
                     ((StandInSignatures)signature.Countersignatures).List.Add(countersignature);
+                }
+                foreach (XmlElement stamp in elements[i].GetElementsByTagName("EncapsulatedTimeStamp", XADES))
+                {
+                    TimeStampToken token = new TimeStampToken(new CmsSignedData(Convert.FromBase64String(stamp.InnerText)));
+                    ((StandInSignatures)signature.Countersignatures).List.Add(Tsa.Signature(token, Value(elements[i]), signature.Countersignatures.Count));
                 }
                 signatures.List.Add(signature);
             }

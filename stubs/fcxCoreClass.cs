@@ -113,13 +113,36 @@ namespace fenrovex
             return Run(() =>
             {
                 XmlDocument xml = Value(values, "SignatureXMLOriginal") == "1" ? Xades.Load(buffer) : null;
-                if (Value(values, "SignaturePdfOriginal") == "1" && Pades.IsPdf(buffer)) return Pades.Sign(buffer, Card(values), values);
-                if (xml != null) return Xades.Sign(xml, Card(values));
-                return Cades.Encode(Cades.Sign(buffer, Card(values)), Value(values, "EncodeSignedFileInBase64") == "1");
+                if (Value(values, "SignaturePdfOriginal") == "1" && Pades.IsPdf(buffer)) return Pades.Sign(buffer, Card(values), ATimestamp, values);
+                if (xml != null) return Xades.Sign(xml, Card(values), ATimestamp ? values : null);
+                return Cades.Encode(Cades.Sign(buffer, Card(values), ATimestamp, values), Value(values, "EncodeSignedFileInBase64") == "1");
             }, out ASignedBuffer);
         }
 
-        public bool TimestampBuffer(object ABuffer, out object ATimestampedBuffer, string AParams) { throw new NotSupportedException(); }
+        /// <summary>
+        /// TimestampFormat chooses what is made: a token (TST), a response (TSR), TimeStampedData
+        /// (TSD), a PDF document timestamp (PDF), or a signature timestamp on the signature at
+        /// SignatureIndex (CADEST, XADEST).
+        /// </summary>
+        public bool TimestampBuffer(object ABuffer, out object ATimestampedBuffer, string AParams)
+        {
+            Dictionary<string, string> values = Params(AParams);
+            byte[] buffer = (byte[])ABuffer;
+            bool base64 = Value(values, "EncodeTimestampFileInBase64") == "1";
+            return Run(() =>
+            {
+                switch (Value(values, "TimestampFormat"))
+                {
+                    case "TST": return Cades.Encode(Tsa.Token(buffer, values).GetEncoded(), base64);
+                    case "TSR": return Cades.Encode(Tsa.Respond(SHA256.Create().ComputeHash(buffer), values).GetEncoded(), base64);
+                    case "TSD": return Cades.Encode(Tsa.Tsd(buffer, values), base64);
+                    case "PDF": return Pades.Timestamp(buffer, values);
+                    case "CADEST": return Cades.Encode(Cades.Stamp(buffer, int.Parse(Value(values, "SignatureIndex")), values), base64);
+                    case "XADEST": return Xades.Stamp(Xades.Load(buffer), int.Parse(Value(values, "SignatureIndex")), values);
+                    default: throw new CryptographicException("No timestamp format was chosen.");
+                }
+            }, out ATimestampedBuffer);
+        }
 
         public bool CountersignBuffer(object ABuffer, out object ACountersignedBuffer, string AParams)
         {

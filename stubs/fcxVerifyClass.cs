@@ -4,6 +4,8 @@ using System;
 using System.IO;
 using System.Security.Cryptography.Pkcs;
 using System.Xml;
+using Org.BouncyCastle.Asn1.Cms;
+using Org.BouncyCastle.Tsp;
 
 namespace fenrovex
 {
@@ -11,6 +13,7 @@ namespace fenrovex
     {
         private StandInSignatures signatures;
         private byte[] content;
+        private TimeStampToken token;
 
         static fcxVerifyClass()
         {
@@ -36,12 +39,14 @@ namespace fenrovex
             LastErrorMessage = "";
             signatures = null;
             content = null;
+            token = null;
         }
 
         public fcxSignatures Signatures { get { return signatures; } }
 
         /// <summary>
-        /// Reads the signatures of a PDF, an XML file or a P7M (DER or Base64).
+        /// Reads the signatures of a PDF, an XML file, a P7M, a timestamp (TST, TSR) or a
+        /// TimeStampedData (TSD), the last three in DER or Base64.
         /// </summary>
         public bool LoadFromFile(string AFilename, string APassword)
         {
@@ -51,9 +56,24 @@ namespace fenrovex
                 byte[] data = File.ReadAllBytes(AFilename);
                 XmlDocument xml = Xades.Load(data);
                 SignedCms cms = Cades.Decode(data);
+                TimeStampedData tsd = Tsa.ReadTsd(data);
+                token = tsd == null ? Tsa.Read(data) : TimeStampToken(tsd);
                 if (Pades.IsPdf(data))
                 {
                     signatures = Pades.Signatures(data);
+                }
+                else if (tsd != null)
+                {
+                    content = tsd.Content.GetOctets();
+                    signatures = new StandInSignatures();
+                    signatures.List.Add(Tsa.Signature(token, content, 0));
+                    SignedCms signed = Cades.Decode(content);
+                    if (signed != null) signatures.List.AddRange(Cades.Signatures(signed, signed.ContentInfo.Content).List);
+                }
+                else if (token != null)
+                {
+                    signatures = new StandInSignatures();
+                    signatures.List.Add(Tsa.Signature(token, null, 0));
                 }
                 else if (xml != null)
                 {
@@ -62,7 +82,7 @@ namespace fenrovex
                 else if (cms != null)
                 {
                     content = cms.ContentInfo.Content;
-                    signatures = Cades.Signatures(cms.SignerInfos, content);
+                    signatures = Cades.Signatures(cms, content);
                 }
                 if (signatures == null || signatures.Count == 0)
                 {
@@ -77,6 +97,25 @@ namespace fenrovex
             return signatures != null;
         }
 
+        private static TimeStampToken TimeStampToken(TimeStampedData tsd)
+        {
+            return new TimeStampToken(tsd.TemporalEvidence.TstEvidence.ToTimeStampAndCrlArray()[0].TimeStampToken);
+        }
+
+        /// <summary>
+        /// True when the loaded token (TST or TSR) was issued for the content of AFilename.
+        /// </summary>
+        public bool CheckTimestampedFile(string AFilename)
+        {
+            return token != null && Tsa.Matches(token, File.ReadAllBytes(AFilename));
+        }
+
+        public bool SaveTimestampToFile(string AFilename)
+        {
+            if (token != null) File.WriteAllBytes(AFilename, token.GetEncoded());
+            return token != null;
+        }
+
         public bool SaveContentToFile(string AFilename)
         {
             if (content != null) File.WriteAllBytes(AFilename, content);
@@ -84,7 +123,5 @@ namespace fenrovex
         }
 
         public void Verify() { throw new NotSupportedException(); }
-        public bool CheckTimestampedFile(string AFilename) { throw new NotSupportedException(); }
-        public bool SaveTimestampToFile(string AFilename) { throw new NotSupportedException(); }
     }
 }

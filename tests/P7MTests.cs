@@ -49,7 +49,6 @@ namespace Security.Tests
         {
             wizard.Get<ComboBox>("comboBoxSignType").Text = type;
             wizard.Get<CheckBox>("checkBoxSignOptionBase64").Checked = base64;
-            wizard.Get<CheckBox>("checkBoxSignOptionTimestamp").Checked = false;
             wizard.Get<ComboBox>("comboBoxOverwriteType").SelectedIndex = 2;
             ListBox list = wizard.Get<ListBox>("listBoxSignFiles");
             list.Items.Clear();
