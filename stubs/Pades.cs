@@ -120,7 +120,10 @@ namespace fenrovex
                 };
                 ((StandInSignatures)pades.Countersignatures).List.AddRange(((StandInSignatures)signature.Countersignatures).List);
                 int start = text.LastIndexOf("<<", range.Index, StringComparison.Ordinal);
-                Match time = new Regex(@"/M\s*\(D:(\d{14})").Match(text.Substring(start, text.IndexOf(">>", range.Index + range.Length, StringComparison.Ordinal) - start));
+                string dictionary = text.Substring(start, text.IndexOf(">>", range.Index + range.Length, StringComparison.Ordinal) - start);
+                pades.PdfSubFilter = Regex.IsMatch(dictionary, @"/SubFilter\s*/adbe\.");
+                pades.SigningTimePAdES = !signature.MissingSigningTime;
+                Match time = new Regex(@"/M\s*\(D:(\d{14})").Match(dictionary);
                 if (time.Success)
                 {
                     pades.SigningTime = DateTime.ParseExact(time.Groups[1].Value, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);

@@ -3,7 +3,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.IO;
 using System.Security.Cryptography.X509Certificates;
+using Org.BouncyCastle.Asn1;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Asn1.X509.Qualified;
+using Org.BouncyCastle.X509;
 
 namespace fenrovex
 {
@@ -36,7 +41,9 @@ namespace fenrovex
             X509 = certificate;
             Certificate = new StandInCertificate(certificate);
             SignatureType = type;
-            DigitalSignatureType = fcx_DigitalSignatureType.fcx_DigitalSignatureType_Advanced;
+            StandInCertificate statements = (StandInCertificate)Certificate;
+            DigitalSignatureType = statements.Compliance && statements.SSCD ? fcx_DigitalSignatureType.fcx_DigitalSignatureType_Qualified
+                : statements.Compliance ? fcx_DigitalSignatureType.fcx_DigitalSignatureType_Advanced : fcx_DigitalSignatureType.fcx_DigitalSignatureType_Simple;
             SignatureCertificateType = fcx_SignatureCertificateType.fcx_SignatureCertificateType_Signature;
         }
 
@@ -96,19 +103,94 @@ namespace fenrovex
         public bool SaveBiometricDataToISOFile(string AFilename) { throw new NotSupportedException(); }
     }
 
+    /// <summary>
+    /// A certificate with what its extensions say: the QC statements, the user notice of its
+    /// policies, the date of birth of its subject; demo when the stand-in's demo CA issued it.
+    /// </summary>
     internal class StandInCertificate : fenrovexCertificate, IfcxCertificateAlerts, IfcxQcStatements
     {
         private readonly X509Certificate2 certificate;
+        private readonly Org.BouncyCastle.X509.X509Certificate parsed;
 
         public StandInCertificate(X509Certificate2 certificate)
         {
             this.certificate = certificate;
+            parsed = new X509CertificateParser().ReadCertificate(certificate.RawData);
+            foreach (QCStatement statement in Sequence(Extension("1.3.6.1.5.5.7.1.3")).Select(QCStatement.GetInstance))
+            {
+                switch (statement.StatementId.Id)
+                {
+                    case "0.4.0.1862.1.1": Compliance = true; break;
+                    case "0.4.0.1862.1.4": SSCD = true; break;
+                    case "0.4.0.1862.1.3": RetentionPeriod = DerInteger.GetInstance(statement.StatementInfo).IntValueExact; break;
+                    case "0.4.0.1862.1.6": Seal = Sequence(statement.StatementInfo).Any(type => type.Equals(new DerObjectIdentifier("0.4.0.1862.1.6.2"))); break;
+                    case "0.4.0.1862.1.2":
+                        MonetaryValue limit = MonetaryValue.GetInstance(statement.StatementInfo);
+                        LimitValue = limit.Amount.IntValue * (int)Math.Pow(10, limit.Exponent.IntValue);
+                        LimitValueDiv = limit.Currency.IsAlphabetic ? limit.Currency.Alphabetic : limit.Currency.Numeric.ToString();
+                        break;
+                }
+            }
+            UserNotice = String.Join("|", Sequence(Extension("2.5.29.32")).Select(PolicyInformation.GetInstance)
+                .SelectMany(policy => Sequence(policy.PolicyQualifiers)).Select(PolicyQualifierInfo.GetInstance)
+                .Where(qualifier => qualifier.PolicyQualifierId.Id == "1.3.6.1.5.5.7.2.2")
+                .Select(qualifier => Org.BouncyCastle.Asn1.X509.UserNotice.GetInstance(qualifier.Qualifier).ExplicitText?.GetString()).Where(text => text != null));
+            foreach (AttributeX509 attribute in Sequence(Extension("2.5.29.9")).Select(AttributeX509.GetInstance))
+            {
+                if (attribute.AttrType.Id == "1.3.6.1.5.5.7.9.1") SubjectDateOfBirth = Asn1GeneralizedTime.GetInstance(attribute.AttrValues[0]).ToDateTime();
+            }
+            SubjectUniqueID = UniqueID(parsed.SubjectUniqueID);
+            IssuerUniqueID = UniqueID(parsed.IssuerUniqueID);
+            string demo = Path.Combine(StandIn.Setting("TrustFolder"), "ca.crt");
+            IsDemo = File.Exists(demo) && new X509CertificateParser().ReadCertificate(File.ReadAllBytes(demo)).SubjectDN.Equivalent(parsed.IssuerDN);
             Subject = new StandInName(certificate.SubjectName);
             Issuer = new StandInName(certificate.IssuerName);
-            X509Extension access = certificate.Extensions["1.3.6.1.5.5.7.1.1"];
+            System.Security.Cryptography.X509Certificates.X509Extension access = certificate.Extensions["1.3.6.1.5.5.7.1.1"];
             // id-ad-caIssuers (1.3.6.1.5.5.7.48.2) as DER
             byte[] caissuers = { 0x06, 0x08, 0x2B, 0x06, 0x01, 0x05, 0x05, 0x07, 0x30, 0x02 };
             AccessMethodCAIssuer = access == null || !Enumerable.Range(0, access.RawData.Length - caissuers.Length + 1).Any(i => access.RawData.Skip(i).Take(caissuers.Length).SequenceEqual(caissuers));
+        }
+
+        private Asn1Encodable Extension(string oid)
+        {
+            Asn1OctetString value = parsed.GetExtensionValue(new DerObjectIdentifier(oid));
+            return value == null ? null : Asn1Object.FromByteArray(value.GetOctets());
+        }
+
+        private static IEnumerable<Asn1Encodable> Sequence(Asn1Encodable sequence)
+        {
+            return sequence == null ? Enumerable.Empty<Asn1Encodable>() : Asn1Sequence.GetInstance(sequence).Cast<Asn1Encodable>();
+        }
+
+        private static string UniqueID(DerBitString bits)
+        {
+            return bits == null ? "" : BitConverter.ToString(bits.GetBytes()).Replace("-", "");
+        }
+
+        /// <summary>
+        /// Why the certificate is not reliable at the date: not valid then, or not issued by a
+        /// certificate of the trust folder that is valid then; null when it is reliable.
+        /// </summary>
+        public string Unreliability(DateTime date)
+        {
+            if (date < certificate.NotBefore || date > certificate.NotAfter)
+            {
+                return "The certificate is not valid on " + date + ".";
+            }
+            string folder = StandIn.Setting("TrustFolder");
+            foreach (string file in Directory.Exists(folder) ? Directory.GetFiles(folder, "*.crt") : new string[0])
+            {
+                Org.BouncyCastle.X509.X509Certificate authority = new X509CertificateParser().ReadCertificate(File.ReadAllBytes(file));
+                try
+                {
+                    parsed.Verify(authority.GetPublicKey());
+                    return authority.IsValid(date.ToUniversalTime()) ? null : "The certificate of its authority is not valid on " + date + ".";
+                }
+                catch (Exception e) when (e is Org.BouncyCastle.Security.InvalidKeyException || e is Org.BouncyCastle.Security.Certificates.CertificateException || e is Org.BouncyCastle.Security.SignatureException)
+                {
+                }
+            }
+            return "The certificate was not issued by a trusted authority.";
         }
 
         public fcxName Subject { get; private set; }
@@ -116,21 +198,21 @@ namespace fenrovex
         public string SerialNumberHex { get { return certificate.SerialNumber; } }
         public DateTime ValidFrom { get { return certificate.NotBefore; } }
         public DateTime ValidTo { get { return certificate.NotAfter; } }
-        public bool IsDemo { get; set; }
+        public bool IsDemo { get; private set; }
         public IfcxQcStatements QcStatements { get { return this; } }
-        public DateTime SubjectDateOfBirth { get; set; }
-        public string SubjectUniqueID { get; set; } = "";
-        public string IssuerUniqueID { get; set; } = "";
-        public string UserNotice { get; set; } = "";
+        public DateTime SubjectDateOfBirth { get; private set; }
+        public string SubjectUniqueID { get; private set; } = "";
+        public string IssuerUniqueID { get; private set; } = "";
+        public string UserNotice { get; private set; } = "";
 
         public bool AccessMethodCAIssuer { get; private set; }
 
-        public bool Compliance { get; set; }
-        public bool SSCD { get; set; }
-        public bool Seal { get; set; }
-        public int RetentionPeriod { get; set; }
-        public int LimitValue { get; set; }
-        public string LimitValueDiv { get; set; } = "";
+        public bool Compliance { get; private set; }
+        public bool SSCD { get; private set; }
+        public bool Seal { get; private set; }
+        public int RetentionPeriod { get; private set; }
+        public int LimitValue { get; private set; }
+        public string LimitValueDiv { get; private set; } = "";
 
         public void SaveToBuffer(out object Buffer, fcx_CertificateFormat Format) { throw new NotSupportedException(); }
         public void SaveToFile(string Filename, fcx_CertificateFormat Format) { throw new NotSupportedException(); }

@@ -1,6 +1,7 @@
 // Stand-in for the SDK's COM server: the verifier. OnProgress is a plain C# event, as Mono cannot
 // deliver COM events.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.Pkcs;
 using System.Xml;
@@ -122,6 +123,26 @@ namespace fenrovex
             return content != null;
         }
 
-        public void Verify() { throw new NotSupportedException(); }
+        /// <summary>
+        /// Checks the certificate of each signature, countersignature and timestamp at
+        /// VerifyDate against the trust folder, with a progress line for each.
+        /// </summary>
+        public void Verify()
+        {
+            LastErrorMessage = signatures == null ? "No signed file is loaded." : "";
+            Verify(signatures);
+        }
+
+        private void Verify(StandInSignatures list)
+        {
+            foreach (StandInSignature signature in list?.List ?? new List<StandInSignature>())
+            {
+                OnProgress?.Invoke("Checking the certificate of " + signature.Certificate.Subject.CommonName);
+                string reason = ((StandInCertificate)signature.Certificate).Unreliability(VerifyDate == DateTime.MinValue ? DateTime.Now : VerifyDate);
+                signature.CertificateReliability = reason == null ? fcx_CertificateReliability.fcx_CertificateReliability_Reliable : fcx_CertificateReliability.fcx_CertificateReliability_NotReliable;
+                signature.CertificateUnreliabilityReason = reason ?? "";
+                Verify((StandInSignatures)signature.Countersignatures);
+            }
+        }
     }
 }
