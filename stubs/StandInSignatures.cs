@@ -23,10 +23,7 @@ namespace fenrovex
             return List[AIndex];
         }
 
-        public bool Valid()
-        {
-            return List.All(signature => signature.Validity == fcx_SignatureValidity.fcx_SignatureValidity_Valid && ((StandInSignatures)signature.Countersignatures).Valid());
-        }
+        public bool Valid() { throw new NotSupportedException(); }
     }
 
     /// <summary>

@@ -188,13 +188,16 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void AutoAndP7MNameTheOutputAndAddToAnEnvelope()
+        public void AutoAndP7MNameTheOutputAndAddToAnEnvelopeAndAFailedFileLeavesTheOthersSigned()
         {
-            string text = MakeFile("a.txt", "a");
+            string text = MakeFile("a.txt", "a"), empty = MakeFile("empty.txt", "");
             using (Wizard wizard = new Wizard())
             {
                 Sign(wizard, "Auto", false, text);
-                Sign(wizard, "P7M", true, text + ".p7m");
+                string result = Sign(wizard, "P7M", true, empty, text + ".p7m");
+                Assert.Contains(empty, result);
+                Assert.Contains("empty content", result);
+                Assert.Equal(2, wizard.Get<ProgressBar>("progressBarSign").Value);
             }
             Assert.True(File.Exists(text + ".p7m"));
             string second = Path.Combine(dir, "a(fcw_1).txt.p7m");
