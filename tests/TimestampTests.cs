@@ -79,16 +79,17 @@ namespace Security.Tests
         [Fact]
         public void SigningWithTheTimestampOptionStampsEachSignature()
         {
-            string text = Path.Combine(dir, "a.txt"), xml = Path.Combine(dir, "b.xml");
+            string text = Path.Combine(dir, "a.txt"), xml = Path.Combine(dir, "b.xml"), pdf = Path.Combine(dir, "c.pdf");
             File.WriteAllText(text, "a");
             File.WriteAllText(xml, "<doc/>");
+            new PdfSharp.Pdf.PdfDocument { Pages = { new PdfSharp.Pdf.PdfPage() } }.Save(pdf);
             using (Wizard wizard = new Wizard())
             {
                 UseService();
                 wizard.Get<CheckBox>("checkBoxSignOptionTimestamp").Checked = true;
-                Assert.Equal(quanenor.Properties.Strings.STRING_SIGN_RESULT_SUCCESS_ALL, P7MTests.Sign(wizard, "Auto", false, text, xml));
+                Assert.Equal(quanenor.Properties.Strings.STRING_SIGN_RESULT_SUCCESS_ALL, P7MTests.Sign(wizard, "Auto", false, text, xml, pdf));
             }
-            foreach (string file in new[] { text + ".p7m", Path.Combine(dir, "b(fcw_1).xml") })
+            foreach (string file in new[] { text + ".p7m", Path.Combine(dir, "b(fcw_1).xml"), Path.Combine(dir, "c(fcw_1).pdf") })
             {
                 TreeNode signature = Load(file).Nodes[0];
                 Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, Signature(signature.Nodes[0]).Validity);
