@@ -35,7 +35,9 @@ namespace fenrovex
         /// </summary>
         public static byte[] Sign(byte[] buffer, X509Certificate2 card, bool timestamp, Dictionary<string, string> values)
         {
-            return Sign(buffer, "Signed by " + card.GetNameInfo(X509NameType.SimpleName, false), new Signer(card, timestamp ? values : null), values);
+            IDigitalSigner signer = new Signer(card, timestamp ? values : null);
+            return Signatures(buffer).Count > 0 ? Append(buffer, "Sig", "adbe.pkcs7.detached", signer)
+                : Sign(buffer, "Signed by " + card.GetNameInfo(X509NameType.SimpleName, false), signer, values);
         }
 
         /// <summary>
@@ -43,7 +45,88 @@ namespace fenrovex
         /// </summary>
         public static byte[] Timestamp(byte[] buffer, Dictionary<string, string> values)
         {
-            return Sign(buffer, "Timestamp", new Stamper(values), values);
+            return Signatures(buffer).Count > 0 ? Append(buffer, "DocTimeStamp", "ETSI.RFC3161", new Stamper(values))
+                : Sign(buffer, "Timestamp", new Stamper(values), values);
+        }
+
+        /// <summary>
+        /// Signs a PDF that already holds signatures as an incremental update, so that their byte
+        /// ranges stay as they are: an invisible signature field on the first page, with its
+        /// signature dictionary, the catalog's form and the page's annotations written after the
+        /// file with a cross-reference table chained to the file's own.
+        /// </summary>
+        private static byte[] Append(byte[] pdf, string type, string subfilter, IDigitalSigner signer)
+        {
+            Encoding latin1 = Encoding.GetEncoding("ISO-8859-1");
+            string text = latin1.GetString(pdf);
+            int trailer = text.LastIndexOf("trailer", StringComparison.Ordinal);
+            if (trailer < 0)
+            {
+                throw new NotSupportedException("The stand-in adds a signature to a signed PDF only when its cross-reference is a table.");
+            }
+            string tail = text.Substring(trailer);
+            int size = Number(tail, @"/Size\s+(\d+)"), root = Number(tail, @"/Root\s+(\d+)\s+0\s+R"), prev = Number(tail, @"startxref\s+(\d+)");
+            string field = (size + 1) + " 0 R ", catalog = Object(text, root);
+            int page = Number(Object(text, Number(catalog, @"/Pages\s+(\d+)\s+0\s+R")), @"/Kids\s*\[\s*(\d+)\s+0\s+R");
+            SortedDictionary<int, string> objects = new SortedDictionary<int, string>();
+            Match form = Regex.Match(catalog, @"/AcroForm\s+(\d+)\s+0\s+R");
+            int forms = form.Success ? int.Parse(form.Groups[1].Value) : root;
+            objects[forms] = new Regex(@"/Fields\s*\[").Replace(form.Success ? Object(text, forms) : catalog, "/Fields[" + field, 1);
+            Match annots = Regex.Match(Object(text, page), @"/Annots\s+(\d+)\s+0\s+R");
+            int annotations = annots.Success ? int.Parse(annots.Groups[1].Value) : page;
+            string annotated = Object(text, annotations);
+            objects[annotations] = annots.Success ? new Regex(@"\[").Replace(annotated, "[" + field, 1)
+                : annotated.Contains("/Annots") ? new Regex(@"/Annots\s*\[").Replace(annotated, "/Annots[" + field, 1) : new Regex("<<").Replace(annotated, "<</Annots[" + field + "]", 1);
+            string contents = new string('0', 16384);
+            objects[size] = "<</Type/" + type + "/Filter/Adobe.PPKLite/SubFilter/" + subfilter + "/M(D:" + DateTime.Now.ToString("yyyyMMddHHmmss") + ")/Contents<" + contents + ">/ByteRange[0 0000000000 0000000000 0000000000]>>";
+            objects[size + 1] = "<</Type/Annot/Subtype/Widget/FT/Sig/T(Signature" + (size + 1) + ")/F 132/Rect[0 0 0 0]/P " + page + " 0 R/V " + size + " 0 R>>";
+
+            StringBuilder update = new StringBuilder("\n");
+            Dictionary<int, int> offsets = new Dictionary<int, int>();
+            foreach (KeyValuePair<int, string> entry in objects)
+            {
+                offsets[entry.Key] = pdf.Length + update.Length;
+                update.Append(entry.Key + " 0 obj\n" + entry.Value + "\nendobj\n");
+            }
+            int xref = pdf.Length + update.Length;
+            update.Append("xref\n");
+            foreach (KeyValuePair<int, int> entry in offsets)
+            {
+                update.Append(entry.Key + " 1\n" + entry.Value.ToString("D10") + " 00000 n \n");
+            }
+            Match info = Regex.Match(tail, @"/Info\s+\d+\s+0\s+R");
+            update.Append("trailer\n<</Size " + (size + 2) + "/Root " + root + " 0 R" + info.Value + "/Prev " + prev + ">>\nstartxref\n" + xref + "\n%%EOF\n");
+
+            byte[] signed = pdf.Concat(latin1.GetBytes(update.ToString())).ToArray();
+            int start = offsets[size] + latin1.GetString(signed, offsets[size], signed.Length - offsets[size]).IndexOf("/Contents<", StringComparison.Ordinal) + 9;
+            int end = start + contents.Length + 2;
+            latin1.GetBytes(String.Format("[0 {0:D10} {1:D10} {2:D10}]", start, end, signed.Length - end)).CopyTo(signed, end + "/ByteRange".Length);
+            byte[] der = signer.GetSignatureAsync(new MemoryStream(signed.Take(start).Concat(signed.Skip(end)).ToArray())).Result;
+            latin1.GetBytes(BitConverter.ToString(der).Replace("-", "")).CopyTo(signed, start + 1);
+            return signed;
+        }
+
+        private static int Number(string text, string pattern)
+        {
+            Match match = Regex.Match(text, pattern);
+            if (!match.Success)
+            {
+                throw new NotSupportedException("The stand-in cannot add a signature to this signed PDF.");
+            }
+            return int.Parse(match.Groups[1].Value);
+        }
+
+        /// <summary>
+        /// The last definition of the object in the file.
+        /// </summary>
+        private static string Object(string text, int number)
+        {
+            MatchCollection definitions = new Regex(@"(?<!\d)" + number + @"\s+0\s+obj\s*(.*?)\s*endobj", RegexOptions.Singleline).Matches(text);
+            if (definitions.Count == 0)
+            {
+                throw new NotSupportedException("The stand-in cannot add a signature to this signed PDF.");
+            }
+            return definitions[definitions.Count - 1].Groups[1].Value;
         }
 
         private static byte[] Sign(byte[] buffer, string signer, IDigitalSigner digitalsigner, Dictionary<string, string> values)

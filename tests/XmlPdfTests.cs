@@ -103,7 +103,7 @@ namespace Security.Tests
             }
             IfcxSignature[] both = Load(Path.Combine(dir, "a(fcw_2).pdf"));
             Assert.Equal(2, both.Length);
-            Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, both[1].Validity);
+            Assert.All(both, signature => Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, signature.Validity));
             Assert.Equal(fcx_SignatureType.fcx_SignatureType_PAdES, Load(Path.Combine(dir, "a(fcw_1).pdf")).Single().SignatureType);
             Assert.Equal(fcx_SignatureType.fcx_SignatureType_XAdES, Load(Path.Combine(dir, "b(fcw_1).xml")).Single().SignatureType);
             Assert.Equal(fcx_SignatureType.fcx_SignatureType_CAdES, Load(pdf + ".p7m").Single().SignatureType);
