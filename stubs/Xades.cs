@@ -65,24 +65,10 @@ namespace fenrovex
         /// </summary>
         public static byte[] Sign(XmlDocument document, X509Certificate2 card, Dictionary<string, string> timestamp)
         {
-            XmlDocument alone = Alone(document, -1);
-            string id = "id" + Guid.NewGuid().ToString("N");
-            Signed signed = Signer(alone, card);
-            signed.Signature.Id = "Signature-" + id;
+            Signed signed = Signer(Alone(document, -1), card);
             Reference content = new Reference("") { DigestMethod = SHA256 };
             content.AddTransform(new XmlDsigEnvelopedSignatureTransform());
             signed.AddReference(content);
-
-            XmlElement properties = alone.CreateElement("xades", "QualifyingProperties", XADES);
-            properties.SetAttribute("Target", "#Signature-" + id);
-            XmlElement signedproperties = (XmlElement)properties.AppendChild(alone.CreateElement("xades", "SignedProperties", XADES));
-            signedproperties.SetAttribute("Id", "SignedProperties-" + id);
-            signedproperties.AppendChild(alone.CreateElement("xades", "SignedSignatureProperties", XADES))
-                .AppendChild(alone.CreateElement("xades", "SigningTime", XADES)).InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
-            signed.Properties = alone.CreateElement("Object", SignedXml.XmlDsigNamespaceUrl);
-            signed.Properties.AppendChild(properties);
-            signed.AddObject(new DataObject { Data = signed.Properties.ChildNodes });
-            signed.AddReference(Reference("#SignedProperties-" + id, "http://uri.etsi.org/01903#SignedProperties"));
             signed.ComputeSignature();
             document.DocumentElement.AppendChild(document.ImportNode(signed.GetXml(), true));
             return timestamp == null ? Bytes(document) : Stamp(document, TopSignatures(document).Count - 1, timestamp);
@@ -126,12 +112,28 @@ namespace fenrovex
             return Child(unsigned, "UnsignedSignatureProperties", XADES) ?? (XmlElement)unsigned.AppendChild(document.CreateElement("xades", "UnsignedSignatureProperties", XADES));
         }
 
+        /// <summary>
+        /// A signature of the card with the signing time in its signed properties.
+        /// </summary>
         private static Signed Signer(XmlDocument document, X509Certificate2 card)
         {
+            string id = "id" + Guid.NewGuid().ToString("N");
             Signed signed = new Signed(document) { SigningKey = card.PrivateKey };
+            signed.Signature.Id = "Signature-" + id;
             signed.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
             signed.KeyInfo = new KeyInfo();
             signed.KeyInfo.AddClause(new KeyInfoX509Data(card));
+
+            XmlElement properties = document.CreateElement("xades", "QualifyingProperties", XADES);
+            properties.SetAttribute("Target", "#Signature-" + id);
+            XmlElement signedproperties = (XmlElement)properties.AppendChild(document.CreateElement("xades", "SignedProperties", XADES));
+            signedproperties.SetAttribute("Id", "SignedProperties-" + id);
+            signedproperties.AppendChild(document.CreateElement("xades", "SignedSignatureProperties", XADES))
+                .AppendChild(document.CreateElement("xades", "SigningTime", XADES)).InnerText = XmlConvert.ToString(DateTime.UtcNow, XmlDateTimeSerializationMode.Utc);
+            signed.Properties = document.CreateElement("Object", SignedXml.XmlDsigNamespaceUrl);
+            signed.Properties.AppendChild(properties);
+            signed.AddObject(new DataObject { Data = signed.Properties.ChildNodes });
+            signed.AddReference(Reference("#SignedProperties-" + id, "http://uri.etsi.org/01903#SignedProperties"));
             return signed;
         }
 

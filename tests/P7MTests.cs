@@ -148,6 +148,7 @@ namespace Security.Tests
             Assert.Equal("Anna Bianchi", countersignature.Signature.Certificate.Subject.CommonName);
             Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, countersignature.Signature.Validity);
             Assert.Equal(fcx_SignatureCertificateType.fcx_SignatureCertificateType_Countersignature, countersignature.Signature.SignatureCertificateType);
+            Assert.True((DateTime.Now - countersignature.Signature.SigningTime).TotalMinutes < 5);
         }
 
         [Fact]

@@ -88,6 +88,7 @@ namespace Security.Tests
                 IfcxSignature countersignature = signature.Countersignatures.Item(0);
                 Assert.Equal("Anna Bianchi", countersignature.Certificate.Subject.CommonName);
                 Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, countersignature.Validity);
+                Assert.True((DateTime.Now - countersignature.SigningTime).TotalMinutes < 5);
             }
         }
 
