@@ -137,7 +137,7 @@ namespace fenrovex
             }
             PdfDocument document = PdfReader.Open(new MemoryStream(buffer), PdfDocumentOpenMode.Modify);
             document.Options.NoCompression = true;
-            bool logo = Value(values, "SignatureNoShowPdfLogo") != "1";
+            bool logo = StandIn.Value(values, "SignatureNoShowPdfLogo") != "1";
             Widget widget = new Widget(signer, values);
             DigitalSignatureOptions options = new DigitalSignatureOptions
             {
@@ -148,7 +148,7 @@ namespace fenrovex
             };
             if (logo)
             {
-                for (int i = 1; Value(values, "ShowPdfSignatureOnAllPages") == "1" && i < document.Pages.Count; i++)
+                for (int i = 1; StandIn.Value(values, "ShowPdfSignatureOnAllPages") == "1" && i < document.Pages.Count; i++)
                 {
                     using (XGraphics gfx = XGraphics.FromPdfPage(document.Pages[i], XGraphicsPdfPageOptions.Append))
                     {
@@ -160,12 +160,6 @@ namespace fenrovex
             MemoryStream output = new MemoryStream();
             document.Save(output, false);
             return output.ToArray();
-        }
-
-        private static string Value(Dictionary<string, string> values, string name)
-        {
-            string value;
-            return values.TryGetValue(name, out value) ? value : "";
         }
 
         /// <summary>
@@ -297,15 +291,15 @@ namespace fenrovex
 
             public Widget(string signer, Dictionary<string, string> values)
             {
-                image = Value(values, "PdfLogoFile");
-                if (Value(values, "WidgetPDFAutoText") == "0")
+                image = StandIn.Value(values, "PdfLogoFile");
+                if (StandIn.Value(values, "WidgetPDFAutoText") == "0")
                 {
                     foreach (string name in new[] { "WidgetPDFHeader", "WidgetPDFTitle1", "WidgetPDFText1", "WidgetPDFTitle2", "WidgetPDFText2" })
                     {
-                        lines.AddRange(Value(values, name).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
+                        lines.AddRange(StandIn.Value(values, name).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries));
                     }
                 }
-                else if (Value(values, "PdfLogoShowText") == "1")
+                else if (StandIn.Value(values, "PdfLogoShowText") == "1")
                 {
                     lines.Add(signer);
                     lines.Add(DateTime.Now.ToString("dd/MM/yyyy HH:mm"));

@@ -69,6 +69,15 @@ namespace fenrovex
             }
         }
 
+        /// <summary>
+        /// A value of the program's "name=value;" parameters, "" when it is not there.
+        /// </summary>
+        internal static string Value(Dictionary<string, string> values, string name)
+        {
+            string value;
+            return values.TryGetValue(name, out value) ? value : "";
+        }
+
         internal static void Log(string text)
         {
             File.AppendAllText(Setting("LogFile"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + text + Environment.NewLine);

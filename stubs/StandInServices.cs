@@ -112,7 +112,7 @@ namespace fenrovex
             XElement found = sessionkey != "" && sessions.ContainsKey(sessionkey) && sessions[sessionkey] == device
                 ? service.Descendants("device").First(d => (string)d.Attribute("name") == device)
                 : Device(device, password, otp, otpid);
-            return new X509Certificate2(Path.Combine(StandIn.Setting("ReadersFolder"), (string)found.Attribute("card") + ".p12"), (string)found.Attribute("pin"), X509KeyStorageFlags.Exportable);
+            return fcxCoreClass.Card((string)found.Attribute("card"), (string)found.Attribute("pin"));
         }
 
         private XElement Device(string device, string password, string otp, string otpid)

@@ -25,8 +25,8 @@ namespace fenrovex
         /// </summary>
         public static TimeStampResponse Respond(byte[] digest, Dictionary<string, string> values)
         {
-            string url;
-            if (!values.TryGetValue("UrlTSA", out url) || url == "")
+            string url = StandIn.Value(values, "UrlTSA");
+            if (url == "")
             {
                 throw new CryptographicException("No time-stamping service is set.");
             }

@@ -39,7 +39,7 @@ namespace fenrovex
             return Run(() => Card(AReaderName, APin), out card);
         }
 
-        private static X509Certificate2 Card(string reader, string pin)
+        internal static X509Certificate2 Card(string reader, string pin)
         {
             try
             {
@@ -65,21 +65,15 @@ namespace fenrovex
             return values;
         }
 
-        private static string Value(Dictionary<string, string> values, string name)
-        {
-            string value;
-            return values.TryGetValue(name, out value) ? value : "";
-        }
-
         /// <summary>
         /// The card of a local reader, or of the device of a remote service named by Readername.
         /// </summary>
         private X509Certificate2 Card(Dictionary<string, string> values)
         {
-            StandInSignService service = GetServices().GetServiceByName(Value(values, "Readername")) as StandInSignService;
+            StandInSignService service = GetServices().GetServiceByName(StandIn.Value(values, "Readername")) as StandInSignService;
             return service == null
-                ? Card(Value(values, "Readername"), Value(values, "Pin"))
-                : service.Card(Value(values, "UsernameRS"), Value(values, "PasswordRS"), Value(values, "OtpRS"), Value(values, "OtpRSId"), Value(values, "SessionKeyRS"));
+                ? Card(StandIn.Value(values, "Readername"), StandIn.Value(values, "Pin"))
+                : service.Card(StandIn.Value(values, "UsernameRS"), StandIn.Value(values, "PasswordRS"), StandIn.Value(values, "OtpRS"), StandIn.Value(values, "OtpRSId"), StandIn.Value(values, "SessionKeyRS"));
         }
 
         /// <summary>
@@ -112,10 +106,10 @@ namespace fenrovex
             byte[] buffer = (byte[])ABuffer;
             return Run(() =>
             {
-                XmlDocument xml = Value(values, "SignatureXMLOriginal") == "1" ? Xades.Load(buffer) : null;
-                if (Value(values, "SignaturePdfOriginal") == "1" && Pades.IsPdf(buffer)) return Pades.Sign(buffer, Card(values), ATimestamp, values);
+                XmlDocument xml = StandIn.Value(values, "SignatureXMLOriginal") == "1" ? Xades.Load(buffer) : null;
+                if (StandIn.Value(values, "SignaturePdfOriginal") == "1" && Pades.IsPdf(buffer)) return Pades.Sign(buffer, Card(values), ATimestamp, values);
                 if (xml != null) return Xades.Sign(xml, Card(values), ATimestamp ? values : null);
-                return Cades.Encode(Cades.Sign(buffer, Card(values), ATimestamp, values), Value(values, "EncodeSignedFileInBase64") == "1");
+                return Cades.Encode(Cades.Sign(buffer, Card(values), ATimestamp, values), StandIn.Value(values, "EncodeSignedFileInBase64") == "1");
             }, out ASignedBuffer);
         }
 
@@ -128,17 +122,17 @@ namespace fenrovex
         {
             Dictionary<string, string> values = Params(AParams);
             byte[] buffer = (byte[])ABuffer;
-            bool base64 = Value(values, "EncodeTimestampFileInBase64") == "1";
+            bool base64 = StandIn.Value(values, "EncodeTimestampFileInBase64") == "1";
             return Run(() =>
             {
-                switch (Value(values, "TimestampFormat"))
+                switch (StandIn.Value(values, "TimestampFormat"))
                 {
                     case "TST": return Cades.Encode(Tsa.Token(buffer, values).GetEncoded(), base64);
                     case "TSR": return Cades.Encode(Tsa.Respond(SHA256.Create().ComputeHash(buffer), values).GetEncoded(), base64);
                     case "TSD": return Cades.Encode(Tsa.Tsd(buffer, values), base64);
                     case "PDF": return Pades.Timestamp(buffer, values);
-                    case "CADEST": return Cades.Encode(Cades.Stamp(buffer, int.Parse(Value(values, "SignatureIndex")), values), base64);
-                    case "XADEST": return Xades.Stamp(Xades.Load(buffer), int.Parse(Value(values, "SignatureIndex")), values);
+                    case "CADEST": return Cades.Encode(Cades.Stamp(buffer, int.Parse(StandIn.Value(values, "SignatureIndex")), values), base64);
+                    case "XADEST": return Xades.Stamp(Xades.Load(buffer), int.Parse(StandIn.Value(values, "SignatureIndex")), values);
                     default: throw new CryptographicException("No timestamp format was chosen.");
                 }
             }, out ATimestampedBuffer);
@@ -149,8 +143,8 @@ namespace fenrovex
             Dictionary<string, string> values = Params(AParams);
             XmlDocument xml = Xades.Load((byte[])ABuffer);
             return Run(() => xml != null
-                ? Xades.Countersign(xml, int.Parse(Value(values, "SignatureIndex")), Card(values))
-                : Cades.Encode(Cades.Countersign((byte[])ABuffer, int.Parse(Value(values, "SignatureIndex")), Card(values)), Value(values, "EncodeSignedFileInBase64") == "1"), out ACountersignedBuffer);
+                ? Xades.Countersign(xml, int.Parse(StandIn.Value(values, "SignatureIndex")), Card(values))
+                : Cades.Encode(Cades.Countersign((byte[])ABuffer, int.Parse(StandIn.Value(values, "SignatureIndex")), Card(values)), StandIn.Value(values, "EncodeSignedFileInBase64") == "1"), out ACountersignedBuffer);
         }
     }
 
