@@ -63,7 +63,7 @@ namespace fenrovex
         public static byte[] Sign(byte[] buffer, X509Certificate2 card, bool timestamp, Dictionary<string, string> values)
         {
             SignedCms cms = Decode(buffer) ?? new SignedCms(new ContentInfo(buffer), false);
-            List<string> before = Signers(cms).Select(signer => Convert.ToBase64String(signer.GetSignature())).ToList();
+            List<string> before = timestamp ? Signers(cms).Select(signer => Convert.ToBase64String(signer.GetSignature())).ToList() : null;
             cms.ComputeSignature(Signer(card, true));
             return timestamp ? Stamp(cms, signer => !before.Contains(Convert.ToBase64String(signer.GetSignature())), values) : cms.Encode();
         }
@@ -158,17 +158,12 @@ namespace fenrovex
                     signature.SignatureCertificateType = fcx_SignatureCertificateType.fcx_SignatureCertificateType_Countersignature;
                 }
                 signature.Check(() => signer.CheckSignature(true),
-                    () => content != null && (digest == null || !Equal(digest, HashAlgorithm.Create(signer.DigestAlgorithm.FriendlyName).ComputeHash(content))));
+                    () => content != null && (digest == null || !digest.SequenceEqual(HashAlgorithm.Create(signer.DigestAlgorithm.FriendlyName).ComputeHash(content))));
                 ((StandInSignatures)signature.Countersignatures).List.AddRange(Signatures(signer.CounterSignerInfos, null, null).List);
                 if (stamps != null) ((StandInSignatures)signature.Countersignatures).List.AddRange(Tsa.Stamps(stamps[i]));
                 signatures.List.Add(signature);
             }
             return signatures;
-        }
-
-        private static bool Equal(byte[] a, byte[] b)
-        {
-            return Convert.ToBase64String(a) == Convert.ToBase64String(b);
         }
     }
 }

@@ -24,6 +24,16 @@ namespace fenrovex
     {
         private const string FONT = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
 
+        /// <summary>
+        /// A signature dictionary: its /Contents and the /ByteRange that follows.
+        /// </summary>
+        private static readonly Regex Dictionary = new Regex(@"/Contents\s*<([0-9A-Fa-f]*)>(?:(?!/Contents).){0,400}?/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]", RegexOptions.Singleline);
+
+        private static bool Signed(byte[] pdf)
+        {
+            return Dictionary.IsMatch(Encoding.GetEncoding("ISO-8859-1").GetString(pdf));
+        }
+
         public static bool IsPdf(byte[] buffer)
         {
             return buffer.Length > 4 && Encoding.ASCII.GetString(buffer, 0, 5) == "%PDF-";
@@ -36,7 +46,7 @@ namespace fenrovex
         public static byte[] Sign(byte[] buffer, X509Certificate2 card, bool timestamp, Dictionary<string, string> values)
         {
             IDigitalSigner signer = new Signer(card, timestamp ? values : null);
-            return Signatures(buffer).Count > 0 ? Append(buffer, "Sig", "adbe.pkcs7.detached", signer)
+            return Signed(buffer) ? Append(buffer, "Sig", "adbe.pkcs7.detached", signer)
                 : Sign(buffer, "Signed by " + card.GetNameInfo(X509NameType.SimpleName, false), signer, values);
         }
 
@@ -45,7 +55,7 @@ namespace fenrovex
         /// </summary>
         public static byte[] Timestamp(byte[] buffer, Dictionary<string, string> values)
         {
-            return Signatures(buffer).Count > 0 ? Append(buffer, "DocTimeStamp", "ETSI.RFC3161", new Stamper(values))
+            return Signed(buffer) ? Append(buffer, "DocTimeStamp", "ETSI.RFC3161", new Stamper(values))
                 : Sign(buffer, "Timestamp", new Stamper(values), values);
         }
 
@@ -170,7 +180,7 @@ namespace fenrovex
         {
             StandInSignatures signatures = new StandInSignatures();
             string text = Encoding.GetEncoding("ISO-8859-1").GetString(pdf);
-            foreach (Match range in Regex.Matches(text, @"/Contents\s*<([0-9A-Fa-f]*)>(?:(?!/Contents).){0,400}?/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]", RegexOptions.Singleline))
+            foreach (Match range in Dictionary.Matches(text))
             {
                 int[] r = Enumerable.Range(2, 4).Select(i => int.Parse(range.Groups[i].Value)).ToArray();
                 byte[] signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();
@@ -187,24 +197,17 @@ namespace fenrovex
                 }
                 SignedCms cms = new SignedCms(new ContentInfo(signed), true);
                 cms.Decode(der);
-                StandInSignature signature = Cades.Signatures(cms, signed).List[0];
-                StandInSignature pades = new StandInSignature(signatures.Count, signature.X509, fcx_SignatureType.fcx_SignatureType_PAdES)
-                {
-                    Algorithm = signature.Algorithm,
-                    HashAlgorithm = signature.HashAlgorithm,
-                    Validity = signature.Validity,
-                    ValidityErrorInfo = signature.ValidityErrorInfo
-                };
-                ((StandInSignatures)pades.Countersignatures).List.AddRange(((StandInSignatures)signature.Countersignatures).List);
+                // the signature as its CMS reads, with the signing time of its dictionary
+                StandInSignature pades = Cades.Signatures(cms, signed).List[0];
+                pades.SignatureIndex = signatures.Count;
+                pades.SignatureType = fcx_SignatureType.fcx_SignatureType_PAdES;
+                pades.SigningTimePAdES = !pades.MissingSigningTime;
+                pades.MissingSigningTime = false;
                 int start = text.LastIndexOf("<<", range.Index, StringComparison.Ordinal);
                 string dictionary = text.Substring(start, text.IndexOf(">>", range.Index + range.Length, StringComparison.Ordinal) - start);
                 pades.PdfSubFilter = Regex.IsMatch(dictionary, @"/SubFilter\s*/adbe\.");
-                pades.SigningTimePAdES = !signature.MissingSigningTime;
                 Match time = new Regex(@"/M\s*\(D:(\d{14})").Match(dictionary);
-                if (time.Success)
-                {
-                    pades.SigningTime = DateTime.ParseExact(time.Groups[1].Value, "yyyyMMddHHmmss", CultureInfo.InvariantCulture);
-                }
+                pades.SigningTime = time.Success ? DateTime.ParseExact(time.Groups[1].Value, "yyyyMMddHHmmss", CultureInfo.InvariantCulture) : default(DateTime);
                 signatures.List.Add(pades);
             }
             return signatures;

@@ -46,14 +46,14 @@ namespace fenrovex
 
         public readonly X509Certificate2 X509;
 
-        public int SignatureIndex { get; private set; }
+        public int SignatureIndex { get; set; }
         public fenrovexCertificate Certificate { get; private set; }
         public fcx_SignatureValidity Validity { get; set; }
         public string ValidityErrorInfo { get; set; } = "";
         public fcx_CertificateReliability CertificateReliability { get; set; }
         public string CertificateUnreliabilityReason { get; set; } = "";
         public fcx_DigitalSignatureType DigitalSignatureType { get; set; }
-        public fcx_SignatureType SignatureType { get; private set; }
+        public fcx_SignatureType SignatureType { get; set; }
         public fcx_SignatureCertificateType SignatureCertificateType { get; set; }
         public string Algorithm { get; set; } = "";
         public DateTime SigningTime { get; set; }
@@ -142,10 +142,7 @@ namespace fenrovex
             IsDemo = File.Exists(demo) && new X509CertificateParser().ReadCertificate(File.ReadAllBytes(demo)).SubjectDN.Equivalent(parsed.IssuerDN);
             Subject = new StandInName(certificate.SubjectName);
             Issuer = new StandInName(certificate.IssuerName);
-            System.Security.Cryptography.X509Certificates.X509Extension access = certificate.Extensions["1.3.6.1.5.5.7.1.1"];
-            // id-ad-caIssuers (1.3.6.1.5.5.7.48.2) as DER
-            byte[] caissuers = { 0x06, 0x08, 0x2B, 0x06, 0x01, 0x05, 0x05, 0x07, 0x30, 0x02 };
-            AccessMethodCAIssuer = access == null || !Enumerable.Range(0, access.RawData.Length - caissuers.Length + 1).Any(i => access.RawData.Skip(i).Take(caissuers.Length).SequenceEqual(caissuers));
+            AccessMethodCAIssuer = !Sequence(Extension("1.3.6.1.5.5.7.1.1")).Select(AccessDescription.GetInstance).Any(access => access.AccessMethod.Equals(AccessDescription.IdADCAIssuers));
         }
 
         private Asn1Encodable Extension(string oid)
