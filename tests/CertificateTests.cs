@@ -25,13 +25,6 @@ namespace Security.Tests
             return file;
         }
 
-        private static IfcxSignature Signature(string file)
-        {
-            TreeView tree = new TreeView();
-            new fcxManager().LoadSignaturesInTreeView(tree, true, file, "");
-            return ((fcSignatureTreeNode)tree.Nodes[0].Nodes[0]).Signature;
-        }
-
         /// <summary>The verify result page for the file, then the verifier's check as the Verify certificates button runs it.</summary>
         private static fcFileTreeNode VerifyCertificates(Wizard wizard, string file)
         {
@@ -107,7 +100,7 @@ namespace Security.Tests
         [Fact]
         public void QcStatementsNoticeBirthDateAndAlertsComeFromTheCertificate()
         {
-            IfcxSignature qualified = Signature(Signed("Demo Reader 3", "11112222"));
+            IfcxSignature qualified = Signatures(Signed("Demo Reader 3", "11112222"))[0].Signature;
             Assert.Equal(fcx_DigitalSignatureType.fcx_DigitalSignatureType_Qualified, qualified.DigitalSignatureType);
             IfcxQcStatements statements = qualified.Certificate.QcStatements;
             Assert.True(statements.Compliance && statements.SSCD && !statements.Seal);
@@ -119,9 +112,9 @@ namespace Security.Tests
             Assert.True(qualified.Certificate.IsDemo);
             Assert.False(qualified.CertificateAlerts.AccessMethodCAIssuer);
 
-            Assert.True(Signature(Signed("Demo Reader 4", "33334444")).Certificate.QcStatements.Seal);
+            Assert.True(Signatures(Signed("Demo Reader 4", "33334444"))[0].Signature.Certificate.QcStatements.Seal);
 
-            IfcxSignature simple = Signature(Signed("Demo Reader 5", "55556666"));
+            IfcxSignature simple = Signatures(Signed("Demo Reader 5", "55556666"))[0].Signature;
             Assert.Equal(fcx_DigitalSignatureType.fcx_DigitalSignatureType_Simple, simple.DigitalSignatureType);
             Assert.False(simple.Certificate.IsDemo);
             Assert.True(simple.CertificateAlerts.AccessMethodCAIssuer);

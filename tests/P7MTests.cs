@@ -24,6 +24,17 @@ namespace Security.Tests
         {
             Directory.Delete(dir, true);
         }
+
+        /// <summary>
+        /// The signature nodes of a file in the tree that the verify page shows, each with its
+        /// countersignatures and timestamps under it; none when the file holds no signature.
+        /// </summary>
+        protected static fcSignatureTreeNode[] Signatures(string file)
+        {
+            TreeView tree = new TreeView();
+            new fcxManager().LoadSignaturesInTreeView(tree, true, file, "");
+            return tree.Nodes.Count == 0 ? new fcSignatureTreeNode[0] : tree.Nodes[0].Nodes.Cast<fcSignatureTreeNode>().ToArray();
+        }
     }
 
     /// <summary>Signing, verifying, extracting and countersigning P7M files with a stand-in card.</summary>
@@ -67,13 +78,6 @@ namespace Security.Tests
             wizard.Get<TextBox>("textBoxSignReaderPin").Text = pin;
         }
 
-        private static fcSignatureTreeNode[] Load(string file)
-        {
-            TreeView tree = new TreeView();
-            new fcxManager().LoadSignaturesInTreeView(tree, true, file, "");
-            return tree.Nodes[0].Nodes.Cast<fcSignatureTreeNode>().ToArray();
-        }
-
         [Fact]
         public void SignWritesAP7MWithACAdESSignatureOfTheCard()
         {
@@ -82,7 +86,7 @@ namespace Security.Tests
             {
                 Assert.Equal(quanenor.Properties.Strings.STRING_SIGN_RESULT_SUCCESS_ALL, Sign(wizard, "P7M", false, file));
             }
-            fcSignatureTreeNode signature = Load(file + ".p7m").Single();
+            fcSignatureTreeNode signature = Signatures(file + ".p7m").Single();
             Assert.Equal("Mario Rossi", signature.Signature.Certificate.Subject.CommonName);
             Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, signature.Signature.Validity);
             Assert.Equal(fcx_SignatureType.fcx_SignatureType_CAdES, signature.Signature.SignatureType);
@@ -143,7 +147,7 @@ namespace Security.Tests
                 wizard.Call("OnWizUpdate", wizard.Get<WizardControl>("WizardControl1"), wizard.Get<WizardTabPage>("pageCountersignResult"));
                 Assert.Equal(quanenor.Properties.Strings.STRING_COUNTERSIGN_RESULT_SUCCESS, wizard.Get<TextBox>("textBoxCountersignResult").Text);
             }
-            fcSignatureTreeNode signature = Load(file + ".p7m").Single();
+            fcSignatureTreeNode signature = Signatures(file + ".p7m").Single();
             fcSignatureTreeNode countersignature = signature.Nodes.Cast<fcSignatureTreeNode>().Single();
             Assert.Equal("Anna Bianchi", countersignature.Signature.Certificate.Subject.CommonName);
             Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, countersignature.Signature.Validity);
@@ -173,11 +177,11 @@ namespace Security.Tests
             byte[] content = (byte[])signed.Clone();
             content[IndexOf(signed, "content to sign")] = (byte)'C';
             File.WriteAllBytes(file + ".p7m", content);
-            Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Invalid, Load(file + ".p7m").Single().Signature.Validity);
+            Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Invalid, Signatures(file + ".p7m").Single().Signature.Validity);
 
             signed[signed.Length - 10] ^= 0xFF;
             File.WriteAllBytes(file + ".p7m", signed);
-            IfcxSignature corrupt = Load(file + ".p7m").Single().Signature;
+            IfcxSignature corrupt = Signatures(file + ".p7m").Single().Signature;
             Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Corrupt, corrupt.Validity);
             Assert.NotEqual("", corrupt.ValidityErrorInfo);
         }
@@ -202,7 +206,7 @@ namespace Security.Tests
             }
             Assert.True(File.Exists(text + ".p7m"));
             string second = Path.Combine(dir, "a(fcw_1).txt.p7m");
-            Assert.Equal(2, Load(second).Length);
+            Assert.Equal(2, Signatures(second).Length);
             Convert.FromBase64String(File.ReadAllText(second));
         }
     }

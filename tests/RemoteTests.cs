@@ -14,13 +14,6 @@ namespace Security.Tests
     {
         private const string REMOTE = "Demo Remote Signature";
 
-        private static IfcxSignature Signature(string file)
-        {
-            TreeView tree = new TreeView();
-            new fcxManager().LoadSignaturesInTreeView(tree, true, file, "");
-            return ((fcSignatureTreeNode)tree.Nodes[0].Nodes[0]).Signature;
-        }
-
         [Fact]
         public void SignTwoFilesWithARemoteDeviceThroughTheDevicePage()
         {
@@ -50,8 +43,8 @@ namespace Security.Tests
                 Assert.NotEqual("", wizard.Get<string>("SignRemoteSessionKey"));
                 Assert.Equal(quanenor.Properties.Strings.STRING_SIGN_RESULT_SUCCESS_ALL, P7MTests.SignFiles(wizard, "P7M", false, a, b));
             }
-            Assert.Equal("Mario Rossi", Signature(b + ".p7m").Certificate.Subject.CommonName);
-            Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, Signature(a + ".p7m").Validity);
+            Assert.Equal("Mario Rossi", Signatures(b + ".p7m")[0].Signature.Certificate.Subject.CommonName);
+            Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, Signatures(a + ".p7m")[0].Signature.Validity);
         }
 
         [Fact]
@@ -73,7 +66,7 @@ namespace Security.Tests
             Assert.True(manager.Sign(core, new byte[] { 1 }, out signed, "Readername=Demo Automatic Signature;UsernameRS=ASDEMO0001;PasswordRS=Seal.2024;", false, out message));
             string file = Path.Combine(dir, "seal.p7m");
             File.WriteAllBytes(file, signed);
-            Assert.Equal("Anna Bianchi", Signature(file).Certificate.Subject.CommonName);
+            Assert.Equal("Anna Bianchi", Signatures(file)[0].Signature.Certificate.Subject.CommonName);
         }
     }
 }

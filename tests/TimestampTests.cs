@@ -21,13 +21,6 @@ namespace Security.Tests
             setting.Close();
         }
 
-        private static TreeNode Load(string file)
-        {
-            TreeView tree = new TreeView();
-            new fcxManager().LoadSignaturesInTreeView(tree, true, file, "");
-            return tree.Nodes[0];
-        }
-
         private static IfcxSignature Signature(TreeNode node)
         {
             return ((fcSignatureTreeNode)node).Signature;
@@ -63,15 +56,15 @@ namespace Security.Tests
                 foreach (string type in new[] { "TST", "TSR", "TSD" })
                 {
                     Assert.Equal(quanenor.Properties.Strings.STRING_TIMESTAMP_RESULT_SUCCESS, Stamp(wizard, text, type));
-                    IfcxSignature stamp = Signature(Load(text + "." + type.ToLower()).Nodes[0]);
+                    IfcxSignature stamp = Signature(Signatures(text + "." + type.ToLower())[0]);
                     Assert.Equal(fcx_SignatureCertificateType.fcx_SignatureCertificateType_Timestamp, stamp.SignatureCertificateType);
                     Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, stamp.Validity);
                 }
                 Assert.Equal(quanenor.Properties.Strings.STRING_TIMESTAMP_RESULT_SUCCESS, Stamp(wizard, pdf, "PDF"));
-                Assert.Equal(fcx_SignatureType.fcx_SignatureType_Timestamp, Signature(Load(pdf).Nodes[0]).SignatureType);
+                Assert.Equal(fcx_SignatureType.fcx_SignatureType_Timestamp, Signature(Signatures(pdf)[0]).SignatureType);
                 Assert.Equal(quanenor.Properties.Strings.STRING_TIMESTAMP_RESULT_SUCCESS, Stamp(wizard, text + ".p7m", "AdES-T"));
             }
-            IfcxSignature stamped = Signature(Load(text + ".p7m").Nodes[0].Nodes[0]);
+            IfcxSignature stamped = Signature(Signatures(text + ".p7m")[0].Nodes[0]);
             Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, stamped.Validity);
             Assert.NotEqual("", stamped.TimestampInfo.SerialNumberHex);
         }
@@ -91,7 +84,7 @@ namespace Security.Tests
             }
             foreach (string file in new[] { text + ".p7m", Path.Combine(dir, "b(fcw_1).xml"), Path.Combine(dir, "c(fcw_1).pdf") })
             {
-                TreeNode signature = Load(file).Nodes[0];
+                TreeNode signature = Signatures(file)[0];
                 Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, Signature(signature.Nodes[0]).Validity);
                 Assert.Equal(fcx_SignatureCertificateType.fcx_SignatureCertificateType_Timestamp, Signature(signature.Nodes[0]).SignatureCertificateType);
             }

@@ -32,9 +32,7 @@ namespace Security.Tests
 
         private static IfcxSignature[] Load(string file)
         {
-            TreeView tree = new TreeView();
-            new fcxManager().LoadSignaturesInTreeView(tree, true, file, "");
-            return tree.Nodes.Count == 0 ? new IfcxSignature[0] : tree.Nodes[0].Nodes.Cast<fcSignatureTreeNode>().Select(node => node.Signature).ToArray();
+            return Signatures(file).Select(node => node.Signature).ToArray();
         }
 
         [Fact]
