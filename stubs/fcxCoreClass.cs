@@ -106,8 +106,8 @@ namespace fenrovex
             byte[] buffer = (byte[])ABuffer;
             return Run(() =>
             {
-                XmlDocument xml = StandIn.Value(values, "SignatureXMLOriginal") == "1" ? Xades.Load(buffer) : null;
                 if (StandIn.Value(values, "SignaturePdfOriginal") == "1" && Pades.IsPdf(buffer)) return Pades.Sign(buffer, Card(values), ATimestamp, values);
+                XmlDocument xml = StandIn.Value(values, "SignatureXMLOriginal") == "1" ? Xades.Load(buffer) : null;
                 if (xml != null) return Xades.Sign(xml, Card(values), ATimestamp ? values : null);
                 return Cades.Encode(Cades.Sign(buffer, Card(values), ATimestamp, values), StandIn.Value(values, "EncodeSignedFileInBase64") == "1");
             }, out ASignedBuffer);

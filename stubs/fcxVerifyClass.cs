@@ -55,11 +55,12 @@ namespace fenrovex
             try
             {
                 byte[] data = File.ReadAllBytes(AFilename);
-                XmlDocument xml = Xades.Load(data);
-                SignedCms cms = Cades.Decode(data);
-                TimeStampedData tsd = Tsa.ReadTsd(data);
-                token = tsd == null ? Tsa.Read(data) : TimeStampToken(tsd);
-                if (Pades.IsPdf(data))
+                bool pdf = Pades.IsPdf(data);
+                TimeStampedData tsd = pdf ? null : Tsa.ReadTsd(data);
+                token = tsd != null ? TimeStampToken(tsd) : pdf ? null : Tsa.Read(data);
+                XmlDocument xml;
+                SignedCms cms;
+                if (pdf)
                 {
                     signatures = Pades.Signatures(data);
                 }
@@ -76,11 +77,11 @@ namespace fenrovex
                     signatures = new StandInSignatures();
                     signatures.List.Add(Tsa.Signature(token, null, 0));
                 }
-                else if (xml != null)
+                else if ((xml = Xades.Load(data)) != null)
                 {
                     signatures = Xades.Signatures(xml);
                 }
-                else if (cms != null)
+                else if ((cms = Cades.Decode(data)) != null)
                 {
                     content = cms.ContentInfo.Content;
                     signatures = Cades.Signatures(cms, content);
