@@ -19,13 +19,26 @@ namespace fenrovex
         /// </summary>
         public static SignedCms Decode(byte[] data)
         {
+            return Read(data, der =>
+            {
+                SignedCms cms = new SignedCms();
+                cms.Decode(der);
+                return cms;
+            });
+        }
+
+        /// <summary>
+        /// What read makes of data as it is (DER) or of its Base64 text; null when it makes
+        /// nothing of either.
+        /// </summary>
+        public static T Read<T>(byte[] data, Func<byte[], T> read) where T : class
+        {
             foreach (byte[] der in new[] { data, FromBase64(data) })
             {
                 try
                 {
-                    SignedCms cms = new SignedCms();
-                    cms.Decode(der);
-                    return cms;
+                    T result = read(der);
+                    if (result != null) return result;
                 }
                 catch (Exception)
                 {
@@ -34,7 +47,7 @@ namespace fenrovex
             return null;
         }
 
-        public static byte[] FromBase64(byte[] data)
+        private static byte[] FromBase64(byte[] data)
         {
             try
             {

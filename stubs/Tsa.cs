@@ -56,24 +56,7 @@ namespace fenrovex
         /// </summary>
         public static TimeStampToken Read(byte[] data)
         {
-            foreach (byte[] der in new[] { data, Cades.FromBase64(data) })
-            {
-                try
-                {
-                    return new TimeStampToken(new CmsSignedData(der));
-                }
-                catch (Exception)
-                {
-                }
-                try
-                {
-                    return new TimeStampResponse(der).TimeStampToken;
-                }
-                catch (Exception)
-                {
-                }
-            }
-            return null;
+            return Cades.Read(data, der => new TimeStampToken(new CmsSignedData(der))) ?? Cades.Read(data, der => new TimeStampResponse(der).TimeStampToken);
         }
 
         /// <summary>
@@ -142,18 +125,11 @@ namespace fenrovex
         /// </summary>
         public static TimeStampedData ReadTsd(byte[] data)
         {
-            foreach (byte[] der in new[] { data, Cades.FromBase64(data) })
+            return Cades.Read(data, der =>
             {
-                try
-                {
-                    Org.BouncyCastle.Asn1.Cms.ContentInfo info = Org.BouncyCastle.Asn1.Cms.ContentInfo.GetInstance(Asn1Object.FromByteArray(der));
-                    if (info.ContentType.Equals(CmsObjectIdentifiers.TimestampedData)) return TimeStampedData.GetInstance(info.Content);
-                }
-                catch (Exception)
-                {
-                }
-            }
-            return null;
+                Org.BouncyCastle.Asn1.Cms.ContentInfo info = Org.BouncyCastle.Asn1.Cms.ContentInfo.GetInstance(Asn1Object.FromByteArray(der));
+                return info.ContentType.Equals(CmsObjectIdentifiers.TimestampedData) ? TimeStampedData.GetInstance(info.Content) : null;
+            });
         }
 
         private class TimestampInfo : IfcxTimestampInfo
