@@ -47,6 +47,7 @@ namespace fenrovex
         private static XmlDocument Alone(XmlDocument document, int index)
         {
             XmlDocument copy = (XmlDocument)document.Clone();
+            copy.PreserveWhitespace = document.PreserveWhitespace;
             List<XmlElement> signatures = TopSignatures(copy);
             for (int i = 0; i < signatures.Count; i++)
             {

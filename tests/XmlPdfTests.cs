@@ -2,7 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Security.Cryptography.Xml;
 using System.Windows.Forms;
+using System.Xml;
 using fenrovex;
 using PdfSharp.Pdf;
 using quanenor;
@@ -17,7 +19,7 @@ namespace Security.Tests
         private string Xml(string name)
         {
             string file = Path.Combine(dir, name);
-            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?><invoice><total>100.00</total></invoice>");
+            File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<invoice>\n  <total>100.00</total>\n</invoice>\n");
             return file;
         }
 
@@ -44,6 +46,12 @@ namespace Security.Tests
                 Assert.Equal(quanenor.Properties.Strings.STRING_SIGN_RESULT_SUCCESS_ALL, P7MTests.Sign(wizard, "XML", false, file));
             }
             IfcxSignature signature = Load(Path.Combine(dir, "invoice(fcw_1).xml")).Single();
+            // as an outside verifier reads the file: with its whitespace kept
+            XmlDocument document = new XmlDocument { PreserveWhitespace = true };
+            document.Load(Path.Combine(dir, "invoice(fcw_1).xml"));
+            SignedXml signed = new SignedXml(document);
+            signed.LoadXml((XmlElement)document.GetElementsByTagName("Signature", SignedXml.XmlDsigNamespaceUrl)[0]);
+            Assert.True(signed.CheckSignature());
             Assert.Equal(fcx_SignatureType.fcx_SignatureType_XAdES, signature.SignatureType);
             Assert.Equal(fcx_SignatureValidity.fcx_SignatureValidity_Valid, signature.Validity);
             Assert.Equal("Mario Rossi", signature.Certificate.Subject.CommonName);
@@ -116,10 +124,11 @@ namespace Security.Tests
             {
                 P7MTests.Sign(wizard, "Auto", false, pdf, xml);
             }
-            foreach (string file in new[] { Path.Combine(dir, "a(fcw_1).pdf"), Path.Combine(dir, "b(fcw_1).xml") })
+            File.Copy(Path.Combine(dir, "b(fcw_1).xml"), Path.Combine(dir, "c.xml"));
+            foreach (string file in new[] { Path.Combine(dir, "a(fcw_1).pdf"), Path.Combine(dir, "b(fcw_1).xml"), Path.Combine(dir, "c.xml") })
             {
                 string text = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(file));
-                text = text.Contains("100.00") ? text.Replace("100.00", "900.00") : text.Replace("/MediaBox", "/MediaBoX");
+                text = file.EndsWith("c.xml") ? text.Replace("  <total>", "    <total>") : text.Contains("100.00") ? text.Replace("100.00", "900.00") : text.Replace("/MediaBox", "/MediaBoX");
                 File.WriteAllBytes(file, Encoding.GetEncoding("ISO-8859-1").GetBytes(text));
                 Assert.NotEqual(fcx_SignatureValidity.fcx_SignatureValidity_Valid, Load(file).Single().Validity);
             }
