@@ -51,12 +51,19 @@ namespace fenrovex
         }
 
         /// <summary>
-        /// A document timestamp: the token over the byte ranges stands in the signature dictionary.
+        /// A document timestamp: the token over the byte ranges stands in a /DocTimeStamp
+        /// dictionary, added as an incremental update; a PDF without signatures is first written
+        /// again by PDFsharp, with a cross-reference table that the update can follow.
         /// </summary>
         public static byte[] Timestamp(byte[] buffer, Dictionary<string, string> values)
         {
-            return Signed(buffer) ? Append(buffer, "DocTimeStamp", "ETSI.RFC3161", new Stamper(values))
-                : Sign(buffer, "Timestamp", new Stamper(values), values);
+            if (!Signed(buffer))
+            {
+                MemoryStream output = new MemoryStream();
+                PdfReader.Open(new MemoryStream(buffer), PdfDocumentOpenMode.Modify).Save(output, false);
+                buffer = output.ToArray();
+            }
+            return Append(buffer, "DocTimeStamp", "ETSI.RFC3161", new Stamper(values));
         }
 
         /// <summary>
@@ -81,7 +88,8 @@ namespace fenrovex
             SortedDictionary<int, string> objects = new SortedDictionary<int, string>();
             Match form = Regex.Match(catalog, @"/AcroForm\s+(\d+)\s+0\s+R");
             int forms = form.Success ? int.Parse(form.Groups[1].Value) : root;
-            objects[forms] = new Regex(@"/Fields\s*\[").Replace(form.Success ? Object(text, forms) : catalog, "/Fields[" + field, 1);
+            objects[forms] = form.Success || catalog.Contains("/AcroForm") ? new Regex(@"/Fields\s*\[").Replace(form.Success ? Object(text, forms) : catalog, "/Fields[" + field, 1)
+                : new Regex("<<").Replace(catalog, "<</AcroForm<</Fields[" + field + "]/SigFlags 3>>", 1);
             Match annots = Regex.Match(Object(text, page), @"/Annots\s+(\d+)\s+0\s+R");
             int annotations = annots.Success ? int.Parse(annots.Groups[1].Value) : page;
             string annotated = Object(text, annotations);

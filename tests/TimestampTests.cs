@@ -62,6 +62,7 @@ namespace Security.Tests
                 }
                 Assert.Equal(quanenor.Properties.Strings.STRING_TIMESTAMP_RESULT_SUCCESS, Stamp(wizard, pdf, "PDF"));
                 Assert.Equal(fcx_SignatureType.fcx_SignatureType_Timestamp, Signature(Signatures(pdf)[0]).SignatureType);
+                Assert.Matches(@"/Type\s*/DocTimeStamp.*/SubFilter\s*/ETSI\.RFC3161", File.ReadAllText(pdf));
                 Assert.Equal(quanenor.Properties.Strings.STRING_TIMESTAMP_RESULT_SUCCESS, Stamp(wizard, text + ".p7m", "AdES-T"));
             }
             IfcxSignature stamped = Signature(Signatures(text + ".p7m")[0].Nodes[0]);
