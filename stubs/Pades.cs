@@ -53,17 +53,12 @@ namespace fenrovex
         /// <summary>
         /// A document timestamp: the token over the byte ranges stands in a /DocTimeStamp
         /// dictionary, added as an incremental update; a PDF without signatures is first written
-        /// again by PDFsharp, with a cross-reference table that the update can follow.
+        /// again by PDFsharp, with the logo in its pages' content and a cross-reference table that
+        /// the update can follow.
         /// </summary>
         public static byte[] Timestamp(byte[] buffer, Dictionary<string, string> values)
         {
-            if (!Signed(buffer))
-            {
-                MemoryStream output = new MemoryStream();
-                PdfReader.Open(new MemoryStream(buffer), PdfDocumentOpenMode.Modify).Save(output, false);
-                buffer = output.ToArray();
-            }
-            return Append(buffer, "DocTimeStamp", "ETSI.RFC3161", new Stamper(values));
+            return Append(Signed(buffer) ? buffer : Sign(buffer, "Timestamp", null, values), "DocTimeStamp", "ETSI.RFC3161", new Stamper(values));
         }
 
         /// <summary>
@@ -147,6 +142,10 @@ namespace fenrovex
             return definitions[definitions.Count - 1].Groups[1].Value;
         }
 
+        /// <summary>
+        /// Signs the PDF through PDFsharp with the widget drawn; without a digital signer the PDF
+        /// is only written again, with the widget in the first page's content as well.
+        /// </summary>
         private static byte[] Sign(byte[] buffer, string signer, IDigitalSigner digitalsigner, Dictionary<string, string> values)
         {
             if (GlobalFontSettings.FontResolver == null)
@@ -166,7 +165,7 @@ namespace fenrovex
             };
             if (logo)
             {
-                for (int i = 1; StandIn.Value(values, "ShowPdfSignatureOnAllPages") == "1" && i < document.Pages.Count; i++)
+                for (int i = digitalsigner == null ? 0 : 1; (i == 0 || StandIn.Value(values, "ShowPdfSignatureOnAllPages") == "1") && i < document.Pages.Count; i++)
                 {
                     using (XGraphics gfx = XGraphics.FromPdfPage(document.Pages[i], XGraphicsPdfPageOptions.Append))
                     {
@@ -174,7 +173,7 @@ namespace fenrovex
                     }
                 }
             }
-            DigitalSignatureHandler.ForDocument(document, digitalsigner, options);
+            if (digitalsigner != null) DigitalSignatureHandler.ForDocument(document, digitalsigner, options);
             MemoryStream output = new MemoryStream();
             document.Save(output, false);
             return output.ToArray();
