@@ -83,7 +83,7 @@ namespace fenrovex
             SortedDictionary<int, string> objects = new SortedDictionary<int, string>();
             Match form = Regex.Match(catalog, @"/AcroForm\s+(\d+)\s+0\s+R");
             int forms = form.Success ? int.Parse(form.Groups[1].Value) : root;
-            objects[forms] = form.Success || catalog.Contains("/AcroForm") ? new Regex(@"/Fields\s*\[").Replace(form.Success ? Object(text, forms) : catalog, "/Fields[" + field, 1)
+            objects[forms] = catalog.Contains("/AcroForm") ? new Regex(@"/Fields\s*\[").Replace(form.Success ? Object(text, forms) : catalog, "/Fields[" + field, 1)
                 : new Regex("<<").Replace(catalog, "<</AcroForm<</Fields[" + field + "]/SigFlags 3>>", 1);
             Match annots = Regex.Match(Object(text, page), @"/Annots\s+(\d+)\s+0\s+R");
             int annotations = annots.Success ? int.Parse(annots.Groups[1].Value) : page;
