@@ -45,9 +45,14 @@ namespace Security.Tests
         public void RunUpdate()
         {
             int before = Updates;
-            Assert.True(UpdateTimer(WizardControl1).Enabled, "no update is pending");
-            typeof(WizardControl).GetMethod("timerUpdate_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(WizardControl1, new object[] { null, EventArgs.Empty });
+            Tick(WizardControl1);
             Assert.Equal(before + 1, Updates);
+        }
+
+        public static void Tick(WizardControl control)
+        {
+            Assert.True(UpdateTimer(control).Enabled, "no update is pending");
+            typeof(WizardControl).GetMethod("timerUpdate_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null, EventArgs.Empty });
         }
 
         protected override void Dispose(bool disposing)
@@ -85,9 +90,7 @@ namespace Security.Tests
 
                 form.Next.PerformClick();
                 Assert.Same(third, form.Wizard.SelectedTab);
-                // The wizard control's own rule: a page that is not a WizardTabPage cannot be shown
-                // without its page-changed handler failing, but Next still stops on it.
-                Assert.IsType<NullReferenceException>(Record.Exception(() => form.Next.PerformClick()));
+                Assert.Null(Record.Exception(() => form.Next.PerformClick()));
                 Assert.Same(plain, form.Wizard.SelectedTab);
 
                 form.Wizard.SelectedIndex = 2;
@@ -160,6 +163,33 @@ namespace Security.Tests
                 form.RunUpdate();
                 Assert.False(form.Back.Enabled);
                 Assert.True(form.Finish.Enabled);
+            }
+        }
+
+        [Fact]
+        public void UpdateTimerAppliesTheStatesWithoutAnUpdateHandlerOrAFinishButton()
+        {
+            using (Form form = new Form())
+            {
+                WizardControl wizard = new WizardControl();
+                Button next = new Button();
+                Button back = new Button();
+                wizard.NextButton = next;
+                wizard.BackButton = back;
+                wizard.TabPages.Add(new WizardTabPage());
+                wizard.TabPages.Add(new WizardTabPage());
+                form.Controls.Add(wizard);
+                form.Show();
+
+                wizard.MoveFirst();
+                TestWizardForm.Tick(wizard);
+                Assert.True(next.Enabled);
+                Assert.False(back.Enabled);
+                wizard.MoveNext();
+                TestWizardForm.Tick(wizard);
+                Assert.False(next.Enabled);
+                Assert.True(back.Enabled);
+                TestWizardForm.Settle(wizard);
             }
         }
     }

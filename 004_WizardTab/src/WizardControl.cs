@@ -49,8 +49,15 @@ namespace WizardTab
         {
             this.InitializeComponent();
             this.SelectedIndexChanged += new EventHandler(OnSelectedIndexChanged);
-            // Handlers can only be added after construction, so this check finds no handler at
-            // this point.
+        }
+
+        /// <summary>
+        /// Handlers can only be added after construction, so Initialize is raised when the control
+        /// is first created.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
             if (this.Event_Initialize != null)
             {
                 this.Event_Initialize(this);
@@ -61,6 +68,15 @@ namespace WizardTab
         /// This container owns the timer created in InitializeComponent.
         /// </summary>
         private System.ComponentModel.IContainer components;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
 
         private void InitializeComponent()
         {
@@ -295,9 +311,8 @@ namespace WizardTab
                 this.Event_PageChanged(this, pWizardTab);
             }
             enableFinish = false;
-            // The selected tab must be a WizardTabPage; any other page type makes this dereference
-            // throw.
-            if (pWizardTab.ShowFinish)
+            // Any other page type, or no page, cannot show Finish by itself.
+            if (pWizardTab != null && pWizardTab.ShowFinish)
             {
                 enableFinish = true;
             }
@@ -320,13 +335,8 @@ namespace WizardTab
             {
                 enableNext = false;
             }
-            if (this.Event_Update != null)
-            {
-                // Button states reach the buttons only through the timer tick. The timer is
-                // started only when Event_Update has a handler, so without one the enable flags
-                // are computed but never applied.
-                this.timerUpdate.Enabled = true;
-            }
+            // Button states reach the buttons only through the timer tick.
+            this.timerUpdate.Enabled = true;
         }
         public void ClearPages()
         {
@@ -395,9 +405,11 @@ namespace WizardTab
         public void MoveFirst()
         {
             // Setting SelectedIndex to the index that is already selected raises no
-            // SelectedIndexChanged, so the handler is also called directly. If the index did
-            // change, it runs twice.
+            // SelectedIndexChanged, so the handler is detached while it is set and called directly
+            // once.
+            this.SelectedIndexChanged -= new EventHandler(OnSelectedIndexChanged);
             this.SelectedIndex = 0;
+            this.SelectedIndexChanged += new EventHandler(OnSelectedIndexChanged);
             // The null EventArgs is never read by OnSelectedIndexChanged.
             this.OnSelectedIndexChanged(this, null);
         }
@@ -405,24 +417,24 @@ namespace WizardTab
         {
             // Timer calls the methods.
             this.timerUpdate.Enabled = false;
-            // The Finish, Next and Back buttons are all dereferenced here, so all three must be
-            // assigned before any page change starts the timer. Each state is written only when it
+            // A button that is not assigned is skipped. Each state is written only when it
             // differs from the button's current state.
-            if (m_btnFinish.Enabled != enableFinish)
+            if (m_btnFinish != null && m_btnFinish.Enabled != enableFinish)
             {
                 m_btnFinish.Enabled = enableFinish;
             }
-            if (m_btnNext.Enabled != enableNext)
+            if (m_btnNext != null && m_btnNext.Enabled != enableNext)
             {
                 m_btnNext.Enabled = enableNext;
             }
-            if (m_btnBack.Enabled != enableBack)
+            if (m_btnBack != null && m_btnBack.Enabled != enableBack)
             {
                 m_btnBack.Enabled = enableBack;
             }
-            // The timer is only enabled when Event_Update has a handler, which is why it is
-            // invoked here without a null check.
-            this.Event_Update(this, this.SelectedTab as WizardTabPage);
+            if (this.Event_Update != null)
+            {
+                this.Event_Update(this, this.SelectedTab as WizardTabPage);
+            }
         }
     }
 
