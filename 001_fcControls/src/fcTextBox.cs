@@ -116,7 +116,7 @@ namespace fcControls
             {
                 this.Text = value.ToString();
                 if (ZeroPadding)
-                    this.Text = this.Text.PadLeft(this.MaxLength, '0');
+                    this.Text = value < 0 ? "-" + this.Text.Substring(1).PadLeft(this.MaxLength - 1, '0') : this.Text.PadLeft(this.MaxLength, '0');
 
                 // Value reparses the text just written, so a padded "000" also counts as zero and
                 // is blanked.
