@@ -56,6 +56,7 @@ namespace quanenor
 						fcMessageBox.Show(this, quanenor.Properties.Strings.STRING_TIMESTAMP_SERVICE_NOT_CONFIGURED,
 										   quanenor.Properties.Strings.STRING_ATTENTION);
 						formtsa.ShowDialog();
+						formtsa.Dispose();
 					}
 				}
 			}
@@ -97,7 +98,7 @@ namespace quanenor
 							eCancel.Cancel = true;
 							fcMessageBox.Show(this, ErrMsg,
 											   quanenor.Properties.Strings.STRING_ATTENTION);
-							textBoxSignReaderPin.Select();
+							textBoxSignReaderPassword.Select();
 						}
 						else if (textBoxSignReaderOTP.Text == "" && !((fcReaderItem)comboBoxReaders.SelectedItem).IsAutomaticSign)
 						{
@@ -316,6 +317,7 @@ namespace quanenor
 					fcMessageBox.Show(this, quanenor.Properties.Strings.STRING_TIMESTAMP_SERVICE_NOT_CONFIGURED,
 									   quanenor.Properties.Strings.STRING_ATTENTION);
 					formtsa.ShowDialog();
+					formtsa.Dispose();
 				}
 			}
 

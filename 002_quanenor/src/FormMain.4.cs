@@ -641,14 +641,18 @@ namespace quanenor
 
        private bool ShowFormTimestampService()
        {
-          FormTimestampService form = new FormTimestampService(setting);
-          return form.ShowDialog() == DialogResult.OK;
+          using (FormTimestampService form = new FormTimestampService(setting))
+          {
+             return form.ShowDialog() == DialogResult.OK;
+          }
        }
 
        private void ShowFormLogoPDF()
        {
-          FormLogoPDF form = new FormLogoPDF(setting);
-          form.ShowDialog();
+          using (FormLogoPDF form = new FormLogoPDF(setting))
+          {
+             form.ShowDialog();
+          }
        }
 
        private bool FileToSignInPDF()
