@@ -43,7 +43,6 @@ namespace Security.Tests
         public void Dispose()
         {
             typeof(FormMain).GetField("_forceclose", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, true);
-            TestWizardForm.Settle(Get<WizardControl>("WizardControl1"));
             Form.Close();
             Form.Dispose();
             Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\Quatevio\Firmacerta\Wizard", false);

@@ -55,21 +55,9 @@ namespace Security.Tests
             typeof(WizardControl).GetMethod("timerUpdate_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null, EventArgs.Empty });
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            Settle(WizardControl1);
-            base.Dispose(disposing);
-        }
-
         static System.Windows.Forms.Timer UpdateTimer(WizardControl control)
         {
             return (System.Windows.Forms.Timer)typeof(WizardControl).GetField("timerUpdate", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
-        }
-
-        /// <summary>Stops a pending update tick before its form goes, so it cannot fire into the next test.</summary>
-        public static void Settle(WizardControl control)
-        {
-            UpdateTimer(control).Enabled = false;
         }
     }
 
@@ -189,7 +177,6 @@ namespace Security.Tests
                 TestWizardForm.Tick(wizard);
                 Assert.False(next.Enabled);
                 Assert.True(back.Enabled);
-                TestWizardForm.Settle(wizard);
             }
         }
     }
