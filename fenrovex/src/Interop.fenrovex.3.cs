@@ -127,7 +127,7 @@ namespace fenrovex
     public delegate void IfcxCoreEvents_OnSignatureStartEventHandler([In, MarshalAs(UnmanagedType.Struct)] object ABackground);
 
     [ComEventInterface(typeof(IfcxCoreEvents), typeof(IfcxCoreEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IfcxCoreEvents_Event
     {
@@ -273,7 +273,7 @@ namespace fenrovex
     }
 
     [ComEventInterface(typeof(IfcxDocumentSchemaEvents), typeof(IfcxDocumentSchemaEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IfcxDocumentSchemaEvents_Event
     {

@@ -11,7 +11,7 @@ namespace fenrovex
     /// callers.
     /// </summary>
     [ComImport, Guid("ED016657-4D44-410E-BE6D-FD4CC630E027"),
-    TypeLibType((short)4160)]
+    TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IfcxDocumentViewer
     {
         /// <summary>
@@ -70,7 +70,7 @@ namespace fenrovex
     /// DispId alone, so member order here does not matter, but each DispId must stay as the
     /// component raises it.
     /// </summary>
-    [ComImport, InterfaceType((short)2), Guid("50E0CECF-889C-44C5-B189-5F35B977107E"), TypeLibType((short)0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("50E0CECF-889C-44C5-B189-5F35B977107E"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IfcxDocumentViewerEvents
     {
         /// <summary>
@@ -100,7 +100,7 @@ namespace fenrovex
     [ComVisible(false)]
     public delegate void IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler([In, MarshalAs(UnmanagedType.Interface)] fcxSignatureField AField);
 
-    [ComEventInterface(typeof(IfcxDocumentViewerEvents), typeof(IfcxDocumentViewerEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    [ComEventInterface(typeof(IfcxDocumentViewerEvents), typeof(IfcxDocumentViewerEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface IfcxDocumentViewerEvents_Event
     {
         event IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler OnTemplateFieldClick;
@@ -112,7 +112,7 @@ namespace fenrovex
     /// The DispIds start at 212 and run into the 300s, so the numbering continues past what
     /// IfcxTabletInfo declares.
     /// </summary>
-    [ComImport, TypeLibType((short)4160), Guid("D4ECF24C-B492-470D-91F8-F9B3D3087E1E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("D4ECF24C-B492-470D-91F8-F9B3D3087E1E")]
     public interface IfcxEnSign10TabletInfo : IfcxTabletInfo
     {
         [DispId(212), MethodImpl(MethodImplOptions.InternalCall)]
@@ -133,7 +133,7 @@ namespace fenrovex
         void Disconnect();
     }
 
-    [ComImport, TypeLibType((short)4160), Guid("A215E51D-FA57-4CEA-9D93-7EB49CB57FAE")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A215E51D-FA57-4CEA-9D93-7EB49CB57FAE")]
     public interface IfcxLicense
     {
         /// <summary>
@@ -166,12 +166,12 @@ namespace fenrovex
         bool UpdateCertificate([In, MarshalAs(UnmanagedType.Interface)] fcxCertificateToken ACertificate, [In, MarshalAs(UnmanagedType.BStr)] string ACertFile, [In, MarshalAs(UnmanagedType.BStr)] string ACertPassword);
     }
 
-    [ComImport, InterfaceType((short)2), Guid("6E9CA5DC-A76F-4E70-B925-A6C575A9C353"), TypeLibType((short)0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("6E9CA5DC-A76F-4E70-B925-A6C575A9C353"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IfcxLicenseEvents
     {
     }
 
-    [ComEventInterface(typeof(IfcxLicenseEvents), typeof(IfcxLicenseEvents_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    [ComEventInterface(typeof(IfcxLicenseEvents), typeof(IfcxLicenseEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface IfcxLicenseEvents_Event
     {
     }
@@ -181,7 +181,7 @@ namespace fenrovex
     /// LoadDocumentFromBuffer (201), and that order must be kept exactly for early-bound calls to
     /// land on the right slot.
     /// </summary>
-    [ComImport, Guid("74D25292-2344-4562-A105-AA2C2BE7AB40"), TypeLibType((short)4160)]
+    [ComImport, Guid("74D25292-2344-4562-A105-AA2C2BE7AB40"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IfcxMemory
     {
         [DispId(204), MethodImpl(MethodImplOptions.InternalCall)]
@@ -261,7 +261,7 @@ namespace fenrovex
     /// <summary>
     /// This interface uses the same dual layout, so member order must also be kept here.
     /// </summary>
-    [ComImport, TypeLibType((short)4160), Guid("809D5E74-116D-4FA2-BDB1-92FBBFD636A4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("809D5E74-116D-4FA2-BDB1-92FBBFD636A4")]
     public interface IfcxMonitorManager
     {
         /// <summary>

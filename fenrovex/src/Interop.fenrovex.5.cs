@@ -9,7 +9,7 @@ namespace fenrovex
     /// reached through IDispatch by DispId as well as through the vtable; the DispIds must match
     /// the component's type library.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("F67FD915-6309-4A1C-8197-231F79AA8A03")]
     [ComImport]
     public interface IfcxName
@@ -59,7 +59,7 @@ namespace fenrovex
     /// the runtime does not lay out inherited COM members from the base declaration, so the
     /// signing-service calls are repeated here and must stay identical to IfcxQuatevioSignService.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("337750E0-313D-4C46-8DB0-D505270B50C7")]
     [ComImport]
     public interface IfcxQuatevioAutomaticSignService : IfcxQuatevioSignService
@@ -128,7 +128,7 @@ namespace fenrovex
     /// Base of the automatic sign service; the DispIds 301 to 312 here are shared with the derived
     /// interface, and gaps such as 307 and 311 are left as they are.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("04C0D59D-E630-453A-9E38-0DC181BE974B")]
     [ComImport]
     public interface IfcxQuatevioSignService : IfcxService
@@ -182,7 +182,7 @@ namespace fenrovex
         void CloseSignatureSession();
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("58AC8BF5-DE7C-4677-A3D9-1D86D0269700")]
     [ComImport]
     public interface IfcxService
@@ -191,7 +191,7 @@ namespace fenrovex
         string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("4BAF6EA5-9839-4CFA-89A1-8610D21B54E2")]
     [ComImport]
     public interface IfcxPageSchemas
@@ -210,7 +210,7 @@ namespace fenrovex
     /// Methods that return bool report success to the caller, and callers should check that value,
     /// because a false result is not turned into an exception.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("64C3C265-3F65-4BF6-96C0-A57AF4B1CAB9")]
     [ComImport]
     public interface IfcxPdf
@@ -306,7 +306,7 @@ namespace fenrovex
         fcxPDFSearchElements GetSearchElements([In][MarshalAs(UnmanagedType.BStr)] string AText, [In] bool ACaseSensitive, [In] bool AWholeWord, [In] int AMaxElements, [In][MarshalAs(UnmanagedType.BStr)] string APageRange);
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("58ACA8A2-3D98-48BA-B60C-46D1910AD2DA")]
     [ComImport]
     public interface IfcxPdfRect
@@ -320,7 +320,7 @@ namespace fenrovex
         string ToParam();
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("411D6A29-DCB6-4D4C-B500-326DE218A6D7")]
     [ComImport]
     public interface IfcxSetting
@@ -380,8 +380,8 @@ namespace fenrovex
         bool RegistryConfigureQuatevioAutomaticSignExtendedService([In] bool ADelete, [In][MarshalAs(UnmanagedType.BStr)] string ACertificateFilename, [In][MarshalAs(UnmanagedType.BStr)] string ACertificatePassword);
     }
 
-    [InterfaceType((short)2)]
-    [TypeLibType((short)4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("4896524C-7F79-4952-9E53-413C273A5E1C")]
     [ComImport]
     public interface IfcxSettingEvents
@@ -389,13 +389,13 @@ namespace fenrovex
     }
 
     [ComEventInterface(typeof(IfcxSettingEvents), typeof(IfcxSettingEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IfcxSettingEvents_Event
     {
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("74AD4A64-293E-4A25-A503-F808226795DD")]
     [ComImport]
     public interface IfcxSettingParamsBuilder : IfcxSetting

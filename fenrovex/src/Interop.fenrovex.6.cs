@@ -8,7 +8,7 @@ namespace fenrovex {
     /// IfcxSignature Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("4F230219-D1F7-417A-BC5D-C45AF97606CD")]
     public interface IfcxSignature {
         
@@ -150,7 +150,7 @@ namespace fenrovex {
     /// IfcxSignatureActivity Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("BBC33929-3E22-459B-B74C-0B928951936B")]
     public interface IfcxSignatureActivity {
         
@@ -179,7 +179,7 @@ namespace fenrovex {
     /// IfcxSignatureField Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("FAC5A034-A602-47D1-B238-46313E230D13")]
     public interface IfcxSignatureField {
         
@@ -208,7 +208,7 @@ namespace fenrovex {
     /// IfcxSignatureFields Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("B454A008-0A80-4481-A3BA-D6181D2C1E15")]
     public interface IfcxSignatureFields {
         
@@ -242,7 +242,7 @@ namespace fenrovex {
     /// IfcxSignatureProcess Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2D0890F9-64D5-45BC-BE87-F5D7134F2FE1")]
     public interface IfcxSignatureProcess {
         
@@ -271,7 +271,7 @@ namespace fenrovex {
     /// IfcxSignatureSchemas Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("9893D43A-EED5-4DD7-88BC-F062237FE109")]
     public interface IfcxSignatureSchemas {
         
@@ -293,7 +293,7 @@ namespace fenrovex {
     /// IfcxSignatures Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("D26DF2F9-79B2-49F6-BFCF-033E922ACAAB")]
     public interface IfcxSignatures {
         
@@ -314,7 +314,7 @@ namespace fenrovex {
     /// IfcxStamp Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("71D98DCD-41B3-4560-AC78-FF6348283E09")]
     public interface IfcxStamp {
         
@@ -335,7 +335,7 @@ namespace fenrovex {
     /// IfcxStream Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("BA44DAA1-31B0-4D32-A4D9-51B073F0B5BC")]
     public interface IfcxStream {
         
@@ -356,7 +356,7 @@ namespace fenrovex {
     /// IfcxTabletInfo Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C69A01CD-B572-47EF-9C85-0B715F10F476")]
     public interface IfcxTabletInfo {
         
@@ -390,7 +390,7 @@ namespace fenrovex {
     /// IfcxTabletUIButtons Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("FD43C4A8-1E53-4510-A66F-E92E5C399832")]
     public interface IfcxTabletUIButtons {
         
@@ -408,7 +408,7 @@ namespace fenrovex {
     /// IfcxTabletUIForm Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("47C7BB4A-4188-40E8-B84F-3F4B8BEAF020")]
     public interface IfcxTabletUIForm {
         
@@ -421,9 +421,9 @@ namespace fenrovex {
     /// IfcxTabletUIFormEvents Interface
     /// </summary>
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("FCA44850-4553-4B78-B6DF-9AED5E8221DA")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IfcxTabletUIFormEvents {
         
         /// <summary>
@@ -470,7 +470,7 @@ namespace fenrovex {
     /// IfcxTabletUIFormEvents_Event Interface
     /// </summary>
     [ComEventInterface(typeof(IfcxTabletUIFormEvents), typeof(IfcxTabletUIFormEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IfcxTabletUIFormEvents_Event {
         
@@ -485,7 +485,7 @@ namespace fenrovex {
     /// IfcxTabletUIManager Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("AA329AF8-BFF2-4AA8-931F-34BADB08C9DA")]
     public interface IfcxTabletUIManager {
         
@@ -506,7 +506,7 @@ namespace fenrovex {
     /// IfcxTabletUIToolBars Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("FD69FE1F-9688-4E89-BA1C-D3031C22200E")]
     public interface IfcxTabletUIToolBars {
         
@@ -524,7 +524,7 @@ namespace fenrovex {
     /// IfcxTablets Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("BE4EC337-AFE9-472B-801E-34D6DF8A85ED")]
     public interface IfcxTablets {
         
@@ -540,7 +540,7 @@ namespace fenrovex {
     /// IfcxTemplateEditor Interface
     /// </summary>
     [ComImport()]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7E86E153-C89A-4CE2-B4B6-4470E642A643")]
     public interface IfcxTemplateEditor {
         
@@ -573,9 +573,9 @@ namespace fenrovex {
     /// IfcxTemplateEditorEvents Interface
     /// </summary>
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("ECFBF9A9-DC86-474C-AC92-EBDF7656F557")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IfcxTemplateEditorEvents {
         
         /// <summary>
@@ -596,7 +596,7 @@ namespace fenrovex {
     /// IfcxTemplateEditorEvents_Event Interface
     /// </summary>
     [ComEventInterface(typeof(IfcxTemplateEditorEvents), typeof(IfcxTemplateEditorEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IfcxTemplateEditorEvents_Event {
         
@@ -607,9 +607,9 @@ namespace fenrovex {
     /// IfcxTemplateManagerEvents Interface
     /// </summary>
     [ComImport()]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("9A009FE8-C882-4BCC-A164-EB1A2B1F95A6")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IfcxTemplateManagerEvents {
     }
     
@@ -617,7 +617,7 @@ namespace fenrovex {
     /// IfcxTemplateManagerEvents_Event Interface
     /// </summary>
     [ComEventInterface(typeof(IfcxTemplateManagerEvents), typeof(IfcxTemplateManagerEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IfcxTemplateManagerEvents_Event {
     }

@@ -10,12 +10,12 @@ namespace fenrovex
     }
 
     /// <summary>
-    /// ClassInterface((short) 0) means no class interface is generated, so callers reach members
-    /// only through the implemented interfaces. TypeLibType((short) 2) marks the coclass as
+    /// ClassInterface(ClassInterfaceType.None) means no class interface is generated, so callers reach members
+    /// only through the implemented interfaces. TypeLibType(TypeLibTypeFlags.FCanCreate) marks the coclass as
     /// creatable. The Guid is the CLSID used to activate the component, so it must match the
     /// registered server exactly.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("ABCF9419-2AFF-4A4A-9BD3-14F49A7C93C1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("ABCF9419-2AFF-4A4A-9BD3-14F49A7C93C1")]
     public class fcxPdfClass : IfcxPdf, fcxPdf
     {
         /// <summary>
@@ -66,7 +66,7 @@ namespace fenrovex
     {
     }
 
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("8FA54EE1-BB33-40E7-B81D-7E93C866FE97")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("8FA54EE1-BB33-40E7-B81D-7E93C866FE97")]
     public class fcxPdfRectClass : IfcxPdfRect, fcxPdfRect
     {
         [DispId(0xcf), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
@@ -83,7 +83,7 @@ namespace fenrovex
     /// with an extra null ending the list. This is why the string ends in "\0\0".
     /// IfcxSettingEvents_Event lets managed code subscribe to those events with += handlers.
     /// </summary>
-    [ComSourceInterfaces("fcx.IfcxSettingEvents\0\0"), ClassInterface((short) 0), ComImport, TypeLibType((short) 2), Guid("2273D2D1-F3DA-4902-BFB5-D445BAC7ED7E")]
+    [ComSourceInterfaces("fcx.IfcxSettingEvents\0\0"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2273D2D1-F3DA-4902-BFB5-D445BAC7ED7E")]
     public class fcxSettingClass : IfcxSetting, fcxSetting, IfcxSettingEvents_Event
     {
         /// <summary>
@@ -125,7 +125,7 @@ namespace fenrovex
     /// This builder adds SaveToParams and LoadFromParams under ids 0x3e9 and 0x3ea, above the range
     /// shared with fcxSettingClass, so they cannot collide with the shared members.
     /// </summary>
-    [ComImport, TypeLibType((short) 2), Guid("FFA58119-520B-4330-B1E0-1735D752BA58"), ClassInterface((short) 0)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("FFA58119-520B-4330-B1E0-1735D752BA58"), ClassInterface(ClassInterfaceType.None)]
     public class fcxSettingParamsBuilderClass : IfcxSettingParamsBuilder, fcxSettingParamsBuilder
     {
         [DispId(210), MethodImpl(MethodImplOptions.InternalCall)]
@@ -184,7 +184,7 @@ namespace fenrovex
     {
     }
 
-    [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("14D15672-FE2C-4DFD-8246-F46379BCA961")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("14D15672-FE2C-4DFD-8246-F46379BCA961")]
     public class fcxSignatureActivityClass : IfcxSignatureActivity, fcxSignatureActivity
     {
         /// <summary>
@@ -206,7 +206,7 @@ namespace fenrovex
     {
     }
 
-    [ClassInterface((short) 0), TypeLibType((short) 2), Guid("2F8BB214-E8C9-4A8E-A055-0696D44F4F1E"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2F8BB214-E8C9-4A8E-A055-0696D44F4F1E"), ComImport]
     public class fcxSignatureClass : IfcxSignature, fcxSignature
     {
         /// <summary>
@@ -286,7 +286,7 @@ namespace fenrovex
     {
     }
 
-    [ClassInterface((short) 0), Guid("0CE50264-6BCD-4E4D-984A-631FF506250C"), TypeLibType((short) 2), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("0CE50264-6BCD-4E4D-984A-631FF506250C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class fcxSignatureFieldClass : IfcxSignatureField, fcxSignatureField
     {
         [DispId(0xea), MethodImpl(MethodImplOptions.InternalCall)]
@@ -305,7 +305,7 @@ namespace fenrovex
     {
     }
 
-    [TypeLibType((short) 2), ClassInterface((short) 0), Guid("30D601E9-418B-4DCD-8043-42A1E31F9492"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("30D601E9-418B-4DCD-8043-42A1E31F9492"), ComImport]
     public class fcxSignatureFieldsClass : IfcxSignatureFields, fcxSignatureFields
     {
         [DispId(0xcc), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
@@ -331,7 +331,7 @@ namespace fenrovex
     {
     }
 
-    [Guid("67652C92-C014-4CE9-8E6D-C5978D4886B2"), ClassInterface((short) 0), TypeLibType((short) 2), ComImport]
+    [Guid("67652C92-C014-4CE9-8E6D-C5978D4886B2"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class fcxSignatureProcessClass : IfcxSignatureProcess, fcxSignatureProcess
     {
         /// <summary>

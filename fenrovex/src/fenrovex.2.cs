@@ -7,7 +7,7 @@ namespace fenrovex
 	// Definition for C# COM interface IfcxTerminalServer
 	[ComImport]
 	[Guid("7CE23EB4-01EA-48AD-A8B2-B60D6D278F97")]
-	[TypeLibType((Int16)(4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IfcxTerminalServer
 	{
 		/// <summary>
@@ -48,7 +48,7 @@ namespace fenrovex
 	// Definition for C# COM interface IfcxTerminalServerLicenseManager
 	[ComImport]
 	[Guid("0E92180E-B393-4ABB-B186-EE8B5C4FCD77")]
-	[TypeLibType((Int16)(4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IfcxTerminalServerLicenseManager
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -72,8 +72,8 @@ namespace fenrovex
 	// Definition for C# COM interface IfcxTerminalServerLicenseManagerEvents
 	[ComImport]
 	[Guid("9739A6DD-FA90-46B8-9224-4BF291D6CAA9")]
-	[TypeLibType((Int16)(4096))]
-	[InterfaceType((Int16)2)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface IfcxTerminalServerLicenseManagerEvents
 	{
 		/// <summary>
@@ -90,7 +90,7 @@ namespace fenrovex
 	public delegate void IfcxTerminalServerLicenseManagerEvents_OnWriteLicenseCustomDataEventHandler([In, Out, MarshalAs(UnmanagedType.BStr)] ref string ACustomData);
 
 	[ComEventInterface(typeof(IfcxTerminalServerLicenseManagerEvents), typeof(IfcxTerminalServerLicenseManagerEvents_EventProvider))]
-	[TypeLibType((Int16)16)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public interface IfcxTerminalServerLicenseManagerEvents_Event
 	{
@@ -100,7 +100,7 @@ namespace fenrovex
 	// Definition for C# COM interface IfcxUtility
 	[ComImport]
 	[Guid("E457D54D-F92E-4C50-9C84-2C4CB4EF989B")]
-	[TypeLibType((Int16)(4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IfcxUtility
 	{
 		/// <summary>

@@ -9,7 +9,7 @@ namespace fenrovex
     /// countersigning of a buffer. A method that returns false leaves its reason in
     /// LastErrorMessage.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("3A67FFB3-AF52-4616-9513-BF7DC7C86565")]
     [ComImport]
     public interface IfcxCore
@@ -60,7 +60,7 @@ namespace fenrovex
     /// The verifier of one signed file at a time: LoadFromFile replaces the file, Verify checks the
     /// certificates of its signatures at VerifyDate, Clear drops the file and the results.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("1C0E033C-FA7F-4347-905A-5191C1EA6ABB")]
     [ComImport]
     public interface IfcxVerify
@@ -118,7 +118,7 @@ namespace fenrovex
     /// The remote signature services configured for the SDK; each is an IfcxQuatevioSignService or
     /// an IfcxQuatevioAutomaticSignService.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("5735EF47-6F20-495E-9391-693E40D2E34F")]
     [ComImport]
     public interface IfcxServices
@@ -145,7 +145,7 @@ namespace fenrovex
     /// <summary>
     /// The names of the smart-card readers.
     /// </summary>
-    [ComImport, Guid("359FDDD5-0E7B-4215-BA9D-609AB03A47C7"), TypeLibType((short)4160)]
+    [ComImport, Guid("359FDDD5-0E7B-4215-BA9D-609AB03A47C7"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface fenrovexReaders
     {
         [DispId(201)]
@@ -160,7 +160,7 @@ namespace fenrovex
     /// <summary>
     /// The names of the signature devices of a remote account.
     /// </summary>
-    [ComImport, Guid("5A5AB055-2DF2-44E3-8E03-065F702CBA08"), TypeLibType((short)4160)]
+    [ComImport, Guid("5A5AB055-2DF2-44E3-8E03-065F702CBA08"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface fcxQuatevioSignDevices
     {
         [DispId(201)]
@@ -175,7 +175,7 @@ namespace fenrovex
     /// <summary>
     /// The OTP devices of a remote account; GetId gives the AIdOtp of the service calls.
     /// </summary>
-    [ComImport, Guid("BAEE1266-8DC2-4381-B5BF-7C34FED2427D"), TypeLibType((short)4160)]
+    [ComImport, Guid("BAEE1266-8DC2-4381-B5BF-7C34FED2427D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface fcxQuatevioSignOTPDevices
     {
         [DispId(201)]
@@ -195,7 +195,7 @@ namespace fenrovex
         string GetDescription([In] int AIndex);
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("04F60A0C-1473-4027-ACC0-A63AA61B13FC")]
     [ComImport]
     public interface IfcxQcStatements
@@ -225,7 +225,7 @@ namespace fenrovex
         string LimitValueDiv { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("54F9AD86-467C-4FA2-A68C-2F269A425476")]
     [ComImport]
     public interface IfcxTimestampInfo
@@ -240,7 +240,7 @@ namespace fenrovex
     /// <summary>
     /// Warnings about a signature that do not make it invalid.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("95391436-ECA3-4F4A-9339-2D63D3AB1C6C")]
     [ComImport]
     public interface IfcxValidityAlerts
@@ -258,7 +258,7 @@ namespace fenrovex
         bool SigningTimePAdES { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; }
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("5DEC02B5-1B1F-472B-83A0-679F7F549BBC")]
     [ComImport]
     public interface IfcxCertificateAlerts

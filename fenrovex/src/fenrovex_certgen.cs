@@ -7,7 +7,7 @@ namespace fenrovex
   /// <summary>
   /// Dispinterface IfcxVerifyEvents wrapper class
   /// </summary>
-  [ComImport, Guid("AB336AB6-FF68-4635-9788-2411AEA8ACE9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000)]
+  [ComImport, Guid("AB336AB6-FF68-4635-9788-2411AEA8ACE9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
   public interface IfcxVerifyEvents
   {
     /// <summary>
@@ -43,7 +43,7 @@ namespace fenrovex
   /// <summary>
   /// Event interface IfcxVerifyEvents_Event wrapper class
   /// </summary>
-  [ComEventInterface(typeof(IfcxVerifyEvents), typeof(IfcxVerifyEvents_EventProvider)), TypeLibType((short) 16), ComVisible(false)]
+  [ComEventInterface(typeof(IfcxVerifyEvents), typeof(IfcxVerifyEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
   public interface IfcxVerifyEvents_Event
   {
     event IfcxVerifyEvents_OnProgressEventHandler OnProgress;
@@ -58,10 +58,10 @@ namespace fenrovex
 
   /// <summary>
   /// The Guid is the CLSID the runtime uses to create the native object; it must match the
-  /// registered component. ClassInterface((short) 0) means no class interface is generated, so
+  /// registered component. ClassInterface(ClassInterfaceType.None) means no class interface is generated, so
   /// calls go through the listed interfaces and their DispIds.
   /// </summary>
-  [ComImport, Guid("F67D00E7-8E7B-447A-BBB2-E72F4D7FC900"), TypeLibType((short) 2), ClassInterface((short) 0)]
+  [ComImport, Guid("F67D00E7-8E7B-447A-BBB2-E72F4D7FC900"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
   public class fenrovexBiometricDataManagerClass : IfcxBiometricDataManager, fenrovexBiometricDataManager
   {
     /// <summary>
@@ -108,7 +108,7 @@ namespace fenrovex
   /// (UnmanagedType.Struct), which reach managed code as object, so callers cast the out value to
   /// the expected type themselves.
   /// </summary>
-  [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("51E6987F-F781-47A4-97DF-D68A9FB6FA41")]
+  [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("51E6987F-F781-47A4-97DF-D68A9FB6FA41")]
   public class fenrovexBiometricDataClass : IfcxBiometricData, fenrovexBiometricData
   {
     /// <summary>
@@ -175,7 +175,7 @@ namespace fenrovex
   /// equality instead. The Format arguments of SaveToBuffer and SaveToFile decide the stored
   /// encoding, and a password is taken only by the EqualsTo comparisons.
   /// </summary>
-  [ComImport, ClassInterface((short) 0), TypeLibType((short) 2), Guid("FFBE2B7F-CCA0-4FFB-A1DB-7DF10095C449")]
+  [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("FFBE2B7F-CCA0-4FFB-A1DB-7DF10095C449")]
   public class fenrovexCertificateClass : IfcxCertificate, fenrovexCertificate
   {
     /// <summary>
