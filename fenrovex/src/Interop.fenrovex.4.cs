@@ -5,10 +5,9 @@ using System.Runtime.InteropServices;
 namespace fenrovex
 {
     /// <summary>
-    /// The component is reached through this dual interface. 4160 is 0x1040, the dispatchable and
-    /// dual type-library flags. Early-bound calls go through the vtable in declaration order, so
-    /// members must not be reordered, inserted or removed. DispIds only matter for late-bound
-    /// callers.
+    /// The component is reached through this dual interface. Early-bound calls go through the
+    /// vtable in declaration order, so members must not be reordered, inserted or removed.
+    /// DispIds only matter for late-bound callers.
     /// </summary>
     [ComImport, Guid("ED016657-4D44-410E-BE6D-FD4CC630E027"),
     TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

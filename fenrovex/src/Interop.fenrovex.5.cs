@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace fenrovex
 {
     /// <summary>
-    /// The value 4160 combines the Dispatchable and Dual type-library flags, so members can be
+    /// The Dispatchable and Dual type-library flags mean that members can be
     /// reached through IDispatch by DispId as well as through the vtable; the DispIds must match
     /// the component's type library.
     /// </summary>
