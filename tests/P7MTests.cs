@@ -126,7 +126,7 @@ namespace Security.Tests
                 Sign(wizard, "P7M", true, file);
             }
             string content = Path.Combine(dir, "out.txt");
-            Assert.True(new fcxManager().ExctratP7MContentToFile(file + ".p7m", content));
+            Assert.True(new fcxManager().ExtractP7MContentToFile(file + ".p7m", content));
             Assert.Equal("the content", File.ReadAllText(content));
         }
 

@@ -117,7 +117,7 @@ namespace Security.Tests
             Assert.True(new fcxManager().Timestamp(File.ReadAllBytes(text), out tsd, "UrlTSA=http://localhost/tsa;TimestampFormat=TSD;EncodeTimestampFileInBase64=1;", out message));
             File.WriteAllBytes(text + ".tsd", tsd);
             string content = Path.Combine(dir, "out.txt");
-            Assert.True(new fcxManager().ExctratTSDContentToFile(text + ".tsd", content, content + ".tst"));
+            Assert.True(new fcxManager().ExtractTSDContentToFile(text + ".tsd", content, content + ".tst"));
             Assert.Equal("content", File.ReadAllText(content));
             Assert.True(new fcxManager().CheckTimestampedFile(content + ".tst", content));
         }

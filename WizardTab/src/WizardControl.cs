@@ -379,7 +379,7 @@ namespace WizardTab
         }
         public void MoveTo(int iStepNumber)
         {
-            // NOTE: This may cause an 'OnSelectIndex()' event.
+            // NOTE: This may cause a 'SelectedIndexChanged' event.
             if (iStepNumber >= 0 && iStepNumber < this.TabPages.Count)
             {
                 this.SelectedIndex = iStepNumber;
@@ -387,7 +387,7 @@ namespace WizardTab
         }
         public void MoveTo(WizardTabPage pTabPage)
         {
-            // NOTE: This may cause an 'OnSelectIndex()' event.
+            // NOTE: This may cause a 'SelectedIndexChanged' event.
             this.SelectedTab = pTabPage;
         }
         public void MoveBack()

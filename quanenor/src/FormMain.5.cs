@@ -128,7 +128,7 @@ namespace quanenor
             {
                 // Extraction runs only when the save dialog returns OK. Cancelling writes nothing
                 // and still returns true.
-                fcxmanager.ExctratP7MContentToFile(textBoxVerifyFile.Text, saveFileDialog1.FileName);
+                fcxmanager.ExtractP7MContentToFile(textBoxVerifyFile.Text, saveFileDialog1.FileName);
                 if (checkBoxVerifyOpenAfterExtraction.Checked)
                 {
                     ProcessStartInfo PSInfo = new ProcessStartInfo(saveFileDialog1.FileName);
@@ -467,7 +467,7 @@ namespace quanenor
             {
                 // The timestamp token is written next to the content under the same name plus
                 // ".tst". For example, "contract.pdf" gives "contract.pdf.tst".
-                fcxmanager.ExctratTSDContentToFile(textBoxVerifyFile.Text, saveFileDialog1.FileName, saveFileDialog1.FileName + ".tst");
+                fcxmanager.ExtractTSDContentToFile(textBoxVerifyFile.Text, saveFileDialog1.FileName, saveFileDialog1.FileName + ".tst");
                 if (checkBoxVerifyOpenAfterExtraction.Checked)
                 {
                     ProcessStartInfo PSInfo = new ProcessStartInfo(saveFileDialog1.FileName);

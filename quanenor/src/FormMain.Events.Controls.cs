@@ -145,7 +145,7 @@ namespace quanenor
             if (e.Error == null)
             {
                 string info = ASCIIEncoding.ASCII.GetString(e.Result);
-                Match m = Regex.Match(info, "setup" + (fcUtils.IsWow64() ? "64" : "32") + "=(\\w+_(\\d+)-(\\d+)-(\\d+)-(\\d+)\\.\\w+)", RegexOptions.IgnoreCase);
+                Match m = Regex.Match(info, "setup" + (Environment.Is64BitOperatingSystem ? "64" : "32") + "=(\\w+_(\\d+)-(\\d+)-(\\d+)-(\\d+)\\.\\w+)", RegexOptions.IgnoreCase);
                 if (m.Success)
                 {
                     fcVersion newversion = new fcVersion(Convert.ToInt32(m.Groups[2].Value), Convert.ToInt32(m.Groups[3].Value), Convert.ToInt32(m.Groups[4].Value), Convert.ToInt32(m.Groups[5].Value));

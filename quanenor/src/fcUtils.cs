@@ -82,13 +82,5 @@ namespace quanenor
         {
             return url + (url.Contains("?") ? "&" : "?") + "r=" + random.Next().ToString();
         }
-
-        /// <summary>
-        /// True on a 64-bit operating system, where the 64-bit setup applies.
-        /// </summary>
-        public static bool IsWow64()
-        {
-            return Environment.Is64BitOperatingSystem;
-        }
     }
 }

@@ -157,13 +157,13 @@ namespace quanenor
             return verify.LoadFromFile(file, "") && verify.CheckTimestampedFile(timestampedfile);
         }
 
-        public bool ExctratP7MContentToFile(string file, string contentfile)
+        public bool ExtractP7MContentToFile(string file, string contentfile)
         {
             fcxVerify verify = new fcxVerifyClass();
             return verify.LoadFromFile(file, "") && verify.SaveContentToFile(contentfile);
         }
 
-        public bool ExctratTSDContentToFile(string file, string contentfile, string timestampfile)
+        public bool ExtractTSDContentToFile(string file, string contentfile, string timestampfile)
         {
             fcxVerify verify = new fcxVerifyClass();
             return verify.LoadFromFile(file, "") && verify.SaveContentToFile(contentfile) && verify.SaveTimestampToFile(timestampfile);

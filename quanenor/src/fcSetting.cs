@@ -199,8 +199,7 @@ namespace quanenor
         /// </summary>
         public Boolean LogoPDFCustomText()
         {
-            int lentot = LogoPDFCustomTextHeader.Length + LogoPDFCustomTextTitle1.Length + LogoPDFCustomTextText1Line1.Length + LogoPDFCustomTextText1Line2.Length + LogoPDFCustomTextText1Line3.Length + LogoPDFCustomTextText1Line4.Length + LogoPDFCustomTextTitle2.Length + LogoPDFCustomTextText2Line1.Length;
-            return lentot > 0;
+            return LogoPDFCustomTextHeader.Length + LogoPDFCustomTextTitle1.Length + LogoPDFCustomTextText1Line1.Length + LogoPDFCustomTextText1Line2.Length + LogoPDFCustomTextText1Line3.Length + LogoPDFCustomTextText1Line4.Length + LogoPDFCustomTextTitle2.Length + LogoPDFCustomTextText2Line1.Length > 0;
         }
 
 
@@ -275,10 +274,9 @@ namespace quanenor
             set { Write("Overwrite", value); }
         }
         /// <summary>
-        /// The argument is not used; the current thread culture decides, giving 0 for it-IT and 1
-        /// for every other culture.
+        /// The current thread culture decides, giving 0 for it-IT and 1 for every other culture.
         /// </summary>
-        int CultureNameIndex(String name)
+        int CultureNameIndex()
         {
             int res = 1;
             if (Thread.CurrentThread.CurrentCulture.Name == "it-IT")
@@ -291,7 +289,7 @@ namespace quanenor
         {
             // The culture-based index is the default both with no open key and when the value is
             // missing; a saved value wins regardless of culture.
-            get { return key == null ? CultureNameIndex(Thread.CurrentThread.CurrentCulture.Name) : Math.Max(0, ReadInt("LanguageId", CultureNameIndex(Thread.CurrentThread.CurrentCulture.Name))); }
+            get { return key == null ? CultureNameIndex() : Math.Max(0, ReadInt("LanguageId", CultureNameIndex())); }
             set { Write("LanguageId", value); }
         }
 
