@@ -35,7 +35,7 @@ namespace quanenor
                 try
                 {
                     WinFormsExtensions.ApplyResources(this, null);
-                    UpdateLaunguageStrings();
+                    UpdateLanguageStrings();
                     SetSignTypeInfo();
                     SetTimestampTypeInfo();
                 }
@@ -66,7 +66,7 @@ namespace quanenor
             fcxverify.OnProgress += new IfcxVerifyEvents_OnProgressEventHandler(fcxverify_OnProgress);
         }
 
-        private void UpdateLaunguageStrings()
+        private void UpdateLanguageStrings()
         {
             SetPageTitle(WizardControl1.SelectedTab);
             SignFileListClear();
@@ -174,13 +174,10 @@ namespace quanenor
             labelLanguage.Visible = false;
             comboBoxLanguage.Visible = false;
             comboBoxSignType.Items.Clear();
-            // "PDF" is written as a literal both here and in the comparisons below. The entries
-            // are matched by their text, so each literal has to be kept identical in every place
-            // it appears.
-            comboBoxSignType.Items.AddRange(new object[] { SIGN_TYPE_AUTO, SIGN_TYPE_P7M, "PDF", SIGN_TYPE_XML });
+            comboBoxSignType.Items.AddRange(new object[] { SIGN_TYPE_AUTO, SIGN_TYPE_P7M, SIGN_TYPE_PDF, SIGN_TYPE_XML });
             comboBoxTimestampType.Items.Clear();
-            comboBoxTimestampType.Items.AddRange(new object[] { TIMESTAMP_TYPE_AdEST, "PDF", TIMESTAMP_TYPE_TSD, TIMESTAMP_TYPE_TSR, TIMESTAMP_TYPE_TST });
-            UpdateLaunguageStrings();
+            comboBoxTimestampType.Items.AddRange(new object[] { TIMESTAMP_TYPE_AdEST, TIMESTAMP_TYPE_PDF, TIMESTAMP_TYPE_TSD, TIMESTAMP_TYPE_TSR, TIMESTAMP_TYPE_TST });
+            UpdateLanguageStrings();
         }
 
         private void InitPages()
@@ -252,7 +249,7 @@ namespace quanenor
             {
                 textBoxSignTypeInfo.Text = Properties.Strings.SIGN_TYPE_P7M_INFO;
             }
-            if (comboBoxSignType.Text == "PDF")
+            if (comboBoxSignType.Text == SIGN_TYPE_PDF)
             {
                 textBoxSignTypeInfo.Text = Properties.Strings.SIGN_TYPE_PDF_INFO;
             }
@@ -268,7 +265,7 @@ namespace quanenor
             {
                 textBoxTimestampTypeInfo.Text = Properties.Strings.TIMESTAMP_TYPE_AdEST;
             }
-            if (comboBoxTimestampType.Text == "PDF")
+            if (comboBoxTimestampType.Text == TIMESTAMP_TYPE_PDF)
             {
                 textBoxTimestampTypeInfo.Text = Properties.Strings.TIMESTAMP_TYPE_PDF_INFO;
             }
@@ -304,7 +301,7 @@ namespace quanenor
             buttonSignTimestampService.Enabled = checkBoxSignOptionTimestamp.Checked;
             // In automatic mode the PDF logo option depends on whether the file to sign is
             // recognised as a PDF.
-            checkBoxSignOptionPDFLogo.Enabled = comboBoxSignType.Text == "PDF" || (comboBoxSignType.Text == SIGN_TYPE_AUTO && FileToSignInPDF());
+            checkBoxSignOptionPDFLogo.Enabled = comboBoxSignType.Text == SIGN_TYPE_PDF || (comboBoxSignType.Text == SIGN_TYPE_AUTO && FileToSignInPDF());
             buttonSignPDFLogoOptions.Enabled = checkBoxSignOptionPDFLogo.Enabled && checkBoxSignOptionPDFLogo.Checked;
             // Base64 output is offered only for P7M, whether that format was chosen directly or
             // detected in automatic mode.
@@ -341,7 +338,7 @@ namespace quanenor
             UpdatePageSign3();
         }
 
-        private void InitPageVerfyResult()
+        private void InitPageVerifyResult()
         {
             buttonVerifyExtractFile.Visible = fcUtils.IsP7M(textBoxVerifyFile.Text);
             buttonVerifySeparateFile.Visible = fcUtils.IsTSD(textBoxVerifyFile.Text);
@@ -369,12 +366,12 @@ namespace quanenor
             }
         }
 
-        private void InitPageVerfy1()
+        private void InitPageVerify1()
         {
             panelVerifyTimestampedFile.Visible = fcUtils.IsTST(textBoxVerifyFile.Text) || fcUtils.IsTSR(textBoxVerifyFile.Text);
         }
 
-        private void InitPageVerfy2(bool reset)
+        private void InitPageVerify2(bool reset)
         {
             textBoxVerifyDay.Enabled = radioButtonVerifyDateTime.Checked;
             textBoxVerifyMonth.Enabled = radioButtonVerifyDateTime.Checked;
@@ -406,8 +403,7 @@ namespace quanenor
         private void InitPageTimestamp1()
         {
             // Signatures can be picked from the tree only for the AdES-T type. In that mode the
-            // file path is read-only, presumably because it is filled in from the loaded
-            // signatures.
+            // file path is read-only and is set through the file selection button.
             treeViewTimestampSignatures.Visible = comboBoxTimestampType.Text == TIMESTAMP_TYPE_AdEST;
             labelTimestampSigatures.Visible = treeViewTimestampSignatures.Visible;
             buttonTimestampLoadSignatures.Visible = treeViewTimestampSignatures.Visible;
@@ -425,7 +421,7 @@ namespace quanenor
             // Base64 is offered for TSD, TSR and TST timestamps, and for any type when the file is
             // a P7M.
             checkBoxTimestampOptionBase64.Enabled = comboBoxTimestampType.Text == TIMESTAMP_TYPE_TSD || comboBoxTimestampType.Text == TIMESTAMP_TYPE_TSR || comboBoxTimestampType.Text == TIMESTAMP_TYPE_TST || fcUtils.IsP7M(textBoxTimestampFile.Text);
-            checkBoxTimestampOptionPDFLogo.Enabled = comboBoxTimestampType.Text == "PDF";
+            checkBoxTimestampOptionPDFLogo.Enabled = comboBoxTimestampType.Text == TIMESTAMP_TYPE_PDF;
             buttonTimestampPDFLogoOptions.Enabled = checkBoxTimestampOptionPDFLogo.Enabled && checkBoxTimestampOptionPDFLogo.Checked;
             if (reenabled)
             {

@@ -295,7 +295,7 @@ namespace quanenor
 						treeViewTimestampSignatures.Select();
 					}
 				}
-				else if (comboBoxTimestampType.Text == "PDF" &&
+				else if (comboBoxTimestampType.Text == TIMESTAMP_TYPE_PDF &&
 						 !fcUtils.IsPDF(textBoxTimestampFile.Text))
 				{
 					eCancel.Cancel = true;
@@ -417,15 +417,15 @@ namespace quanenor
 			}
 			if (pTabPage == pageVerify1)
 			{
-				InitPageVerfy1();
+				InitPageVerify1();
 			}
 			if (pTabPage == pageVerify2)
 			{
-				InitPageVerfy2(false);
+				InitPageVerify2(false);
 			}
 			if (pTabPage == pageVerifyResult)
 			{
-				InitPageVerfyResult();
+				InitPageVerifyResult();
 			}
 			if (pTabPage == pageTimestamp1)
 			{
@@ -463,7 +463,7 @@ namespace quanenor
 			fcxsettingparamsbuilder.SignatureNoShowPdfLogo = !checkBoxSignOptionPDFLogo.Checked;
 			if (comboBoxSignType.Text == SIGN_TYPE_AUTO ||
 				comboBoxSignType.Text == SIGN_TYPE_XML ||
-				comboBoxSignType.Text == "PDF")
+				comboBoxSignType.Text == SIGN_TYPE_PDF)
 			{
 				fcxsettingparamsbuilder.SignatureXMLOriginal = true;
 				fcxsettingparamsbuilder.SignaturePdfOriginal = true;
@@ -472,18 +472,18 @@ namespace quanenor
 			// Parameters are joined in this order: certificate, then optional timestamp and logo,
 			// then the builder's own settings. The timestamp and logo helpers receive the builder,
 			// so its settings are saved only after they have run.
-			string strSignXMLParams = SigningCertificateParams();
+			string strSignParams = SigningCertificateParams();
 
 			if (checkBoxSignOptionTimestamp.Checked)
 			{
-				strSignXMLParams += this.TimestampServiceParams(fcxsettingparamsbuilder);
+				strSignParams += this.TimestampServiceParams(fcxsettingparamsbuilder);
 			}
 			if (checkBoxSignOptionPDFLogo.Checked)
 			{
-				strSignXMLParams += this.LogoPDFParams(fcxsettingparamsbuilder);
+				strSignParams += this.LogoPDFParams(fcxsettingparamsbuilder);
 			}
 
-			strSignXMLParams += fcxsettingparamsbuilder.SaveToParams();
+			strSignParams += fcxsettingparamsbuilder.SaveToParams();
 
 			progressBarSign.Maximum = listBoxSignFiles.Items.Count;
 			int nFiles = 0;
@@ -512,7 +512,7 @@ namespace quanenor
 				labelSignCurrentFile.Text = System.IO.Path.GetFileName(currentFile);
 				labelSignCurrentFile.Update();
 				byte[] signed;
-				if (fcxmanager.Sign(fcxcore, File.ReadAllBytes(currentFile), out signed, strSignXMLParams,
+				if (fcxmanager.Sign(fcxcore, File.ReadAllBytes(currentFile), out signed, strSignParams,
 								checkBoxSignOptionTimestamp.Checked, out ErrorMsg))
 				{
 					// An empty string from SaveBufferToFile means the file was saved; any other

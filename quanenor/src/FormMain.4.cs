@@ -18,7 +18,7 @@ namespace quanenor
              WizardControl1.Enabled = true;
              this.btnCancel.Enabled = true;
 
-             this.Text = "Firma Certa Wizard " + this.AppVersion;
+             this.Text = APPLICATION_NAME + " " + this.AppVersion;
              this.AccessibleName = this.Text;
 
              SetPageTitle(pTabPage);
@@ -139,7 +139,7 @@ namespace quanenor
              {
                 // The date is parsed from the fields on every visit to this page, even when
                 // "today" is selected.
-                verifyDate = this.GetVerifcationDate();
+                verifyDate = this.GetVerificationDate();
                 // Cached verification results belong to one verification date. When the user
                 // changes the date, the cache and the lists are cleared so the tree reloads below
                 // with the new date.
@@ -208,9 +208,9 @@ namespace quanenor
                    }
                    parameter += Param("SignatureIndex", ((fcSignatureTreeNode)treeViewTimestampSignatures.SelectedNode).Signature.SignatureIndex.ToString());
                 }
-                if (comboBoxTimestampType.Text == "PDF")
+                if (comboBoxTimestampType.Text == TIMESTAMP_TYPE_PDF)
                 {
-                   parameter += Param("TimestampFormat", "PDF");
+                   parameter += Param("TimestampFormat", TIMESTAMP_TYPE_PDF);
                    //Gestione del LOGO del PDF
                    if (this.checkBoxTimestampOptionPDFLogo.Checked)
                    {
@@ -240,12 +240,12 @@ namespace quanenor
                 parameter+= fcxsettingparambuilder.SaveToParams();
                 
                 //Applico la marca.
-                byte[] fileto;
-                if (fcxmanager.Timestamp(File.ReadAllBytes(this.textBoxTimestampFile.Text), out fileto, parameter, out errormessage))
+                byte[] timestamped;
+                if (fcxmanager.Timestamp(File.ReadAllBytes(this.textBoxTimestampFile.Text), out timestamped, parameter, out errormessage))
                 {
                    // The original path is passed as filein so that overwrite mode 1 can recognise
                    // writing back onto the source file.
-                   string result = SaveBufferToFile(fileto, this.textBoxTimestampFile.Text, filename);
+                   string result = SaveBufferToFile(timestamped, this.textBoxTimestampFile.Text, filename);
                    if (result == "")
                    {
                       this.textBoxTimestampResult.Text = Properties.Strings.STRING_TIMESTAMP_RESULT_SUCCESS;
@@ -289,12 +289,12 @@ namespace quanenor
                    parameter += Param("SignatureIndex", ((fcSignatureTreeNode)treeViewCountersignSignatures.SelectedNode).Signature.SignatureIndex.ToString());
                    parameter += fcxsettingparambuilder.SaveToParams();
                    
-                   byte[] fileto;
-                   if (fcxmanager.Countersign(File.ReadAllBytes(this.textBoxCountersignFile.Text), out fileto, parameter, out errormessage))
+                   byte[] countersigned;
+                   if (fcxmanager.Countersign(File.ReadAllBytes(this.textBoxCountersignFile.Text), out countersigned, parameter, out errormessage))
                    {
                       // The countersigned output always targets the input file itself. Whether it
                       // is overwritten silently depends on the overwrite mode.
-                      string result = SaveBufferToFile(fileto, this.textBoxCountersignFile.Text, this.textBoxCountersignFile.Text);
+                      string result = SaveBufferToFile(countersigned, this.textBoxCountersignFile.Text, this.textBoxCountersignFile.Text);
                       if (result == "")
                       {
                          this.textBoxCountersignResult.Text = Properties.Strings.STRING_COUNTERSIGN_RESULT_SUCCESS;
@@ -315,8 +315,8 @@ namespace quanenor
           }
           finally
           {
-             // Releases the redraw lock that OnWizFinished takes with
-             // LockWindowUpdate(this.Handle). Unlocking in finally means an exception during a
+             // Releases the redraw lock that OnWizMoveNext, OnWizMoveBack and OnWizFinished take
+             // with LockWindowUpdate(this.Handle). Unlocking in finally means an exception during a
              // page update cannot leave the window frozen.
              LockWindowUpdate(IntPtr.Zero);
           }
@@ -739,7 +739,7 @@ namespace quanenor
          string filter = Properties.Strings.STRING_FILTER_ALL_FILES + @"|*.*|File P7M|*.p7m|File PDF|*.pdf|File XML|*.xml";
          if (this.radioButtonSign.Checked)
          {
-            if (comboBoxSignType.Text == "PDF")
+            if (comboBoxSignType.Text == SIGN_TYPE_PDF)
             {
                filter = @"File PDF|*.pdf";
             }
@@ -755,7 +755,7 @@ namespace quanenor
             {
                filter = Properties.Strings.STRING_FILTER_SIGNED_FILE + @" (*.p7m,*.xml)|*.p7m;*.xml";
             }
-            if (comboBoxTimestampType.Text == "PDF")
+            if (comboBoxTimestampType.Text == TIMESTAMP_TYPE_PDF)
             {
                filter = @"File PDF|*.pdf";
             }
@@ -811,7 +811,7 @@ namespace quanenor
        {
           // converte in data e ora la stringa della data inserita dall'utente
           if ((DateTime.TryParse(textBoxVerifyDay.Value.ToString()+ DateTimeFormatInfo.CurrentInfo.DateSeparator + textBoxVerifyMonth.Value.ToString()+ DateTimeFormatInfo.CurrentInfo.DateSeparator + textBoxVerifyYear.Value.ToString() + " " + this.textBoxVerifyHour.Value.ToString() + DateTimeFormatInfo.CurrentInfo.TimeSeparator + this.textBoxVerifyMinute.Value.ToString(),
-                            new CultureInfo("it-IT"), DateTimeStyles.None, out date) == true) && date >= DateTime.Parse(DATA_MIN))
+                            new CultureInfo("it-IT"), DateTimeStyles.None, out date) == true) && date >= DateTime.Parse(DATE_MIN))
           {
              if (date <= DateTime.Now)
              {
@@ -821,7 +821,7 @@ namespace quanenor
           return false;
        }
 
-       private DateTime GetVerifcationDate()
+       private DateTime GetVerificationDate()
        {
           DateTime date;
           // converte in data e ora la stringa della data inserita dall'utente
@@ -925,10 +925,9 @@ namespace quanenor
              
              if (comboBoxTimestampType.Text == TIMESTAMP_TYPE_AdEST)
              {
-                int loadsign = TimestampLoadSignature();
                 // A result of 0 from loading the signatures reopens the file dialog recursively,
                 // so the user keeps picking until a file loads or the dialog is cancelled.
-                if (loadsign == 0)
+                if (TimestampLoadSignature() == 0)
                 {
                    TimestampFileSelectClick();
                 }
@@ -976,8 +975,7 @@ namespace quanenor
 
              textBoxCountersignFile.Text = openFileDialog1.FileName;
 
-             int loadsign = CountersignLoadSignature();
-             if (loadsign == 0)
+             if (CountersignLoadSignature() == 0)
              {
                 CountersignFileSelectClick();
              }

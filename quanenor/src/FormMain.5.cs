@@ -24,9 +24,7 @@ namespace quanenor
 
         void SignFileListRemoveSelected()
         {
-            ListBox.SelectedObjectCollection items = new ListBox.SelectedObjectCollection(listBoxSignFiles);
-
-            items = listBoxSignFiles.SelectedItems;
+            ListBox.SelectedObjectCollection items = listBoxSignFiles.SelectedItems;
             if (listBoxSignFiles.SelectedIndex != -1)
             {
                 // Removing an item also removes it from the live SelectedItems collection, so the
@@ -165,7 +163,7 @@ namespace quanenor
         {
             // Any edit to the path resets the page and drops results and the timestamped-file name
             // that belonged to the old file.
-            InitPageVerfy1();
+            InitPageVerify1();
             textBoxVerifyTimestampedFile.Text = "";
             VerifyListsClear();
         }
@@ -179,7 +177,7 @@ namespace quanenor
             if (comboBoxSignType.Text == SIGN_TYPE_P7M ||
                 comboBoxSignType.Text == SIGN_TYPE_AUTO)
                 valid = true;
-            else if (comboBoxSignType.Text == "PDF" && fcUtils.IsPDF(file))
+            else if (comboBoxSignType.Text == SIGN_TYPE_PDF && fcUtils.IsPDF(file))
                 valid = true;
             else if (comboBoxSignType.Text == SIGN_TYPE_XML && fcUtils.IsXML(file))
                 valid = true;
@@ -450,12 +448,12 @@ namespace quanenor
 
         void radioButtonVerifyToday_CheckedChanged(object sender, EventArgs e)
         {
-            InitPageVerfy2(false);
+            InitPageVerify2(false);
         }
 
         void radioButtonVerifyDateTime_CheckedChanged(object sender, EventArgs e)
         {
-            InitPageVerfy2(true);
+            InitPageVerify2(true);
         }
 
         bool VerifySeparateFileClick()
@@ -498,9 +496,9 @@ namespace quanenor
 
         void AddVerifyResultProperty(string name, DateTime value, string format = "")
         {
-            // Only dates strictly later than DATA_MIN are shown. DATA_MIN is parsed with the
+            // Only dates strictly later than DATE_MIN are shown. DATE_MIN is parsed with the
             // current culture each time.
-            if (DateTime.Compare(value, DateTime.Parse(DATA_MIN)) == 1)
+            if (DateTime.Compare(value, DateTime.Parse(DATE_MIN)) == 1)
             {
                 string values = value.ToString();
 

@@ -335,11 +335,11 @@ namespace quanenor
         /// </summary>
         private void UpdatePageSign3()
         {
-            bool C = false;
+            bool reenabled = false;
             if (!WizardControl1.Enabled)
             {
                 WizardControl1.Enabled = true;
-                C = true;
+                reenabled = true;
             }
 
             textBoxSignRemoteUsername.Enabled = (comboBoxReaders.Items.Count > 0);
@@ -352,7 +352,7 @@ namespace quanenor
             // SMS button is enabled only for an fcOTPItem whose IsSMS is true.
             buttonSignReaderOTPSendSMS.Enabled = (comboBoxSignReaderOTPID.SelectedItem != null) && ((fcOTPItem)comboBoxSignReaderOTPID.SelectedItem).IsSMS;
 
-            if (C)
+            if (reenabled)
             {
                 WizardControl1.Enabled = false;
             }

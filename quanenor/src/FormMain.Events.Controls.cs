@@ -131,7 +131,6 @@ namespace quanenor
             else
             {
                 // Chiamata Wizard info.
-                string guid = Path.GetRandomFileName();
                 Uri uri = new Uri(fcUtils.RandomParam("https://download.vendor.example/ca-docs/easyupgrade/wizard.info"));
                 WebClient wc = new WebClient();
                 wc.DownloadDataCompleted += new DownloadDataCompletedEventHandler(client_DownloadDataCompleted);

@@ -17,7 +17,7 @@ namespace quanenor
         #region localdata
 
         private const string APPLICATION_NAME = "Firma Certa Wizard";
-        private const string DATA_MIN = "01/01/1900";
+        private const string DATE_MIN = "01/01/1900";
 
         private const string SIGN_TYPE_AUTO = "Auto";
         private const string SIGN_TYPE_PDF = "PDF";
