@@ -57,7 +57,8 @@ namespace fenrovex
         bool EqualsToCertBuffer([In] [MarshalAs(UnmanagedType.Struct)] object ABuffer, [In] [MarshalAs(UnmanagedType.BStr)] string APassword);
 
         /// <summary>
-        /// This COM Equals hides object.Equals and compares against another component certificate.
+        /// This COM Equals is an overload beside object.Equals, not an override, and compares against
+        /// another component certificate.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(229)]

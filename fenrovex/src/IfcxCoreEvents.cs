@@ -60,8 +60,8 @@ namespace fenrovex
 
     /// <summary>
     /// Managed counterparts of some event methods. Their parameter lists and marshalling attributes
-    /// mirror the matching interface methods exactly, so the ref and out semantics carry through to
-    /// subscribers.
+    /// mirror the matching interface methods, except that the cancel and handled flags (ACancel,
+    /// AHandled) are out parameters here, where the interface passes them [In, Out] by ref.
     /// </summary>
     [ComVisible(false)]
     public delegate void IfcxCoreEvents_OnGetSignatureFieldEventHandler([In, MarshalAs(UnmanagedType.Interface)] fcxSignatureField ASignatureField);

@@ -44,19 +44,19 @@ namespace fenrovex
         private void Init()
         {
             // Local variables
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmpConnectionPoint = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // IID of the event interface whose connection point is looked up. FindConnectionPoint
             // matches it exactly, so it has to be the outgoing interface the component fires.
             // Guid(byte[]) reads the first three groups little-endian, so these bytes do not
             // follow the order of the GUID's text form.
-            System.Guid CorrectIID = new System.Guid(new byte[] {0x56, 0x29, 0xCC, 0x81, 0xF1, 0xE2, 0x66, 0x4D, 0x98, 0xC3, 0xC8, 0xB2, 0x7C, 0x9F, 0x89, 0x31});
+            System.Guid iid = new System.Guid(new byte[] {0x56, 0x29, 0xCC, 0x81, 0xF1, 0xE2, 0x66, 0x4D, 0x98, 0xC3, 0xC8, 0xB2, 0x7C, 0x9F, 0x89, 0x31});
             
             // Get a connection point for our interface ID.
-            m_ConnectionPointContainer.FindConnectionPoint(ref CorrectIID, out tmpConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
             // Assigned only after FindConnectionPoint returns. If that call throws, both fields
             // stay null, so the failed add leaves no half-built state and the next add runs Init
             // again.
-            m_ConnectionPoint = tmpConnectionPoint;
+            m_ConnectionPoint = connectionPoint;
             
             // No failures, create the object to hold our event handlers
             m_aEventSinkHelpers = new ArrayList();
@@ -77,7 +77,7 @@ namespace fenrovex
                 // This is null before the first add and again after the last helper has been
                 // removed and the connection point released. A subscribe after a full unsubscribe
                 // therefore connects again through the container kept by the constructor.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -85,9 +85,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                // Advise replaces this through its out parameter. The returned value is the only
-                // handle to this helper's connection.
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -120,8 +117,7 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    // A local, not a field: it holds the list entry being examined.
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
@@ -132,21 +128,21 @@ namespace fenrovex
                     {
                         // Only the add methods insert into this list, and each inserts a sink
                         // helper, so the cast holds for every entry.
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Helpers added for other events hold null here and are skipped. Equals
                         // compares target and method, so a separately created delegate for the
                         // same method and object still matches. A null or never-added OldDelegate
                         // matches nothing and leaves everything as it was.
-                        if (((m_SinkHelper.m_OnProgressDelegate != null) 
-                                    && m_SinkHelper.m_OnProgressDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnProgressDelegate != null) 
+                                    && SinkHelper.m_OnProgressDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnProgressDelegate = ((IfcxCoreEvents_OnProgressEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnProgressDelegate, OldDelegate)));
+                            SinkHelper.m_OnProgressDelegate = ((IfcxCoreEvents_OnProgressEventHandler)(System.Delegate.Remove(SinkHelper.m_OnProgressDelegate, OldDelegate)));
                             // In this class each helper is given a single delegate, so Remove
                             // after a match leaves null and the matched helper is always
                             // unadvised. Unadvise must come before the release below because it
                             // goes through the connection point.
-                            if (m_SinkHelper.m_OnProgressDelegate == null)
+                            if (SinkHelper.m_OnProgressDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -154,7 +150,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -193,7 +189,7 @@ namespace fenrovex
 
                 // Null before any subscription or after the last helper was released. Either way
                 // the connection point is found again first.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -201,7 +197,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -228,24 +223,24 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // Stops at the first match. A handler added twice needs two remove calls.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Only helpers added through add_OnSignatureStrokes have this field set.
                         // Others are skipped.
-                        if (((m_SinkHelper.m_OnSignatureStrokesDelegate != null) 
-                                    && m_SinkHelper.m_OnSignatureStrokesDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnSignatureStrokesDelegate != null) 
+                                    && SinkHelper.m_OnSignatureStrokesDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnSignatureStrokesDelegate = ((IfcxCoreEvents_OnSignatureStrokesEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnSignatureStrokesDelegate, OldDelegate)));
+                            SinkHelper.m_OnSignatureStrokesDelegate = ((IfcxCoreEvents_OnSignatureStrokesEventHandler)(System.Delegate.Remove(SinkHelper.m_OnSignatureStrokesDelegate, OldDelegate)));
                             // A single delegate per helper means this is null after a match, so
                             // the helper leaves the list and its cookie is unadvised.
-                            if (m_SinkHelper.m_OnSignatureStrokesDelegate == null)
+                            if (SinkHelper.m_OnSignatureStrokesDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -253,7 +248,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -286,7 +281,7 @@ namespace fenrovex
 
                 // The connection point may have been released by an earlier removal. Init
                 // reconnects through the stored container.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -294,7 +289,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -321,22 +315,22 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // The break after a match protects against the shortened list after RemoveAt.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // A null OldDelegate, or one never added, matches no helper and the call
                         // changes nothing.
-                        if (((m_SinkHelper.m_OnSignatureStartDelegate != null) 
-                                    && m_SinkHelper.m_OnSignatureStartDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnSignatureStartDelegate != null) 
+                                    && SinkHelper.m_OnSignatureStartDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnSignatureStartDelegate = ((IfcxCoreEvents_OnSignatureStartEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnSignatureStartDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnSignatureStartDelegate == null)
+                            SinkHelper.m_OnSignatureStartDelegate = ((IfcxCoreEvents_OnSignatureStartEventHandler)(System.Delegate.Remove(SinkHelper.m_OnSignatureStartDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnSignatureStartDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -344,7 +338,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -376,7 +370,7 @@ namespace fenrovex
 
                 // Subscribing any event first finds the connection point. There is no separate
                 // connect call.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -384,7 +378,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -411,22 +404,22 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // With duplicates, each remove call cuts only the earliest matching helper.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
-                        if (((m_SinkHelper.m_OnSignatureEndDelegate != null) 
-                                    && m_SinkHelper.m_OnSignatureEndDelegate.Equals(OldDelegate)))
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        if (((SinkHelper.m_OnSignatureEndDelegate != null) 
+                                    && SinkHelper.m_OnSignatureEndDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnSignatureEndDelegate = ((IfcxCoreEvents_OnSignatureEndEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnSignatureEndDelegate, OldDelegate)));
+                            SinkHelper.m_OnSignatureEndDelegate = ((IfcxCoreEvents_OnSignatureEndEventHandler)(System.Delegate.Remove(SinkHelper.m_OnSignatureEndDelegate, OldDelegate)));
                             // The matched helper is removed from the list before Unadvise. If
                             // Unadvise throws, the helper is no longer listed.
-                            if (m_SinkHelper.m_OnSignatureEndDelegate == null)
+                            if (SinkHelper.m_OnSignatureEndDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -434,7 +427,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -466,7 +459,7 @@ namespace fenrovex
 
                 // Every add advises its own helper on the same connection point, so the component
                 // holds one connection per subscribed delegate.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -474,7 +467,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -500,23 +492,23 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Equals compares target and method, so an equal delegate built elsewhere
                         // still finds this helper.
-                        if (((m_SinkHelper.m_OnSignatureClearDelegate != null) 
-                                    && m_SinkHelper.m_OnSignatureClearDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnSignatureClearDelegate != null) 
+                                    && SinkHelper.m_OnSignatureClearDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnSignatureClearDelegate = ((IfcxCoreEvents_OnSignatureClearEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnSignatureClearDelegate, OldDelegate)));
+                            SinkHelper.m_OnSignatureClearDelegate = ((IfcxCoreEvents_OnSignatureClearEventHandler)(System.Delegate.Remove(SinkHelper.m_OnSignatureClearDelegate, OldDelegate)));
                             // Null here means the helper carries no handler, and its connection is
                             // cut.
-                            if (m_SinkHelper.m_OnSignatureClearDelegate == null)
+                            if (SinkHelper.m_OnSignatureClearDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -524,7 +516,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -555,7 +547,7 @@ namespace fenrovex
                 int Cookie;
 
                 // May reconnect after an earlier last removal released the connection point.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -563,7 +555,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -590,7 +581,7 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
@@ -598,14 +589,14 @@ namespace fenrovex
                     // match.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Skips helpers of every other event, whose field for this event is null.
-                        if (((m_SinkHelper.m_OnTabletPCGetWindowParentDelegate != null) 
-                                    && m_SinkHelper.m_OnTabletPCGetWindowParentDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnTabletPCGetWindowParentDelegate != null) 
+                                    && SinkHelper.m_OnTabletPCGetWindowParentDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnTabletPCGetWindowParentDelegate = ((IfcxCoreEvents_OnTabletPCGetWindowParentEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnTabletPCGetWindowParentDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnTabletPCGetWindowParentDelegate == null)
+                            SinkHelper.m_OnTabletPCGetWindowParentDelegate = ((IfcxCoreEvents_OnTabletPCGetWindowParentEventHandler)(System.Delegate.Remove(SinkHelper.m_OnTabletPCGetWindowParentDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnTabletPCGetWindowParentDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -613,7 +604,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -645,7 +636,7 @@ namespace fenrovex
                 int Cookie;
 
                 // Init runs only while the connection point is null.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -653,7 +644,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -679,23 +669,23 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // The break after a match keeps the index within the shortened list.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // A delegate never added here matches nothing, and the list and connection
                         // stay as they were.
-                        if (((m_SinkHelper.m_OnGetSignatureBackgroundDelegate != null) 
-                                    && m_SinkHelper.m_OnGetSignatureBackgroundDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnGetSignatureBackgroundDelegate != null) 
+                                    && SinkHelper.m_OnGetSignatureBackgroundDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnGetSignatureBackgroundDelegate = ((IfcxCoreEvents_OnGetSignatureBackgroundEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnGetSignatureBackgroundDelegate, OldDelegate)));
+                            SinkHelper.m_OnGetSignatureBackgroundDelegate = ((IfcxCoreEvents_OnGetSignatureBackgroundEventHandler)(System.Delegate.Remove(SinkHelper.m_OnGetSignatureBackgroundDelegate, OldDelegate)));
                             // With one delegate per helper, a match always empties the field.
-                            if (m_SinkHelper.m_OnGetSignatureBackgroundDelegate == null)
+                            if (SinkHelper.m_OnGetSignatureBackgroundDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -703,7 +693,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -735,7 +725,7 @@ namespace fenrovex
 
                 // Runs Init when no connection point is held, either before the first add or after
                 // a full release.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -743,7 +733,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -769,21 +758,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // Duplicate subscriptions are removed one per call, earliest first.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Helpers added for other events are skipped by the null test.
-                        if (((m_SinkHelper.m_OnGetSignatureFieldDelegate != null) 
-                                    && m_SinkHelper.m_OnGetSignatureFieldDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnGetSignatureFieldDelegate != null) 
+                                    && SinkHelper.m_OnGetSignatureFieldDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnGetSignatureFieldDelegate = ((IfcxCoreEvents_OnGetSignatureFieldEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnGetSignatureFieldDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnGetSignatureFieldDelegate == null)
+                            SinkHelper.m_OnGetSignatureFieldDelegate = ((IfcxCoreEvents_OnGetSignatureFieldEventHandler)(System.Delegate.Remove(SinkHelper.m_OnGetSignatureFieldDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnGetSignatureFieldDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -791,7 +780,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -823,7 +812,7 @@ namespace fenrovex
                 int Cookie;
 
                 // The connection point is found again if it was released earlier.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -831,7 +820,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -857,21 +845,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // Stops at the first match, so one call cuts at most one connection.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Equality is by target and method, not by delegate instance.
-                        if (((m_SinkHelper.m_OnGetPinDelegate != null) 
-                                    && m_SinkHelper.m_OnGetPinDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnGetPinDelegate != null) 
+                                    && SinkHelper.m_OnGetPinDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnGetPinDelegate = ((IfcxCoreEvents_OnGetPinEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnGetPinDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnGetPinDelegate == null)
+                            SinkHelper.m_OnGetPinDelegate = ((IfcxCoreEvents_OnGetPinEventHandler)(System.Delegate.Remove(SinkHelper.m_OnGetPinDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnGetPinDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -879,7 +867,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -910,7 +898,7 @@ namespace fenrovex
                 int Cookie;
 
                 // A subscribe after a full unsubscribe reconnects through the stored container.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -918,7 +906,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -944,21 +931,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // The break after a match protects the index from the shortened list.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // A null or unknown OldDelegate leaves everything unchanged.
-                        if (((m_SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate != null) 
-                                    && m_SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate != null) 
+                                    && SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate = ((IfcxCoreEvents_OnGetRemoteSignatureCredentialsEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate == null)
+                            SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate = ((IfcxCoreEvents_OnGetRemoteSignatureCredentialsEventHandler)(System.Delegate.Remove(SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnGetRemoteSignatureCredentialsDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -966,7 +953,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -996,7 +983,7 @@ namespace fenrovex
                 int Cookie;
 
                 // Init runs only while the connection point is null.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1004,7 +991,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1030,21 +1016,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // Repeated handlers need one remove call each.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Helpers of other events hold null here and are passed over.
-                        if (((m_SinkHelper.m_OnSelectSmartCardDelegate != null) 
-                                    && m_SinkHelper.m_OnSelectSmartCardDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnSelectSmartCardDelegate != null) 
+                                    && SinkHelper.m_OnSelectSmartCardDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnSelectSmartCardDelegate = ((IfcxCoreEvents_OnSelectSmartCardEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnSelectSmartCardDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnSelectSmartCardDelegate == null)
+                            SinkHelper.m_OnSelectSmartCardDelegate = ((IfcxCoreEvents_OnSelectSmartCardEventHandler)(System.Delegate.Remove(SinkHelper.m_OnSelectSmartCardDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnSelectSmartCardDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1052,7 +1038,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1083,7 +1069,7 @@ namespace fenrovex
                 int Cookie;
 
                 // May reconnect after an earlier full release.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1091,7 +1077,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1117,21 +1102,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // At most one helper is removed per call.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Matches by target and method, first occurrence only.
-                        if (((m_SinkHelper.m_OnGetSpecimenBitmapDelegate != null) 
-                                    && m_SinkHelper.m_OnGetSpecimenBitmapDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnGetSpecimenBitmapDelegate != null) 
+                                    && SinkHelper.m_OnGetSpecimenBitmapDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnGetSpecimenBitmapDelegate = ((IfcxCoreEvents_OnGetSpecimenBitmapEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnGetSpecimenBitmapDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnGetSpecimenBitmapDelegate == null)
+                            SinkHelper.m_OnGetSpecimenBitmapDelegate = ((IfcxCoreEvents_OnGetSpecimenBitmapEventHandler)(System.Delegate.Remove(SinkHelper.m_OnGetSpecimenBitmapDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnGetSpecimenBitmapDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1139,7 +1124,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1170,7 +1155,7 @@ namespace fenrovex
                 int Cookie;
 
                 // The connection point is found again if none is held.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1178,7 +1163,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1204,21 +1188,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // The break after a match keeps the loop off the shortened list.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // A never-added delegate matches nothing.
-                        if (((m_SinkHelper.m_OnGetPhotoJpegDelegate != null) 
-                                    && m_SinkHelper.m_OnGetPhotoJpegDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnGetPhotoJpegDelegate != null) 
+                                    && SinkHelper.m_OnGetPhotoJpegDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnGetPhotoJpegDelegate = ((IfcxCoreEvents_OnGetPhotoJpegEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnGetPhotoJpegDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnGetPhotoJpegDelegate == null)
+                            SinkHelper.m_OnGetPhotoJpegDelegate = ((IfcxCoreEvents_OnGetPhotoJpegEventHandler)(System.Delegate.Remove(SinkHelper.m_OnGetPhotoJpegDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnGetPhotoJpegDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1226,7 +1210,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1257,7 +1241,7 @@ namespace fenrovex
                 int Cookie;
 
                 // Init runs whenever no connection point is held.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1265,7 +1249,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1291,21 +1274,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // Duplicates are cut one per call, earliest first.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Only helpers added by add_OnGetPKCS11Lib pass this test.
-                        if (((m_SinkHelper.m_OnGetPKCS11LibDelegate != null) 
-                                    && m_SinkHelper.m_OnGetPKCS11LibDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnGetPKCS11LibDelegate != null) 
+                                    && SinkHelper.m_OnGetPKCS11LibDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnGetPKCS11LibDelegate = ((IfcxCoreEvents_OnGetPKCS11LibEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnGetPKCS11LibDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnGetPKCS11LibDelegate == null)
+                            SinkHelper.m_OnGetPKCS11LibDelegate = ((IfcxCoreEvents_OnGetPKCS11LibEventHandler)(System.Delegate.Remove(SinkHelper.m_OnGetPKCS11LibDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnGetPKCS11LibDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1313,7 +1296,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1343,7 +1326,7 @@ namespace fenrovex
                 int Cookie;
 
                 // Reconnects through the container after an earlier release.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1351,7 +1334,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1377,21 +1359,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // One removal per call, then the loop stops.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // The null test skips helpers of other events.
-                        if (((m_SinkHelper.m_OnSignHandlerGetCertificateDelegate != null) 
-                                    && m_SinkHelper.m_OnSignHandlerGetCertificateDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnSignHandlerGetCertificateDelegate != null) 
+                                    && SinkHelper.m_OnSignHandlerGetCertificateDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnSignHandlerGetCertificateDelegate = ((IfcxCoreEvents_OnSignHandlerGetCertificateEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnSignHandlerGetCertificateDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnSignHandlerGetCertificateDelegate == null)
+                            SinkHelper.m_OnSignHandlerGetCertificateDelegate = ((IfcxCoreEvents_OnSignHandlerGetCertificateEventHandler)(System.Delegate.Remove(SinkHelper.m_OnSignHandlerGetCertificateDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnSignHandlerGetCertificateDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1399,7 +1381,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1430,7 +1412,7 @@ namespace fenrovex
                 int Cookie;
 
                 // Init runs only while the connection point is null.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1438,7 +1420,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1464,21 +1445,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // The break after a match protects the index after RemoveAt.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Null or unknown delegates leave the list as it was.
-                        if (((m_SinkHelper.m_OnSignHandlerSignPKCS1Delegate != null) 
-                                    && m_SinkHelper.m_OnSignHandlerSignPKCS1Delegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnSignHandlerSignPKCS1Delegate != null) 
+                                    && SinkHelper.m_OnSignHandlerSignPKCS1Delegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnSignHandlerSignPKCS1Delegate = ((IfcxCoreEvents_OnSignHandlerSignPKCS1EventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnSignHandlerSignPKCS1Delegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnSignHandlerSignPKCS1Delegate == null)
+                            SinkHelper.m_OnSignHandlerSignPKCS1Delegate = ((IfcxCoreEvents_OnSignHandlerSignPKCS1EventHandler)(System.Delegate.Remove(SinkHelper.m_OnSignHandlerSignPKCS1Delegate, OldDelegate)));
+                            if (SinkHelper.m_OnSignHandlerSignPKCS1Delegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1486,7 +1467,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1516,7 +1497,7 @@ namespace fenrovex
                 int Cookie;
 
                 // May run Init again after a full release.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1524,7 +1505,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1550,21 +1530,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // At most one helper is removed per call.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Equality is by target and method.
-                        if (((m_SinkHelper.m_OnPreviewControllerStateChangeDelegate != null) 
-                                    && m_SinkHelper.m_OnPreviewControllerStateChangeDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnPreviewControllerStateChangeDelegate != null) 
+                                    && SinkHelper.m_OnPreviewControllerStateChangeDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnPreviewControllerStateChangeDelegate = ((IfcxCoreEvents_OnPreviewControllerStateChangeEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnPreviewControllerStateChangeDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnPreviewControllerStateChangeDelegate == null)
+                            SinkHelper.m_OnPreviewControllerStateChangeDelegate = ((IfcxCoreEvents_OnPreviewControllerStateChangeEventHandler)(System.Delegate.Remove(SinkHelper.m_OnPreviewControllerStateChangeDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnPreviewControllerStateChangeDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1572,7 +1552,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1602,7 +1582,7 @@ namespace fenrovex
                 int Cookie;
 
                 // The connection point is found again if none is held.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1610,7 +1590,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1636,21 +1615,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // Duplicates need one remove call each.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Helpers of other events have null here and are skipped.
-                        if (((m_SinkHelper.m_OnMassiveStartDelegate != null) 
-                                    && m_SinkHelper.m_OnMassiveStartDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnMassiveStartDelegate != null) 
+                                    && SinkHelper.m_OnMassiveStartDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnMassiveStartDelegate = ((IfcxCoreEvents_OnMassiveStartEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnMassiveStartDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnMassiveStartDelegate == null)
+                            SinkHelper.m_OnMassiveStartDelegate = ((IfcxCoreEvents_OnMassiveStartEventHandler)(System.Delegate.Remove(SinkHelper.m_OnMassiveStartDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnMassiveStartDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1658,7 +1637,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1688,7 +1667,7 @@ namespace fenrovex
                 int Cookie;
 
                 // Init runs whenever no connection point is held.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1696,7 +1675,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1722,21 +1700,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // The break after a match keeps the index inside the shortened list.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // A delegate never added matches nothing.
-                        if (((m_SinkHelper.m_OnMassiveEndDelegate != null) 
-                                    && m_SinkHelper.m_OnMassiveEndDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnMassiveEndDelegate != null) 
+                                    && SinkHelper.m_OnMassiveEndDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnMassiveEndDelegate = ((IfcxCoreEvents_OnMassiveEndEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnMassiveEndDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnMassiveEndDelegate == null)
+                            SinkHelper.m_OnMassiveEndDelegate = ((IfcxCoreEvents_OnMassiveEndEventHandler)(System.Delegate.Remove(SinkHelper.m_OnMassiveEndDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnMassiveEndDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1744,7 +1722,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1775,7 +1753,7 @@ namespace fenrovex
                 int Cookie;
 
                 // Reconnects after a full release.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1783,7 +1761,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1809,21 +1786,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // One helper removed per call, earliest match first.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Only helpers added for this event pass the null test.
-                        if (((m_SinkHelper.m_OnTabletArrivalDelegate != null) 
-                                    && m_SinkHelper.m_OnTabletArrivalDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnTabletArrivalDelegate != null) 
+                                    && SinkHelper.m_OnTabletArrivalDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnTabletArrivalDelegate = ((IfcxCoreEvents_OnTabletArrivalEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnTabletArrivalDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnTabletArrivalDelegate == null)
+                            SinkHelper.m_OnTabletArrivalDelegate = ((IfcxCoreEvents_OnTabletArrivalEventHandler)(System.Delegate.Remove(SinkHelper.m_OnTabletArrivalDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnTabletArrivalDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1831,7 +1808,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1861,7 +1838,7 @@ namespace fenrovex
                 int Cookie;
 
                 // Init runs only while the connection point is null.
-                if ((System.Object)m_ConnectionPoint == null)
+                if (m_ConnectionPoint == null)
                 {
                     // Connect with the com object.
                     Init();
@@ -1869,7 +1846,6 @@ namespace fenrovex
                 
                 // Create the event sink helper.
                 SinkHelper = new IfcxCoreEvents_SinkHelper();
-                Cookie = 0;
                 
                 // Advise the com object.
                 m_ConnectionPoint.Advise(SinkHelper, out Cookie);
@@ -1895,21 +1871,21 @@ namespace fenrovex
                 // Fail gracefully if target is calling us with an uninitialized object.
                 if ((m_aEventSinkHelpers != null))
                 {
-                    IfcxCoreEvents_SinkHelper m_SinkHelper;
+                    IfcxCoreEvents_SinkHelper SinkHelper;
 
                     // Look for the matching delegate and kill it.
                     iLast = m_aEventSinkHelpers.Count;
                     // The break after a match protects the index after RemoveAt.
                     for (i = 0; i < iLast; i++)
                     {
-                        m_SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
+                        SinkHelper = (IfcxCoreEvents_SinkHelper)(m_aEventSinkHelpers[i]);
                         // Null or unknown delegates change nothing.
-                        if (((m_SinkHelper.m_OnTabletRemovalDelegate != null) 
-                                    && m_SinkHelper.m_OnTabletRemovalDelegate.Equals(OldDelegate)))
+                        if (((SinkHelper.m_OnTabletRemovalDelegate != null) 
+                                    && SinkHelper.m_OnTabletRemovalDelegate.Equals(OldDelegate)))
                         {
                             // We found it
-                            m_SinkHelper.m_OnTabletRemovalDelegate = ((IfcxCoreEvents_OnTabletRemovalEventHandler)(System.Delegate.Remove(m_SinkHelper.m_OnTabletRemovalDelegate, OldDelegate)));
-                            if (m_SinkHelper.m_OnTabletRemovalDelegate == null)
+                            SinkHelper.m_OnTabletRemovalDelegate = ((IfcxCoreEvents_OnTabletRemovalEventHandler)(System.Delegate.Remove(SinkHelper.m_OnTabletRemovalDelegate, OldDelegate)));
+                            if (SinkHelper.m_OnTabletRemovalDelegate == null)
                             {
                                 // No more delegates, remove the sink helper
 
@@ -1917,7 +1893,7 @@ namespace fenrovex
                                 m_aEventSinkHelpers.RemoveAt(i);
 
                                 // Unadvise from the source.
-                                m_ConnectionPoint.Unadvise(m_SinkHelper.m_dwCookie);
+                                m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
 
                                 // if Last Helper, release the com object.
                                 if (iLast == 1)
@@ -1950,13 +1926,12 @@ namespace fenrovex
         }
         
         /// <summary>
-        ///Runs the finalization logic now and suppresses later finalization.
+        ///Releases nothing: the provider holds no unmanaged state of its own.
         ///</summary>
         public void Dispose()
         {
             this.Finalize();
-            // Finalization logic has just run, so without this the GC would run it a second time
-            // on an already cleaned-up object.
+            // The class has no finalizer, so SuppressFinalize changes nothing.
             System.GC.SuppressFinalize(this);
         }
 
@@ -1982,7 +1957,7 @@ namespace fenrovex
         event IfcxCoreEvents_OnTabletArrivalEventHandler IfcxCoreEvents_Event.OnTabletArrival { add { add_OnTabletArrival(value); } remove { remove_OnTabletArrival(value); } }
         event IfcxCoreEvents_OnTabletRemovalEventHandler IfcxCoreEvents_Event.OnTabletRemoval { add { add_OnTabletRemoval(value); } remove { remove_OnTabletRemoval(value); } }
 
-        // Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+        // Finalize has no body, so the call in Dispose compiles to nothing.
         partial void Finalize();
     }
 }

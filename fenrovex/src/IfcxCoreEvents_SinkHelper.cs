@@ -87,11 +87,11 @@ namespace fenrovex
             return;
         }
         
-        public void OnSignatureStart(object data)
+        public void OnSignatureStart(object background)
         {
             if ((this.m_OnSignatureStartDelegate != null))
             {
-                this.m_OnSignatureStartDelegate(data);
+                this.m_OnSignatureStartDelegate(background);
                 return;
             }
             return;
@@ -107,25 +107,25 @@ namespace fenrovex
             return;
         }
         
-        public void OnSignatureClear(object data)
+        public void OnSignatureClear(object background)
         {
             if ((this.m_OnSignatureClearDelegate != null))
             {
-                this.m_OnSignatureClearDelegate(data);
+                this.m_OnSignatureClearDelegate(background);
                 return;
             }
             return;
         }
         
         /// <summary>
-        /// The handler writes the parent window through windowParent. With no handler, the caller's
+        /// The handler writes the parent window through parentHandle. With no handler, the caller's
         /// value is left as is.
         /// </summary>
-        public void OnTabletPCGetWindowParent(ref int windowParent, int value1, int value2)
+        public void OnTabletPCGetWindowParent(ref int parentHandle, int width, int height)
         {
             if ((this.m_OnTabletPCGetWindowParentDelegate != null))
             {
-                this.m_OnTabletPCGetWindowParentDelegate(ref windowParent, value1, value2);
+                this.m_OnTabletPCGetWindowParentDelegate(ref parentHandle, width, height);
                 return;
             }
             return;
@@ -133,14 +133,14 @@ namespace fenrovex
         
         /// <summary>
         /// Every ref argument is handed back to the native caller after this returns. When no
-        /// handler is registered, background, options and handled keep their incoming values, so
-        /// handled stays whatever the caller preset.
+        /// handler is registered, background, canvasBackground and handled keep their incoming
+        /// values, so handled stays whatever the caller preset.
         /// </summary>
-        public void OnGetSignatureBackground(ref object background, ref object options, ref bool handled)
+        public void OnGetSignatureBackground(ref object background, ref object canvasBackground, ref bool handled)
         {
             if ((this.m_OnGetSignatureBackgroundDelegate != null))
             {
-                this.m_OnGetSignatureBackgroundDelegate(ref background, ref options, ref handled);
+                this.m_OnGetSignatureBackgroundDelegate(ref background, ref canvasBackground, ref handled);
                 return;
             }
             return;
@@ -156,40 +156,40 @@ namespace fenrovex
             return;
         }
         
-        public void OnGetPin(ref string pin, fcx_PinStatus status, ref bool confirmed, ref bool cancelled)
+        public void OnGetPin(ref string pin, fcx_PinStatus status, ref bool cancel, ref bool handled)
         {
             if ((this.m_OnGetPinDelegate != null))
             {
-                // The handler receives confirmed and cancelled as out parameters, so it must
+                // The handler receives cancel and handled as out parameters, so it must
                 // assign both before returning, and whatever the native side passed in is
                 // discarded. With no handler, the incoming values go back unchanged.
-                this.m_OnGetPinDelegate(ref pin, status, out confirmed, out cancelled);
+                this.m_OnGetPinDelegate(ref pin, status, out cancel, out handled);
                 return;
             }
             return;
         }
         
-        public void OnGetRemoteSignatureCredentials(ref string userName, ref string password, ref string otp, ref bool confirmed, ref bool cancelled)
+        public void OnGetRemoteSignatureCredentials(ref string userName, ref string password, ref string otp, ref bool cancel, ref bool handled)
         {
             if ((this.m_OnGetRemoteSignatureCredentialsDelegate != null))
             {
                 // Credentials follow the same rule as the PIN request: userName, password and otp
-                // round-trip by ref, while confirmed and cancelled are out and must be set by the
+                // round-trip by ref, while cancel and handled are out and must be set by the
                 // handler.
-                this.m_OnGetRemoteSignatureCredentialsDelegate(ref userName, ref password, ref otp, out confirmed, out cancelled);
+                this.m_OnGetRemoteSignatureCredentialsDelegate(ref userName, ref password, ref otp, out cancel, out handled);
                 return;
             }
             return;
         }
         
-        public void OnSelectSmartCard(fenrovexReaders readers, ref int index, ref bool confirmed, ref bool cancelled)
+        public void OnSelectSmartCard(fenrovexReaders readers, ref int selectedIndex, ref bool cancel, ref bool handled)
         {
             if ((this.m_OnSelectSmartCardDelegate != null))
             {
-                // The handler sets the chosen reader through index and must assign confirmed and
-                // cancelled. Without a handler, index and both flags return exactly as the native
-                // side supplied them.
-                this.m_OnSelectSmartCardDelegate(readers, ref index, out confirmed, out cancelled);
+                // The handler sets the chosen reader through selectedIndex and must assign cancel
+                // and handled. Without a handler, selectedIndex and both flags return exactly as
+                // the native side supplied them.
+                this.m_OnSelectSmartCardDelegate(readers, ref selectedIndex, out cancel, out handled);
                 return;
             }
             return;
@@ -248,14 +248,14 @@ namespace fenrovex
         }
         
         /// <summary>
-        /// The data argument is input only. The result travels back through signature, and handled
+        /// The hash argument is input only. The result travels back through signature, and handled
         /// marks whether the handler produced it.
         /// </summary>
-        public void OnSignHandlerSignPKCS1(object data, ref object signature, ref bool handled)
+        public void OnSignHandlerSignPKCS1(object hash, ref object signature, ref bool handled)
         {
             if ((this.m_OnSignHandlerSignPKCS1Delegate != null))
             {
-                this.m_OnSignHandlerSignPKCS1Delegate(data, ref signature, ref handled);
+                this.m_OnSignHandlerSignPKCS1Delegate(hash, ref signature, ref handled);
                 return;
             }
             return;
@@ -281,11 +281,11 @@ namespace fenrovex
             return;
         }
         
-        public void OnMassiveEnd(string fileName, string result)
+        public void OnMassiveEnd(string fileName, string outputFileName)
         {
             if ((this.m_OnMassiveEndDelegate != null))
             {
-                this.m_OnMassiveEndDelegate(fileName, result);
+                this.m_OnMassiveEndDelegate(fileName, outputFileName);
                 return;
             }
             return;

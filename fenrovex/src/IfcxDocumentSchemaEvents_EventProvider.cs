@@ -38,7 +38,7 @@ internal sealed partial class IfcxDocumentSchemaEvents_EventProvider : IfcxDocum
 		 // from these 16 bytes.
 		 Guid uuid = new Guid(new byte[] { 182,249,151,168,241,188,125,65,162,194,237,95,17,194,159,109 });
 		 m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out pConnectionPoint);
-		 m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+		 m_ConnectionPoint = pConnectionPoint;
 		 // Each Init call replaces the list with an empty one.
 		 m_aEventSinkHelpers = new ArrayList();
    	}
@@ -54,13 +54,12 @@ internal sealed partial class IfcxDocumentSchemaEvents_EventProvider : IfcxDocum
 
 	public void Dispose()
 	{
-		// Finalize is run directly, and SuppressFinalize then stops the GC from running it a
-		// second time.
+		// The class has no finalizer, so SuppressFinalize changes nothing.
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
 
-	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	// Finalize has no body, so the call in Dispose compiles to nothing.
 	partial void Finalize();
 }  // IfcxDocumentSchemaEvents_EventProvider
 }  // namespace

@@ -50,7 +50,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 		 // bytes.
 		 Guid uuid = new Guid(new byte[] { 207,206,224,80,156,136,197,68,177,137,95,53,185,119,16,126 });
 		 m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out pConnectionPoint);
-		 m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+		 m_ConnectionPoint = pConnectionPoint;
 		 m_aEventSinkHelpers = new ArrayList();
    	}
 
@@ -89,7 +89,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 		}  // add_OnTemplateFieldClick
 
 
-		public void remove_OnTemplateFieldClick(IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler hander)
+		public void remove_OnTemplateFieldClick(IfcxDocumentViewerEvents_OnTemplateFieldClickEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -107,7 +107,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 						// Matches by delegate equality, meaning the same target and method. One
 						// subscription is removed per call, so a handler added twice needs two
 						// removes.
-						if ((pSinkHelper.m_OnTemplateFieldClickDelegate != null) && (pSinkHelper.m_OnTemplateFieldClickDelegate.Equals(hander)))
+						if ((pSinkHelper.m_OnTemplateFieldClickDelegate != null) && (pSinkHelper.m_OnTemplateFieldClickDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -166,7 +166,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 		}  // add_OnLoadEnd
 
 
-		public void remove_OnLoadEnd(IfcxDocumentViewerEvents_OnLoadEndEventHandler hander)
+		public void remove_OnLoadEnd(IfcxDocumentViewerEvents_OnLoadEndEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -179,7 +179,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 					for (int i=0; i<count; ++i)
 					{
 						IfcxDocumentViewerEvents_SinkHelper pSinkHelper = (IfcxDocumentViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((pSinkHelper.m_OnLoadEndDelegate != null) && (pSinkHelper.m_OnLoadEndDelegate.Equals(hander)))
+						if ((pSinkHelper.m_OnLoadEndDelegate != null) && (pSinkHelper.m_OnLoadEndDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							// Unadvise follows RemoveAt, so the helper is dropped from the list
@@ -235,7 +235,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 		}  // add_OnButtonStatusUpdate
 
 
-		public void remove_OnButtonStatusUpdate(IfcxDocumentViewerEvents_OnButtonStatusUpdateEventHandler hander)
+		public void remove_OnButtonStatusUpdate(IfcxDocumentViewerEvents_OnButtonStatusUpdateEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -250,7 +250,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 						IfcxDocumentViewerEvents_SinkHelper pSinkHelper = (IfcxDocumentViewerEvents_SinkHelper)m_aEventSinkHelpers[i];
 						// Only a helper whose OnButtonStatusUpdate delegate is set can match;
 						// helpers of the other events are skipped.
-						if ((pSinkHelper.m_OnButtonStatusUpdateDelegate != null) && (pSinkHelper.m_OnButtonStatusUpdateDelegate.Equals(hander)))
+						if ((pSinkHelper.m_OnButtonStatusUpdateDelegate != null) && (pSinkHelper.m_OnButtonStatusUpdateDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -285,7 +285,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 
 	public void Dispose()
 	{
-		// Runs Finalize directly, then SuppressFinalize keeps the GC from running it again.
+		// The class has no finalizer, so SuppressFinalize changes nothing.
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
@@ -294,7 +294,7 @@ internal sealed partial class IfcxDocumentViewerEvents_EventProvider : IfcxDocum
 	event IfcxDocumentViewerEvents_OnLoadEndEventHandler IfcxDocumentViewerEvents_Event.OnLoadEnd { add { add_OnLoadEnd(value); } remove { remove_OnLoadEnd(value); } }
 	event IfcxDocumentViewerEvents_OnButtonStatusUpdateEventHandler IfcxDocumentViewerEvents_Event.OnButtonStatusUpdate { add { add_OnButtonStatusUpdate(value); } remove { remove_OnButtonStatusUpdate(value); } }
 
-	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	// Finalize has no body, so the call in Dispose compiles to nothing.
 	partial void Finalize();
 }  // IfcxDocumentViewerEvents_EventProvider
 }  // namespace

@@ -10,11 +10,11 @@ namespace fenrovex
         public fenrovex.IfcxDocumentViewerEvents_OnLoadEndEventHandler m_OnLoadEndDelegate;
         public fenrovex.IfcxDocumentViewerEvents_OnButtonStatusUpdateEventHandler m_OnButtonStatusUpdateDelegate;
         public int m_dwCookie;
-        public void OnTemplateFieldClick(fenrovex.fcxSignatureField a)
+        public void OnTemplateFieldClick(fenrovex.fcxSignatureField field)
         {
             if (m_OnTemplateFieldClickDelegate != null)
             {
-                m_OnTemplateFieldClickDelegate(a);
+                m_OnTemplateFieldClickDelegate(field);
                 return;
             }
         }
@@ -26,15 +26,11 @@ namespace fenrovex
                 return;
             }
         }
-        /// <summary>
-        /// The twelve flags are passed to the handler unchanged and in the same order; their
-        /// meaning is set by the native component, not here.
-        /// </summary>
-        public void OnButtonStatusUpdate(bool a, bool b, bool c, bool d, bool e, bool f, bool g, bool h, bool i, bool j, bool k, bool l)
+        public void OnButtonStatusUpdate(bool firstPageEnabled, bool previousPageEnabled, bool nextPageEnabled, bool lastPageEnabled, bool zoomInEnabled, bool zoomOutEnabled, bool zoomFitPageEnabled, bool zoomFitWidthEnabled, bool scrollLeftEnabled, bool scrollRightEnabled, bool scrollUpEnabled, bool scrollDownEnabled)
         {
             if (m_OnButtonStatusUpdateDelegate != null)
             {
-                m_OnButtonStatusUpdateDelegate(a, b, c, d, e, f, g, h, i, j, k, l);
+                m_OnButtonStatusUpdateDelegate(firstPageEnabled, previousPageEnabled, nextPageEnabled, lastPageEnabled, zoomInEnabled, zoomOutEnabled, zoomFitPageEnabled, zoomFitWidthEnabled, scrollLeftEnabled, scrollRightEnabled, scrollUpEnabled, scrollDownEnabled);
                 return;
             }
         }

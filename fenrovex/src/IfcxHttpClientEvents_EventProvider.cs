@@ -8,9 +8,8 @@ namespace fenrovex
 		private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = default(global::System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-			global::System.Guid tmp2 = default(global::System.Guid);
-			byte[] tmp3 = new byte[16] {
+			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+			global::System.Guid iid = new global::System.Guid(new byte[16] {
 				72,
 				213,
 				189,
@@ -27,12 +26,10 @@ namespace fenrovex
 				250,
 				107,
 				194
-			};
-			tmp2 = new global::System.Guid(tmp3);
-			global::System.Guid refThis = tmp2;
+			});
 			// The connection point is found from the GUID built from the bytes above.
-			m_ConnectionPointContainer.FindConnectionPoint(ref refThis, out tmp);
-			m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp);
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 		public IfcxHttpClientEvents_EventProvider(object ContainerObject)
@@ -45,7 +42,7 @@ namespace fenrovex
 			global::System.GC.SuppressFinalize(this);
 		}
 
-		// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+		// Finalize has no body, so the call in Dispose compiles to nothing.
 		partial void Finalize();
 	}
 }

@@ -21,11 +21,11 @@ namespace fenrovex
          // IID of the license event interface. It must match the native component's outgoing
          // license interface, or no connection point is found.
          Guid IID_IfcxLicenseEvents = new Guid( 0x6e9ca5dc, 0xa76f, 0x4e70, 0xb9, 0x25, 0xa6, 0xc5, 0x75, 0xa9, 0xc3, 0x53);
-         IConnectionPoint tmp;
+         IConnectionPoint connectionPoint;
 
          // An unsupported IID comes back as a COM error, which interop raises as an exception.
-         m_ConnectionPointContainer.FindConnectionPoint(ref IID_IfcxLicenseEvents, out tmp);
-         m_ConnectionPoint = (IConnectionPoint) tmp;
+         m_ConnectionPointContainer.FindConnectionPoint(ref IID_IfcxLicenseEvents, out connectionPoint);
+         m_ConnectionPoint = connectionPoint;
 
          m_aEventSinkHelpers = new ArrayList();
       }
@@ -33,11 +33,11 @@ namespace fenrovex
       /// <summary>
       /// Constructor : takes an IfcxLicense object.
       /// </summary>
-      public IfcxLicenseEvents_EventProvider(object RCWIfcxLicenseClass)
+      public IfcxLicenseEvents_EventProvider(object connectionPointContainer)
       {
          // Throws InvalidCastException unless the object is a connection point container. The
          // lookup itself waits for Init.
-         m_ConnectionPointContainer = (IConnectionPointContainer) RCWIfcxLicenseClass;
+         m_ConnectionPointContainer = (IConnectionPointContainer) connectionPointContainer;
       }
 		
 
@@ -47,11 +47,11 @@ namespace fenrovex
       public void Dispose()
       {
          Finalize();
-         // Finalize has just run explicitly, so the finalizer must not run it again.
+         // The class has no finalizer, so SuppressFinalize changes nothing.
          GC.SuppressFinalize(this);
       }
 
-      // Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+      // Finalize has no body, so the call in Dispose compiles to nothing.
       partial void Finalize();
    }
 }

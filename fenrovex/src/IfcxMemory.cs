@@ -70,7 +70,7 @@ namespace fenrovex
         [DispId(0x000000e3), MethodImpl(MethodImplOptions.InternalCall)]
         void SaveDocumentToFile([In, MarshalAs(UnmanagedType.BStr)] string Filename);
         /// <summary>
-        /// AStream is passed as an interface pointer. The object must implement fenrovexStream as
+        /// AStream is passed as an interface pointer. The object must implement fcxStream as
         /// the component's COM interface.
         /// </summary>
         [DispId(0x000000e4), MethodImpl(MethodImplOptions.InternalCall)]

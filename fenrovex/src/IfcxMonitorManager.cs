@@ -23,7 +23,7 @@ namespace fenrovex
         void TurnOnAllSecondaryMonitors();
         /// <summary>
         /// The result comes back as an interface pointer wrapped in an RCW of type
-        /// fenrovexMonitorInfo.
+        /// fcxMonitorInfo.
         /// </summary>
         [DispId(208), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -21,11 +21,11 @@ namespace fenrovex
          // IID of the settings event interface. It must match the native component's outgoing
          // settings interface, or no connection point is found.
          Guid IID_IfcxSettingEvents = new Guid( 0x4896524c, 0x7f79, 0x4952, 0x9e, 0x53, 0x41, 0x3c, 0x27, 0x3a, 0x5e, 0x1c);
-         IConnectionPoint tmp;
+         IConnectionPoint connectionPoint;
 
          // An unsupported IID comes back as a COM error, which interop raises as an exception.
-         m_ConnectionPointContainer.FindConnectionPoint(ref IID_IfcxSettingEvents, out tmp);
-         m_ConnectionPoint = (IConnectionPoint) tmp;
+         m_ConnectionPointContainer.FindConnectionPoint(ref IID_IfcxSettingEvents, out connectionPoint);
+         m_ConnectionPoint = connectionPoint;
 
          m_aEventSinkHelpers = new ArrayList();
       }
@@ -33,11 +33,11 @@ namespace fenrovex
       /// <summary>
       /// Constructor : takes an IfcxSetting object.
       /// </summary>
-      public IfcxSettingEvents_EventProvider(object RCWIfcxSettingClass)
+      public IfcxSettingEvents_EventProvider(object connectionPointContainer)
       {
          // Throws InvalidCastException unless the object is a connection point container. The
          // lookup itself waits for Init.
-         m_ConnectionPointContainer = (IConnectionPointContainer) RCWIfcxSettingClass;
+         m_ConnectionPointContainer = (IConnectionPointContainer) connectionPointContainer;
       }
 		
 
@@ -47,11 +47,11 @@ namespace fenrovex
       public void Dispose()
       {
          Finalize();
-         // Finalize has just run explicitly, so the finalizer must not run it again.
+         // The class has no finalizer, so SuppressFinalize changes nothing.
          GC.SuppressFinalize(this);
       }
 
-      // Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+      // Finalize has no body, so the call in Dispose compiles to nothing.
       partial void Finalize();
    }
 }

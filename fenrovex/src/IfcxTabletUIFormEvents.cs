@@ -35,19 +35,19 @@ namespace fenrovex {
     }
 
     /// <summary>
-    /// Delegate EventProvider for event sink OnBeforePaint
+    /// Handler type of the OnBeforePaint event.
     /// </summary>
     [ComVisible(false)]
     public delegate void IfcxTabletUIFormEvents_OnBeforePaintEventHandler([In] [MarshalAs(UnmanagedType.Interface)] fcxTabletUIForm AForm);
 
     /// <summary>
-    /// Delegate EventProvider for event sink OnButtonClick
+    /// Handler type of the OnButtonClick event.
     /// </summary>
     [ComVisible(false)]
     public delegate void IfcxTabletUIFormEvents_OnButtonClickEventHandler([In] [MarshalAs(UnmanagedType.Interface)] fcxTabletUIForm AForm, [In] [MarshalAs(UnmanagedType.Interface)] fcxTabletUIButton AButton);
 
     /// <summary>
-    /// Delegate EventProvider for event sink OnShow
+    /// Handler type of the OnShow event.
     /// </summary>
     [ComVisible(false)]
     public delegate void IfcxTabletUIFormEvents_OnShowEventHandler([In] [MarshalAs(UnmanagedType.Interface)] fcxTabletUIForm AForm, [In] [MarshalAs(UnmanagedType.Struct)] object AAppearance);

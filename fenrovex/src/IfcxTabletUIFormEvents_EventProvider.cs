@@ -49,7 +49,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 		 // these 16 bytes.
 		 Guid uuid = new Guid(new byte[] { 80,72,164,252,83,69,120,75,182,223,154,237,94,130,33,218 });
 		 m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out pConnectionPoint);
-		 m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+		 m_ConnectionPoint = pConnectionPoint;
 		 // Init runs only while m_ConnectionPoint is null, so this starts a fresh list each time
 		 // the connection point is reacquired.
 		 m_aEventSinkHelpers = new ArrayList();
@@ -90,7 +90,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 		}  // add_OnShow
 
 
-		public void remove_OnShow(IfcxTabletUIFormEvents_OnShowEventHandler hander)
+		public void remove_OnShow(IfcxTabletUIFormEvents_OnShowEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -108,7 +108,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 						// Delegate equality compares target and method, so a new delegate for the
 						// same method matches. Only the first match is removed per call, and a
 						// handler never added leaves everything as is.
-						if ((pSinkHelper.m_OnShowDelegate != null) && (pSinkHelper.m_OnShowDelegate.Equals(hander)))
+						if ((pSinkHelper.m_OnShowDelegate != null) && (pSinkHelper.m_OnShowDelegate.Equals(handler)))
 						{
 							// Taken out of the list before Unadvise, so it stays out even if
 							// Unadvise throws.
@@ -169,7 +169,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 		}  // add_OnButtonClick
 
 
-		public void remove_OnButtonClick(IfcxTabletUIFormEvents_OnButtonClickEventHandler hander)
+		public void remove_OnButtonClick(IfcxTabletUIFormEvents_OnButtonClickEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -182,7 +182,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 					for (int i=0; i<count; ++i)
 					{
 						IfcxTabletUIFormEvents_SinkHelper pSinkHelper = (IfcxTabletUIFormEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((pSinkHelper.m_OnButtonClickDelegate != null) && (pSinkHelper.m_OnButtonClickDelegate.Equals(hander)))
+						if ((pSinkHelper.m_OnButtonClickDelegate != null) && (pSinkHelper.m_OnButtonClickDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -241,7 +241,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 		/// <summary>
 		/// Mirrors remove_OnShow for the OnBeforePaint delegate.
 		/// </summary>
-		public void remove_OnBeforePaint(IfcxTabletUIFormEvents_OnBeforePaintEventHandler hander)
+		public void remove_OnBeforePaint(IfcxTabletUIFormEvents_OnBeforePaintEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -254,7 +254,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 					for (int i=0; i<count; ++i)
 					{
 						IfcxTabletUIFormEvents_SinkHelper pSinkHelper = (IfcxTabletUIFormEvents_SinkHelper)m_aEventSinkHelpers[i];
-						if ((pSinkHelper.m_OnBeforePaintDelegate != null) && (pSinkHelper.m_OnBeforePaintDelegate.Equals(hander)))
+						if ((pSinkHelper.m_OnBeforePaintDelegate != null) && (pSinkHelper.m_OnBeforePaintDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -289,8 +289,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 
 	public void Dispose()
 	{
-		// Dispose runs Finalize itself, and SuppressFinalize then keeps the GC from running it
-		// again for this object.
+		// The class has no finalizer, so SuppressFinalize changes nothing.
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
@@ -299,7 +298,7 @@ internal sealed partial class IfcxTabletUIFormEvents_EventProvider : IfcxTabletU
 	event IfcxTabletUIFormEvents_OnButtonClickEventHandler IfcxTabletUIFormEvents_Event.OnButtonClick { add { add_OnButtonClick(value); } remove { remove_OnButtonClick(value); } }
 	event IfcxTabletUIFormEvents_OnBeforePaintEventHandler IfcxTabletUIFormEvents_Event.OnBeforePaint { add { add_OnBeforePaint(value); } remove { remove_OnBeforePaint(value); } }
 
-	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	// Finalize has no body, so the call in Dispose compiles to nothing.
 	partial void Finalize();
 }  // IfcxTabletUIFormEvents_EventProvider
 }  // namespace

@@ -19,29 +19,29 @@ namespace fenrovex
         /// public so the code that connects and disconnects the sink can keep it.
         /// </summary>
         public int m_dwCookie;
-        public void OnShow(fenrovex.fcxTabletUIForm a, object b)
+        public void OnShow(fenrovex.fcxTabletUIForm form, object appearance)
         {
             // The delegate field is read twice, once for the null check and once for the call, so
             // clearing it from another thread in between could make the call fail.
             if (m_OnShowDelegate != null)
             {
-                m_OnShowDelegate(a, b);
+                m_OnShowDelegate(form, appearance);
                 return;
             }
         }
-        public void OnButtonClick(fenrovex.fcxTabletUIForm a, fenrovex.fcxTabletUIButton b)
+        public void OnButtonClick(fenrovex.fcxTabletUIForm form, fenrovex.fcxTabletUIButton button)
         {
             if (m_OnButtonClickDelegate != null)
             {
-                m_OnButtonClickDelegate(a, b);
+                m_OnButtonClickDelegate(form, button);
                 return;
             }
         }
-        public void OnBeforePaint(fenrovex.fcxTabletUIForm a)
+        public void OnBeforePaint(fenrovex.fcxTabletUIForm form)
         {
             if (m_OnBeforePaintDelegate != null)
             {
-                m_OnBeforePaintDelegate(a);
+                m_OnBeforePaintDelegate(form);
                 return;
             }
         }

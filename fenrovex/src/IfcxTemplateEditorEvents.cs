@@ -21,7 +21,7 @@ namespace fenrovex {
     }
 
     /// <summary>
-    /// Delegate EventProvider for event sink OnAddTemplateField
+    /// Handler type of the OnAddTemplateField event.
     /// </summary>
     [ComVisible(false)]
     public delegate void IfcxTemplateEditorEvents_OnAddTemplateFieldEventHandler([In] [MarshalAs(UnmanagedType.Interface)] fcxSignatureField AField);

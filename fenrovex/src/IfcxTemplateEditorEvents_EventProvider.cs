@@ -8,9 +8,8 @@ namespace fenrovex
 		private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = default(global::System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-			global::System.Guid tmp2 = default(global::System.Guid);
-			byte[] tmp3 = new byte[16] {
+			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+			global::System.Guid iid = new global::System.Guid(new byte[16] {
 				169,
 				249,
 				251,
@@ -27,13 +26,11 @@ namespace fenrovex
 				86,
 				245,
 				87
-			};
-			tmp2 = new global::System.Guid(tmp3);
-			global::System.Guid refThis = tmp2;
+			});
 			// The container returns the connection point for the source interface whose GUID is
 			// built from the 16 bytes above.
-			m_ConnectionPointContainer.FindConnectionPoint(ref refThis, out tmp);
-			m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp);
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			// Init always creates a new, empty list of sinks.
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
@@ -43,12 +40,12 @@ namespace fenrovex
 		/// </summary>
 		public void add_OnAddTemplateField(IfcxTemplateEditorEvents_OnAddTemplateFieldEventHandler value)
 		{
-			bool bEnter = false;
+			bool lockTaken = false;
 			try
 			{
 				// Add and remove both lock on this provider, so the list and the connection point
 				// change together.
-				global::System.Threading.Monitor.Enter(this, ref bEnter);
+				global::System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The connection point is looked up on first use rather than in the constructor.
 				// It is looked up again after the last handler was removed and it was released.
 				if (m_ConnectionPoint == null)
@@ -56,24 +53,22 @@ namespace fenrovex
 					Init();
 				}
 
-				IfcxTemplateEditorEvents_SinkHelper tmp = default(IfcxTemplateEditorEvents_SinkHelper);
-				tmp = new IfcxTemplateEditorEvents_SinkHelper();
+				IfcxTemplateEditorEvents_SinkHelper sinkHelper = new IfcxTemplateEditorEvents_SinkHelper();
 
-				int tmp2 = default(int);
-				tmp2 = 0;
+				int cookie;
 				// The sink is added to the list only after Advise succeeds. If Advise throws,
 				// nothing is tracked and the lock is still released in finally.
-				m_ConnectionPoint.Advise(tmp, out tmp2);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
 
 				// The cookie from Advise is the only way to call Unadvise for this sink later, so
 				// it is stored on the sink.
-				tmp.m_dwCookie = tmp2;
-				tmp.m_OnAddTemplateFieldDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnAddTemplateFieldDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
-				if (bEnter)
+				if (lockTaken)
 				{
 					global::System.Threading.Monitor.Exit(this);
 				}
@@ -85,36 +80,33 @@ namespace fenrovex
 		/// </summary>
 		public void remove_OnAddTemplateField(IfcxTemplateEditorEvents_OnAddTemplateFieldEventHandler value)
 		{
-			bool bEnter = false;
+			bool lockTaken = false;
 			try
 			{
-				global::System.Threading.Monitor.Enter(this, ref bEnter);
+				global::System.Threading.Monitor.Enter(this, ref lockTaken);
 				// The list is null before the first add and after the last remove. In that state,
 				// removing does nothing.
 				if (m_aEventSinkHelpers != null)
 				{
-					int intMax = 0;
-					intMax = m_aEventSinkHelpers.Count;
-					int i = 0;
-					if (0 < intMax)
+					int count = m_aEventSinkHelpers.Count;
+					if (0 < count)
 					{
-						for (i = 0; i < intMax; i++)
+						for (int i = 0; i < count; i++)
 						{
-							IfcxTemplateEditorEvents_SinkHelper tmp = default(IfcxTemplateEditorEvents_SinkHelper);
-							tmp = ((IfcxTemplateEditorEvents_SinkHelper)m_aEventSinkHelpers[i]);
+							IfcxTemplateEditorEvents_SinkHelper sinkHelper = (IfcxTemplateEditorEvents_SinkHelper)m_aEventSinkHelpers[i];
 							// Delegates are matched with Equals, and only the first matching sink
 							// is removed before the loop breaks. A handler added twice therefore
 							// needs two removes. A handler that was never added is ignored.
-							if (tmp.m_OnAddTemplateFieldDelegate != null && (tmp.m_OnAddTemplateFieldDelegate.Equals(value) != false))
+							if (sinkHelper.m_OnAddTemplateFieldDelegate != null && (sinkHelper.m_OnAddTemplateFieldDelegate.Equals(value)))
 							{
 								// The sink leaves the list before Unadvise runs. If Unadvise
 								// throws, the sink is already gone from the list.
 								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
-								// intMax is the count before RemoveAt, so a value of 1 means the
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+								// count was taken before RemoveAt, so a value of 1 means the
 								// list is now empty. The connection point is then released and
 								// both fields are nulled, so the next add calls Init again.
-								if (intMax <= 1)
+								if (count <= 1)
 								{
 									global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -128,7 +120,7 @@ namespace fenrovex
 			}
 			finally
 			{
-				if (bEnter)
+				if (lockTaken)
 				{
 					global::System.Threading.Monitor.Exit(this);
 				}
@@ -143,15 +135,14 @@ namespace fenrovex
 		}
 		public void Dispose()
 		{
-			// Runs Finalize directly, then suppresses the finalizer so that it does not run a
-			// second time.
+			// The class has no finalizer, so SuppressFinalize changes nothing.
 			Finalize();
 			global::System.GC.SuppressFinalize(this);
 		}
 
 		event IfcxTemplateEditorEvents_OnAddTemplateFieldEventHandler IfcxTemplateEditorEvents_Event.OnAddTemplateField { add { add_OnAddTemplateField(value); } remove { remove_OnAddTemplateField(value); } }
 
-		// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+		// Finalize has no body, so the call in Dispose compiles to nothing.
 		partial void Finalize();
 	}
 }

@@ -12,11 +12,11 @@ namespace fenrovex
         /// The field object is passed through as given by the native component; this method neither
         /// keeps nor releases it.
         /// </summary>
-        public void OnAddTemplateField(fenrovex.fcxSignatureField a)
+        public void OnAddTemplateField(fenrovex.fcxSignatureField field)
         {
             if (m_OnAddTemplateFieldDelegate != null)
             {
-                m_OnAddTemplateFieldDelegate(a);
+                m_OnAddTemplateFieldDelegate(field);
                 return;
             }
         }

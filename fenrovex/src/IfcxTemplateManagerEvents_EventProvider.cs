@@ -41,7 +41,7 @@ internal sealed partial class IfcxTemplateManagerEvents_EventProvider : IfcxTemp
 		 // bytes.
 		 Guid uuid = new Guid(new byte[] { 232,159,0,154,130,200,204,75,161,100,235,26,43,31,149,166 });
 		 m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out pConnectionPoint);
-		 m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+		 m_ConnectionPoint = pConnectionPoint;
 		 // Every Init call starts a new, empty list.
 		 m_aEventSinkHelpers = new ArrayList();
    	}
@@ -56,13 +56,12 @@ internal sealed partial class IfcxTemplateManagerEvents_EventProvider : IfcxTemp
 
 	public void Dispose()
 	{
-		// Finalize is run directly, and SuppressFinalize then keeps the GC from running it a
-		// second time.
+		// The class has no finalizer, so SuppressFinalize changes nothing.
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
 
-	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	// Finalize has no body, so the call in Dispose compiles to nothing.
 	partial void Finalize();
 }  // IfcxTemplateManagerEvents_EventProvider
 }  // namespace

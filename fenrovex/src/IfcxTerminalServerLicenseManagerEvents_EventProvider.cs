@@ -8,9 +8,8 @@ namespace fenrovex
 		private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = default(global::System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-			global::System.Guid tmp2 = default(global::System.Guid);
-			byte[] tmp3 = new byte[16] {
+			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+			global::System.Guid iid = new global::System.Guid(new byte[16] {
 				221,
 				166,
 				57,
@@ -27,11 +26,9 @@ namespace fenrovex
 				214,
 				202,
 				169
-			};
-			tmp2 = new global::System.Guid(tmp3);
-			global::System.Guid refThis = tmp2;
-			m_ConnectionPointContainer.FindConnectionPoint(ref refThis, out tmp);
-			m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp);
+			});
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -40,31 +37,29 @@ namespace fenrovex
 		/// </summary>
 		public void add_OnWriteLicenseCustomData(IfcxTerminalServerLicenseManagerEvents_OnWriteLicenseCustomDataEventHandler value)
 		{
-			bool bEnter = false;
+			bool lockTaken = false;
 			try
 			{
-				global::System.Threading.Monitor.Enter(this, ref bEnter);
+				global::System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_ConnectionPoint == null)
 				{
 					Init();
 				}
 
-				IfcxTerminalServerLicenseManagerEvents_SinkHelper tmp = default(IfcxTerminalServerLicenseManagerEvents_SinkHelper);
-				tmp = new IfcxTerminalServerLicenseManagerEvents_SinkHelper();
+				IfcxTerminalServerLicenseManagerEvents_SinkHelper sinkHelper = new IfcxTerminalServerLicenseManagerEvents_SinkHelper();
 
-				int tmp2 = default(int);
-				tmp2 = 0;
+				int cookie;
 				// The sink is tracked only if Advise succeeds, and its cookie is kept for
 				// Unadvise.
-				m_ConnectionPoint.Advise(tmp, out tmp2);
+				m_ConnectionPoint.Advise(sinkHelper, out cookie);
 
-				tmp.m_dwCookie = tmp2;
-				tmp.m_OnWriteLicenseCustomDataDelegate = value;
-				m_aEventSinkHelpers.Add(tmp);
+				sinkHelper.m_dwCookie = cookie;
+				sinkHelper.m_OnWriteLicenseCustomDataDelegate = value;
+				m_aEventSinkHelpers.Add(sinkHelper);
 			}
 			finally
 			{
-				if (bEnter)
+				if (lockTaken)
 				{
 					global::System.Threading.Monitor.Exit(this);
 				}
@@ -76,30 +71,27 @@ namespace fenrovex
 		/// </summary>
 		public void remove_OnWriteLicenseCustomData(IfcxTerminalServerLicenseManagerEvents_OnWriteLicenseCustomDataEventHandler value)
 		{
-			bool bEnter = false;
+			bool lockTaken = false;
 			try
 			{
-				global::System.Threading.Monitor.Enter(this, ref bEnter);
+				global::System.Threading.Monitor.Enter(this, ref lockTaken);
 				if (m_aEventSinkHelpers != null)
 				{
-					int intMax = 0;
-					intMax = m_aEventSinkHelpers.Count;
-					int i = 0;
-					if (0 < intMax)
+					int count = m_aEventSinkHelpers.Count;
+					if (0 < count)
 					{
-						for (i = 0; i < intMax; i++)
+						for (int i = 0; i < count; i++)
 						{
-							IfcxTerminalServerLicenseManagerEvents_SinkHelper tmp = default(IfcxTerminalServerLicenseManagerEvents_SinkHelper);
-							tmp = ((IfcxTerminalServerLicenseManagerEvents_SinkHelper)m_aEventSinkHelpers[i]);
+							IfcxTerminalServerLicenseManagerEvents_SinkHelper sinkHelper = (IfcxTerminalServerLicenseManagerEvents_SinkHelper)m_aEventSinkHelpers[i];
 							// Only the first sink whose delegate equals value is removed.
-							if (tmp.m_OnWriteLicenseCustomDataDelegate != null && (tmp.m_OnWriteLicenseCustomDataDelegate.Equals(value) != false))
+							if (sinkHelper.m_OnWriteLicenseCustomDataDelegate != null && (sinkHelper.m_OnWriteLicenseCustomDataDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+								m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// The count is taken before removal, so 1 means this was the last
 								// sink. The connection point is then released and reset for the
 								// next add.
-								if (intMax <= 1)
+								if (count <= 1)
 								{
 									global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
 									m_ConnectionPoint = null;
@@ -113,7 +105,7 @@ namespace fenrovex
 			}
 			finally
 			{
-				if (bEnter)
+				if (lockTaken)
 				{
 					global::System.Threading.Monitor.Exit(this);
 				}
@@ -132,7 +124,7 @@ namespace fenrovex
 
 		event IfcxTerminalServerLicenseManagerEvents_OnWriteLicenseCustomDataEventHandler IfcxTerminalServerLicenseManagerEvents_Event.OnWriteLicenseCustomData { add { add_OnWriteLicenseCustomData(value); } remove { remove_OnWriteLicenseCustomData(value); } }
 
-		// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+		// Finalize has no body, so the call in Dispose compiles to nothing.
 		partial void Finalize();
 	}
 }

@@ -5,7 +5,7 @@ namespace fenrovex
   using System.Runtime.InteropServices;
 
   /// <summary>
-  /// Dispinterface IfcxVerifyEvents wrapper class
+  /// Dispinterface IfcxVerifyEvents
   /// </summary>
   [ComImport, Guid("AB336AB6-FF68-4635-9788-2411AEA8ACE9"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
   public interface IfcxVerifyEvents
@@ -29,19 +29,19 @@ namespace fenrovex
   }
 
   /// <summary>
-  /// Eventhandler delegate IfcxVerifyEvents_OnImageRenderProgressEventHandler wrapper class
+  /// Handler type of the OnImageRenderProgress event.
   /// </summary>
   [ComVisible(false)]
   public delegate void IfcxVerifyEvents_OnImageRenderProgressEventHandler([In] int ACurrent, [In] int ATotal);
 
   /// <summary>
-  /// Eventhandler delegate IfcxVerifyEvents_OnProgressEventHandler wrapper class
+  /// Handler type of the OnProgress event.
   /// </summary>
   [ComVisible(false)]
   public delegate void IfcxVerifyEvents_OnProgressEventHandler([In, MarshalAs(UnmanagedType.BStr)] string AText);
 
   /// <summary>
-  /// Event interface IfcxVerifyEvents_Event wrapper class
+  /// Event interface IfcxVerifyEvents_Event
   /// </summary>
   [ComEventInterface(typeof(IfcxVerifyEvents), typeof(IfcxVerifyEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
   public interface IfcxVerifyEvents_Event

@@ -42,7 +42,7 @@ internal sealed partial class IfcxVerifyEvents_EventProvider : IfcxVerifyEvents_
 		 // Outgoing event interface id for FindConnectionPoint, built from these 16 bytes.
 		 Guid uuid = new Guid(new byte[] { 182,106,51,171,104,255,53,70,151,136,36,17,174,168,172,233 });
 		 m_ConnectionPointContainer.FindConnectionPoint(ref uuid, out pConnectionPoint);
-		 m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) pConnectionPoint;
+		 m_ConnectionPoint = pConnectionPoint;
 		 m_aEventSinkHelpers = new ArrayList();
    	}
 
@@ -81,7 +81,7 @@ internal sealed partial class IfcxVerifyEvents_EventProvider : IfcxVerifyEvents_
 		}  // add_OnProgress
 
 
-		public void remove_OnProgress(IfcxVerifyEvents_OnProgressEventHandler hander)
+		public void remove_OnProgress(IfcxVerifyEvents_OnProgressEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -97,7 +97,7 @@ internal sealed partial class IfcxVerifyEvents_EventProvider : IfcxVerifyEvents_
 						IfcxVerifyEvents_SinkHelper pSinkHelper = (IfcxVerifyEvents_SinkHelper)m_aEventSinkHelpers[i];
 						// The null check skips helpers created for OnImageRenderProgress. Equality
 						// is by target and method.
-						if ((pSinkHelper.m_OnProgressDelegate != null) && (pSinkHelper.m_OnProgressDelegate.Equals(hander)))
+						if ((pSinkHelper.m_OnProgressDelegate != null) && (pSinkHelper.m_OnProgressDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -156,7 +156,7 @@ internal sealed partial class IfcxVerifyEvents_EventProvider : IfcxVerifyEvents_
 		}  // add_OnImageRenderProgress
 
 
-		public void remove_OnImageRenderProgress(IfcxVerifyEvents_OnImageRenderProgressEventHandler hander)
+		public void remove_OnImageRenderProgress(IfcxVerifyEvents_OnImageRenderProgressEventHandler handler)
 		{
 			Monitor.Enter(this);
 			try
@@ -171,7 +171,7 @@ internal sealed partial class IfcxVerifyEvents_EventProvider : IfcxVerifyEvents_
 						IfcxVerifyEvents_SinkHelper pSinkHelper = (IfcxVerifyEvents_SinkHelper)m_aEventSinkHelpers[i];
 						// Removes one matching subscription per call; a handler never added
 						// changes nothing.
-						if ((pSinkHelper.m_OnImageRenderProgressDelegate != null) && (pSinkHelper.m_OnImageRenderProgressDelegate.Equals(hander)))
+						if ((pSinkHelper.m_OnImageRenderProgressDelegate != null) && (pSinkHelper.m_OnImageRenderProgressDelegate.Equals(handler)))
 						{
 							m_aEventSinkHelpers.RemoveAt(i);
 							m_ConnectionPoint.Unadvise(pSinkHelper.m_dwCookie);
@@ -206,7 +206,7 @@ internal sealed partial class IfcxVerifyEvents_EventProvider : IfcxVerifyEvents_
 
 	public void Dispose()
 	{
-		// Runs Finalize directly, and SuppressFinalize then keeps the GC from running it again.
+		// The class has no finalizer, so SuppressFinalize changes nothing.
 		Finalize();
 		GC.SuppressFinalize(this);
 	}
@@ -214,7 +214,7 @@ internal sealed partial class IfcxVerifyEvents_EventProvider : IfcxVerifyEvents_
 	event IfcxVerifyEvents_OnProgressEventHandler IfcxVerifyEvents_Event.OnProgress { add { add_OnProgress(value); } remove { remove_OnProgress(value); } }
 	event IfcxVerifyEvents_OnImageRenderProgressEventHandler IfcxVerifyEvents_Event.OnImageRenderProgress { add { add_OnImageRenderProgress(value); } remove { remove_OnImageRenderProgress(value); } }
 
-	// Dispose calls Finalize; no file here holds its body, so it is declared as a partial method.
+	// Finalize has no body, so the call in Dispose compiles to nothing.
 	partial void Finalize();
 }  // IfcxVerifyEvents_EventProvider
 }  // namespace

@@ -12,22 +12,22 @@ namespace fenrovex
         /// <summary>
         /// The progress text is handed over as received; a null string is not replaced.
         /// </summary>
-        public void OnProgress(string a)
+        public void OnProgress(string text)
         {
             if (m_OnProgressDelegate != null)
             {
-                m_OnProgressDelegate(a);
+                m_OnProgressDelegate(text);
                 return;
             }
         }
         /// <summary>
         /// Both integers go to the handler unchanged, with no range check or ratio computed here.
         /// </summary>
-        public void OnImageRenderProgress(int a, int b)
+        public void OnImageRenderProgress(int current, int total)
         {
             if (m_OnImageRenderProgressDelegate != null)
             {
-                m_OnImageRenderProgressDelegate(a, b);
+                m_OnImageRenderProgressDelegate(current, total);
                 return;
             }
         }

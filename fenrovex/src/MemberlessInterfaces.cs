@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 namespace fenrovex
 {
     /// <summary>
-    /// Interfaces that the other files pass around but that none of them declares. Only the type is
-    /// known here: no file calls a member on them, so they declare none.
+    /// SDK interfaces whose members this program does not use; only their identity is declared.
     /// </summary>
     [ComImport, Guid("C2DD67B1-B789-41FB-9760-B9A7D605CADD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface fcxBiometricDataType

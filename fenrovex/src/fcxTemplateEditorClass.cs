@@ -24,7 +24,7 @@ namespace fenrovex
 		public virtual extern void CreateUI([In] int AParentHandle, [In] int AInitialWidth, [In] int AInitialHeight);
 
 		/// <summary>
-		/// Both PDF overloads take a password string alongside the source. Supply it whenever the
+		/// Both PDF methods take a password string alongside the source. Supply it whenever the
 		/// source PDF requires one.
 		/// </summary>
 		[DispId(202), MethodImpl(MethodImplOptions.InternalCall)]

@@ -54,10 +54,6 @@ namespace fenrovex
 		fcx_TabletPCModel_LenovoThinkPad10 = 36,
 		fcx_TabletPCModel_HPEliteBookRevolve810 = 37,
 		fcx_TabletPCModel_MicrosoftSurfacePro3 = 38,
-		/// <summary>
-		/// GenericExternal comes after the named models rather than next to Generic at 1, since
-		/// inserting it there would have shifted every later value.
-		/// </summary>
 		fcx_TabletPCModel_WacomDTU1031X = 39,
 		fcx_TabletPCModel_GetacF110 = 40,
 		fcx_TabletPCModel_HPProX2612 = 41,
@@ -72,6 +68,10 @@ namespace fenrovex
 		fcx_TabletPCModel_LenovoIdeaPadMIIX700 = 50,
 		fcx_TabletPCModel_LenovoThinkPadYogaX1 = 51,
 		fcx_TabletPCModel_LenovoThinkPadYoga260 = 52,
+		/// <summary>
+		/// GenericExternal comes after the named models rather than next to Generic at 1, since
+		/// inserting it there would have shifted every later value.
+		/// </summary>
 		fcx_TabletPCModel_GenericExternal = 53,
 		fcx_TabletPCModel_HPEliteX21012G1 = 54,
 		fcx_TabletPCModel_AcerSwitch10V = 55,

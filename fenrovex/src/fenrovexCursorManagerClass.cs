@@ -19,8 +19,8 @@ namespace fenrovex {
         
         /// <summary>
         /// The extern InternalCall bodies are supplied by the runtime, which forwards each call to
-        /// the COM object. The DispId must match the type library entry. Renaming the method is
-        /// harmless, but changing the DispId breaks callers that bind by dispatch id.
+        /// the COM object. The DispId must match the type library entry. Changing the DispId breaks
+        /// callers that bind by dispatch id.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(201)]

@@ -18,7 +18,7 @@ namespace fenrovex {
         
         /// <summary>
         /// UnmanagedType.Struct marshals the object as a VARIANT, so a managed byte[] arrives as a
-        /// SAFEARRAY of bytes. The fenrovex_ImageFormat value is passed as its underlying enum value
+        /// SAFEARRAY of bytes. The fcx_ImageFormat value is passed as its underlying enum value
         /// and must match the encoding of the bytes.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
