@@ -6,13 +6,15 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using Org.BouncyCastle.Asn1.Nist;
+using Org.BouncyCastle.Asn1.Oiw;
+using PkcsObjectIdentifiers = Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers;
 using Org.BouncyCastle.Cms;
 
 namespace fenrovex
 {
     internal static class Cades
     {
-        private const string SHA256 = "2.16.840.1.101.3.4.2.1";
 
         /// <summary>
         /// The envelope in data, DER or Base64; null when data is not one.
@@ -126,14 +128,14 @@ namespace fenrovex
         public static CmsSigner Signer(X509Certificate2 card, bool signingtime)
         {
             CmsSigner signer = new CmsSigner(SubjectIdentifierType.IssuerAndSerialNumber, card);
-            signer.DigestAlgorithm = new Oid(SHA256);
+            signer.DigestAlgorithm = new Oid(NistObjectIdentifiers.IdSha256.Id);
             signer.IncludeOption = X509IncludeOption.EndCertOnly;
             if (signingtime) signer.SignedAttributes.Add(new Pkcs9SigningTime(DateTime.Now));
             // SigningCertificateV2 ::= SEQUENCE { SEQUENCE OF ESSCertIDv2 { certHash OCTET STRING } }
             byte[] attribute = new byte[40];
             new byte[] { 0x30, 0x26, 0x30, 0x24, 0x30, 0x22, 0x04, 0x20 }.CopyTo(attribute, 0);
             new SHA256Managed().ComputeHash(card.RawData).CopyTo(attribute, 8);
-            signer.SignedAttributes.Add(new AsnEncodedData(new Oid("1.2.840.113549.1.9.16.2.47"), attribute));
+            signer.SignedAttributes.Add(new AsnEncodedData(new Oid(PkcsObjectIdentifiers.IdAASigningCertificateV2.Id), attribute));
             return signer;
         }
 
@@ -154,7 +156,7 @@ namespace fenrovex
                 SignerInfo signer = signers[i];
                 StandInSignature signature = new StandInSignature(i, signer.Certificate, fcx_SignatureType.fcx_SignatureType_CAdES);
                 signature.Algorithm = signer.DigestAlgorithm.FriendlyName.ToUpper() + "with" + signer.Certificate.PublicKey.Oid.FriendlyName;
-                signature.HashAlgorithm = signer.DigestAlgorithm.Value == "1.3.14.3.2.26" || signer.DigestAlgorithm.Value == "1.2.840.113549.2.5";
+                signature.HashAlgorithm = signer.DigestAlgorithm.Value == OiwObjectIdentifiers.IdSha1.Id || signer.DigestAlgorithm.Value == PkcsObjectIdentifiers.MD5.Id;
                 signature.MissingSigningTime = true;
                 byte[] digest = null;
                 foreach (CryptographicAttributeObject attribute in signer.SignedAttributes)

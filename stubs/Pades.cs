@@ -27,11 +27,11 @@ namespace fenrovex
         /// <summary>
         /// A signature dictionary: its /Contents and the /ByteRange that follows.
         /// </summary>
-        private static readonly Regex Dictionary = new Regex(@"/Contents\s*<([0-9A-Fa-f]*)>(?:(?!/Contents).){0,400}?/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]", RegexOptions.Singleline);
+        private static readonly Regex SignatureDictionary = new Regex(@"/Contents\s*<([0-9A-Fa-f]*)>(?:(?!/Contents).){0,400}?/ByteRange\s*\[\s*(\d+)\s+(\d+)\s+(\d+)\s+(\d+)\s*\]", RegexOptions.Singleline);
 
         private static bool Signed(byte[] pdf)
         {
-            return Dictionary.IsMatch(Encoding.GetEncoding("ISO-8859-1").GetString(pdf));
+            return SignatureDictionary.IsMatch(Encoding.GetEncoding("ISO-8859-1").GetString(pdf));
         }
 
         public static bool IsPdf(byte[] buffer)
@@ -187,7 +187,7 @@ namespace fenrovex
         {
             StandInSignatures signatures = new StandInSignatures();
             string text = Encoding.GetEncoding("ISO-8859-1").GetString(pdf);
-            foreach (Match range in Dictionary.Matches(text))
+            foreach (Match range in SignatureDictionary.Matches(text))
             {
                 int[] r = Enumerable.Range(2, 4).Select(i => int.Parse(range.Groups[i].Value)).ToArray();
                 byte[] signed = pdf.Skip(r[0]).Take(r[1]).Concat(pdf.Skip(r[2]).Take(r[3])).ToArray();

@@ -113,7 +113,7 @@ namespace fenrovex
         {
             this.certificate = certificate;
             parsed = new X509CertificateParser().ReadCertificate(certificate.RawData);
-            foreach (QCStatement statement in Sequence(Extension("1.3.6.1.5.5.7.1.3")).Select(QCStatement.GetInstance))
+            foreach (QCStatement statement in Sequence(Extension(X509Extensions.QCStatements.Id)).Select(QCStatement.GetInstance))
             {
                 switch (statement.StatementId.Id)
                 {
@@ -128,13 +128,13 @@ namespace fenrovex
                         break;
                 }
             }
-            UserNotice = String.Join("|", Sequence(Extension("2.5.29.32")).Select(PolicyInformation.GetInstance)
+            UserNotice = String.Join("|", Sequence(Extension(X509Extensions.CertificatePolicies.Id)).Select(PolicyInformation.GetInstance)
                 .SelectMany(policy => Sequence(policy.PolicyQualifiers)).Select(PolicyQualifierInfo.GetInstance)
-                .Where(qualifier => qualifier.PolicyQualifierId.Id == "1.3.6.1.5.5.7.2.2")
+                .Where(qualifier => qualifier.PolicyQualifierId.Id == PolicyQualifierID.IdQtUnotice.Id)
                 .Select(qualifier => Org.BouncyCastle.Asn1.X509.UserNotice.GetInstance(qualifier.Qualifier).ExplicitText?.GetString()).Where(text => text != null));
-            foreach (AttributeX509 attribute in Sequence(Extension("2.5.29.9")).Select(AttributeX509.GetInstance))
+            foreach (AttributeX509 attribute in Sequence(Extension(X509Extensions.SubjectDirectoryAttributes.Id)).Select(AttributeX509.GetInstance))
             {
-                if (attribute.AttrType.Id == "1.3.6.1.5.5.7.9.1") SubjectDateOfBirth = Asn1GeneralizedTime.GetInstance(attribute.AttrValues[0]).ToDateTime();
+                if (attribute.AttrType.Id == X509Name.DateOfBirth.Id) SubjectDateOfBirth = Asn1GeneralizedTime.GetInstance(attribute.AttrValues[0]).ToDateTime();
             }
             SubjectUniqueID = UniqueID(parsed.SubjectUniqueID);
             IssuerUniqueID = UniqueID(parsed.IssuerUniqueID);
@@ -142,7 +142,7 @@ namespace fenrovex
             IsDemo = File.Exists(demo) && new X509CertificateParser().ReadCertificate(File.ReadAllBytes(demo)).SubjectDN.Equivalent(parsed.IssuerDN);
             Subject = new StandInName(certificate.SubjectName);
             Issuer = new StandInName(certificate.IssuerName);
-            AccessMethodCAIssuer = !Sequence(Extension("1.3.6.1.5.5.7.1.1")).Select(AccessDescription.GetInstance).Any(access => access.AccessMethod.Equals(AccessDescription.IdADCAIssuers));
+            AccessMethodCAIssuer = !Sequence(Extension(X509Extensions.AuthorityInfoAccess.Id)).Select(AccessDescription.GetInstance).Any(access => access.AccessMethod.Equals(AccessDescription.IdADCAIssuers));
         }
 
         private Asn1Encodable Extension(string oid)

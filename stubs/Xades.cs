@@ -16,7 +16,6 @@ namespace fenrovex
     internal static class Xades
     {
         private const string XADES = "http://uri.etsi.org/01903/v1.3.2#";
-        private const string SHA256 = "http://www.w3.org/2001/04/xmlenc#sha256";
 
         /// <summary>
         /// The document in buffer; null when buffer is not XML.
@@ -67,7 +66,7 @@ namespace fenrovex
         public static byte[] Sign(XmlDocument document, X509Certificate2 card, Dictionary<string, string> timestamp)
         {
             Signed signed = Signer(Alone(document, -1), card);
-            Reference content = new Reference("") { DigestMethod = SHA256 };
+            Reference content = new Reference("") { DigestMethod = SignedXml.XmlDsigSHA256Url };
             content.AddTransform(new XmlDsigEnvelopedSignatureTransform());
             signed.AddReference(content);
             signed.ComputeSignature();
@@ -121,7 +120,7 @@ namespace fenrovex
             string id = "id" + Guid.NewGuid().ToString("N");
             Signed signed = new Signed(document) { SigningKey = card.PrivateKey };
             signed.Signature.Id = "Signature-" + id;
-            signed.SignedInfo.SignatureMethod = "http://www.w3.org/2001/04/xmldsig-more#rsa-sha256";
+            signed.SignedInfo.SignatureMethod = SignedXml.XmlDsigRSASHA256Url;
             signed.KeyInfo = new KeyInfo();
             signed.KeyInfo.AddClause(new KeyInfoX509Data(card));
 
@@ -157,7 +156,7 @@ namespace fenrovex
 
         private static Reference Reference(string uri, string type)
         {
-            Reference reference = new Reference(uri) { DigestMethod = SHA256, Type = type };
+            Reference reference = new Reference(uri) { DigestMethod = SignedXml.XmlDsigSHA256Url, Type = type };
             reference.AddTransform(new XmlDsigExcC14NTransform());
             return reference;
         }
